@@ -1,0 +1,1583 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using App.Strings;
+
+namespace App.Scheduling
+{
+    public partial class ConfigForm : Form
+    {
+        private string windowCaption = StringTable.GetString81();
+
+private string pageHeading = StringTable.GetString82();
+
+private string pageSubheading = StringTable.GetString82();
+
+private string pageFooter = StringTable.GetString83();
+
+private byte[] ReceivedBufferA = new byte[200];
+
+private byte[] ReceivedBufferB = new byte[97];
+
+private bool autoLoadEnabled = true;
+
+private bool confirmOnExit = true;
+
+private bool canProceed = true;
+
+private bool firstRun = true;
+
+private byte[] FrameData = new byte[64];
+
+private byte[] configData = new byte[2048];
+
+private byte[] configBackup = new byte[2048];
+
+private byte[] imageBytes = new byte[128000];
+
+private byte[] readbackBytes = new byte[128000];
+
+private byte[] lastCommand = new byte[64];
+
+private byte[] commandBuffer = new byte[64];
+
+private string PassText = StringTable.GetString84();
+
+private string FailText = StringTable.GetString85();
+
+private string tabTitleText = StringTable.GetString86();
+
+private string failText = StringTable.GetString87();
+
+private string errorText = StringTable.GetString88();
+
+private string gainLabelText = StringTable.GetString89();
+
+private string offsetLabelText = StringTable.GetString90();
+
+private string badFileText = StringTable.GetString91();
+
+private string rangeLabelText = StringTable.GetString92();
+
+private string limitLabelText = StringTable.GetString93();
+
+private string modeLabelText = StringTable.GetString94();
+
+private string enableLabelText = StringTable.GetString95();
+
+private string pageWrittenText = StringTable.GetString96();
+
+private string savedSuffixText = StringTable.GetString95();
+
+private string loadedNoticeText = StringTable.GetString96();
+
+private string resetLabelText = StringTable.GetString97();
+
+private string errorMessage = StringTable.GetString98();
+
+private string loadDefaultsPrompt = StringTable.GetString99();
+
+public ConfigForm()
+	{
+		// The single-instance check runs before any controls are built, so a duplicate process
+		// exits without showing a window.
+		EnsureSingleInstance();
+        InitializeComponent();
+        // The mode setting has to load before PopulateFromFile and InitializeControls, because the
+        // channel page clamps values based on CurrentMode.
+        LoadModeSetting();
+        PopulateFromFile();
+        this.BuildCellGrid();
+        mainTimer.Start();
+        this.InitializeControls();
+        RefreshIndicators();
+        CreateDevice();
+    }
+
+	private void ShowGeneralPage()
+	{
+		// The general block starts at 960, immediately after eight 120-byte channel records, and
+		// runs through 960+45. The fields are not in order: durations sit at +40, +42 and +44,
+		// after the group fields.
+		int offset = (int)960;
+		if (this.configData[offset] == 1)
+		{
+			this.generalEnabledCheckBox.Checked = true;
+		}
+		else
+		{
+			this.generalEnabledCheckBox.Checked = false;
+		}
+		uint value = this.ReadUInt32BigEndian(offset + 1);
+		this.generalValue1TextBox.Text = System.Convert.ToString(value);
+		value = this.ReadUInt32BigEndian(offset + 5);
+		this.generalValue2TextBox.Text = System.Convert.ToString(value);
+		this.generalDecimalTextBox.Text = this.ReadDecimalText((int)(offset + 9));
+		this.SelectComboIndex(this.generalOptionComboBox, (int)this.configData[offset + 11]);
+		if (this.configData[offset + 12] == 1)
+		{
+			this.group1EnabledCheckBox.Checked = true;
+		}
+		else
+		{
+			this.group1EnabledCheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.group1TypeComboBox, (int)this.configData[offset + 13]);
+		UpdateFirstGroup();
+		// The stored interval is one-based and the combo index is zero-based. A stored 0 becomes
+		// index -1.
+		this.SelectComboIndex(this.group1IntervalComboBox, (int)(this.configData[offset + 14] - 1));
+		this.group1TimeTextBox.Text = this.ReadDecimalText((int)(offset + 15));
+		this.group1DurationTextBox.Text = this.ReadDecimalText((int)(offset + 40));
+		// Each group has a two-byte time at +15, +24 or +34 that ends just before its day-mask
+		// byte at +17, +26 or +36.
+		byte group1Days = this.configData[offset + 17];
+		if ((int)(group1Days & 64) == 64)
+		{
+			this.group1Day1CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group1Day1CheckBox.Checked = false;
+		}
+		if ((int)(group1Days & 32) == 32)
+		{
+			this.group1Day2CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group1Day2CheckBox.Checked = false;
+		}
+		if ((int)(group1Days & 16) == 16)
+		{
+			this.group1Day3CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group1Day3CheckBox.Checked = false;
+		}
+		if ((int)(group1Days & 8) == 8)
+		{
+			this.group1Day4CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group1Day4CheckBox.Checked = false;
+		}
+		if ((int)(group1Days & 4) == 4)
+		{
+			this.group1Day5CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group1Day5CheckBox.Checked = false;
+		}
+		if ((int)(group1Days & 2) == 2)
+		{
+			this.group1Day6CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group1Day6CheckBox.Checked = false;
+		}
+		if ((int)(group1Days & 1) == 1)
+		{
+			this.group1Day7CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group1Day7CheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.group1Option1ComboBox, (int)this.configData[offset + 18]);
+		this.SelectComboIndex(this.group1Option2ComboBox, (int)this.configData[offset + 19]);
+		this.SelectComboIndex(this.group1Option3ComboBox, (int)this.configData[offset + 20]);
+		if (this.configData[offset + 21] == 1)
+		{
+			this.group2EnabledCheckBox.Checked = true;
+		}
+		else
+		{
+			this.group2EnabledCheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.group2TypeComboBox, (int)this.configData[offset + 22]);
+		UpdateSecondGroup();
+		this.SelectComboIndex(this.group2IntervalComboBox, (int)(this.configData[offset + 23] - 1));
+		this.group2TimeTextBox.Text = this.ReadDecimalText((int)(offset + 24));
+		this.group2DurationTextBox.Text = this.ReadDecimalText((int)(offset + 42));
+		byte group2Days = this.configData[offset + 26];
+		if ((int)(group2Days & 64) == 64)
+		{
+			this.group2Day1CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group2Day1CheckBox.Checked = false;
+		}
+		if ((int)(group2Days & 32) == 32)
+		{
+			this.group2Day2CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group2Day2CheckBox.Checked = false;
+		}
+		if ((int)(group2Days & 16) == 16)
+		{
+			this.group2Day3CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group2Day3CheckBox.Checked = false;
+		}
+		if ((int)(group2Days & 8) == 8)
+		{
+			this.group2Day4CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group2Day4CheckBox.Checked = false;
+		}
+		if ((int)(group2Days & 4) == 4)
+		{
+			this.group2Day5CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group2Day5CheckBox.Checked = false;
+		}
+		if ((int)(group2Days & 2) == 2)
+		{
+			this.group2Day6CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group2Day6CheckBox.Checked = false;
+		}
+		if ((int)(group2Days & 1) == 1)
+		{
+			this.group2Day7CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group2Day7CheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.group2Option1ComboBox, (int)this.configData[offset + 27]);
+		this.SelectComboIndex(this.group2Option2ComboBox, (int)this.configData[offset + 28]);
+		this.SelectComboIndex(this.group2Option3ComboBox, (int)this.configData[offset + 29]);
+		if (this.configData[offset + 30] == 1)
+		{
+			this.group3EnabledCheckBox.Checked = true;
+		}
+		else
+		{
+			this.group3EnabledCheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.group3TypeComboBox, (int)this.configData[offset + 31]);
+		this.SelectComboIndex(this.group3ModeComboBox, (int)this.configData[offset + 32]);
+		UpdateThirdGroup();
+		this.SelectComboIndex(this.group3IntervalComboBox, (int)(this.configData[offset + 33] - 1));
+		this.group3TimeTextBox.Text = this.ReadDecimalText((int)(offset + 34));
+		this.group3DurationTextBox.Text = this.ReadDecimalText((int)(offset + 44));
+		byte group3Days = this.configData[offset + 36];
+		if ((int)(group3Days & 64) == 64)
+		{
+			this.group3Day1CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group3Day1CheckBox.Checked = false;
+		}
+		if ((int)(group3Days & 32) == 32)
+		{
+			this.group3Day2CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group3Day2CheckBox.Checked = false;
+		}
+		if ((int)(group3Days & 16) == 16)
+		{
+			this.group3Day3CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group3Day3CheckBox.Checked = false;
+		}
+		if ((int)(group3Days & 8) == 8)
+		{
+			this.group3Day4CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group3Day4CheckBox.Checked = false;
+		}
+		if ((int)(group3Days & 4) == 4)
+		{
+			this.group3Day5CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group3Day5CheckBox.Checked = false;
+		}
+		if ((int)(group3Days & 2) == 2)
+		{
+			this.group3Day6CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group3Day6CheckBox.Checked = false;
+		}
+		if ((int)(group3Days & 1) == 1)
+		{
+			this.group3Day7CheckBox.Checked = true;
+		}
+		else
+		{
+			this.group3Day7CheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.group3Option1ComboBox, (int)this.configData[offset + 37]);
+		this.SelectComboIndex(this.group3Option2ComboBox, (int)this.configData[offset + 38]);
+		this.SelectComboIndex(this.group3Option3ComboBox, (int)this.configData[offset + 39]);
+	}
+
+	private void SaveGeneralPage()
+	{
+		int offset = (int)960;
+		if (this.generalEnabledCheckBox.Checked)
+		{
+			this.configData[offset] = 1;
+		}
+		else
+		{
+			this.configData[offset] = 0;
+		}
+		uint parsedValue;
+		if (uint.TryParse(this.generalValue1TextBox.Text, out parsedValue))
+		{
+			this.WriteUInt32BigEndian((int)(offset + 1), parsedValue);
+		}
+		if (uint.TryParse(this.generalValue2TextBox.Text, out parsedValue))
+		{
+			this.WriteUInt32BigEndian((int)(offset + 5), parsedValue);
+		}
+		this.WriteTextAsScaledInt16(this.generalDecimalTextBox, (int)(offset + 9));
+		this.configData[offset + 11] = (byte)this.generalOptionComboBox.SelectedIndex;
+		if (this.group1EnabledCheckBox.Checked)
+		{
+			this.configData[offset + 12] = 1;
+		}
+		else
+		{
+			this.configData[offset + 12] = 0;
+		}
+		this.configData[offset + 13] = (byte)this.group1TypeComboBox.SelectedIndex;
+		// Interval is stored as the index plus one, which matches the minus one in
+		// ShowGeneralPage.
+		this.configData[offset + 14] = (byte)(this.group1IntervalComboBox.SelectedIndex + 1);
+		this.WriteTextAsScaledInt16(this.group1TimeTextBox, (int)(offset + 15));
+		this.WriteTextAsScaledInt16(this.group1DurationTextBox, (int)(offset + 40));
+		byte days = 0;
+		if (this.group1Day1CheckBox.Checked)
+		{
+			days |= 64;
+		}
+		if (this.group1Day2CheckBox.Checked)
+		{
+			days |= 32;
+		}
+		if (this.group1Day3CheckBox.Checked)
+		{
+			days |= 16;
+		}
+		if (this.group1Day4CheckBox.Checked)
+		{
+			days |= 8;
+		}
+		if (this.group1Day5CheckBox.Checked)
+		{
+			days |= 4;
+		}
+		if (this.group1Day6CheckBox.Checked)
+		{
+			days |= 2;
+		}
+		if (this.group1Day7CheckBox.Checked)
+		{
+			days |= 1;
+		}
+		this.configData[offset + 17] = days;
+		this.configData[offset + 18] = (byte)this.group1Option1ComboBox.SelectedIndex;
+		this.configData[offset + 19] = (byte)this.group1Option2ComboBox.SelectedIndex;
+		this.configData[offset + 20] = (byte)this.group1Option3ComboBox.SelectedIndex;
+		if (this.group2EnabledCheckBox.Checked)
+		{
+			this.configData[offset + 21] = 1;
+		}
+		else
+		{
+			this.configData[offset + 21] = 0;
+		}
+		this.configData[offset + 22] = (byte)this.group2TypeComboBox.SelectedIndex;
+		this.configData[offset + 23] = (byte)(this.group2IntervalComboBox.SelectedIndex + 1);
+		this.WriteTextAsScaledInt16(this.group2TimeTextBox, (int)(offset + 24));
+		this.WriteTextAsScaledInt16(this.group2DurationTextBox, (int)(offset + 42));
+		days = 0;
+		if (this.group2Day1CheckBox.Checked)
+		{
+			days |= 64;
+		}
+		if (this.group2Day2CheckBox.Checked)
+		{
+			days |= 32;
+		}
+		if (this.group2Day3CheckBox.Checked)
+		{
+			days |= 16;
+		}
+		if (this.group2Day4CheckBox.Checked)
+		{
+			days |= 8;
+		}
+		if (this.group2Day5CheckBox.Checked)
+		{
+			days |= 4;
+		}
+		if (this.group2Day6CheckBox.Checked)
+		{
+			days |= 2;
+		}
+		if (this.group2Day7CheckBox.Checked)
+		{
+			days |= 1;
+		}
+		this.configData[offset + 26] = days;
+		this.configData[offset + 27] = (byte)this.group2Option1ComboBox.SelectedIndex;
+		this.configData[offset + 28] = (byte)this.group2Option2ComboBox.SelectedIndex;
+		this.configData[offset + 29] = (byte)this.group2Option3ComboBox.SelectedIndex;
+		if (this.group3EnabledCheckBox.Checked)
+		{
+			this.configData[offset + 30] = 1;
+		}
+		else
+		{
+			this.configData[offset + 30] = 0;
+		}
+		this.configData[offset + 31] = (byte)this.group3TypeComboBox.SelectedIndex;
+		this.configData[offset + 32] = (byte)this.group3ModeComboBox.SelectedIndex;
+		this.configData[offset + 33] = (byte)(this.group3IntervalComboBox.SelectedIndex + 1);
+		this.WriteTextAsScaledInt16(this.group3TimeTextBox, (int)(offset + 34));
+		this.WriteTextAsScaledInt16(this.group3DurationTextBox, (int)(offset + 44));
+		days = 0;
+		if (this.group3Day1CheckBox.Checked)
+		{
+			days |= 64;
+		}
+		if (this.group3Day2CheckBox.Checked)
+		{
+			days |= 32;
+		}
+		if (this.group3Day3CheckBox.Checked)
+		{
+			days |= 16;
+		}
+		if (this.group3Day4CheckBox.Checked)
+		{
+			days |= 8;
+		}
+		if (this.group3Day5CheckBox.Checked)
+		{
+			days |= 4;
+		}
+		if (this.group3Day6CheckBox.Checked)
+		{
+			days |= 2;
+		}
+		if (this.group3Day7CheckBox.Checked)
+		{
+			days |= 1;
+		}
+		this.configData[offset + 36] = days;
+		this.configData[offset + 37] = (byte)this.group3Option1ComboBox.SelectedIndex;
+		this.configData[offset + 38] = (byte)this.group3Option2ComboBox.SelectedIndex;
+		this.configData[offset + 39] = (byte)this.group3Option3ComboBox.SelectedIndex;
+	}
+    private void ShowChannelPage()
+	{
+		int channel;
+		try
+		{
+			channel = this.channelComboBox.SelectedIndex;
+		}
+		catch
+		{
+			channel = 0;
+		}
+		// Each channel owns a 120-byte record starting at channel * 120, so channels 0..7 span
+		// bytes 0..959 and the general page begins at 960. A SelectedIndex of -1 gives a negative
+		// offset and an out-of-range read.
+		int offset = channel * 120;
+		// The name is read up to 32 bytes, but SaveChannelPage writes at most 31. Byte 31
+		// therefore stays zero once a name has been saved.
+		this.channelNameTextBox.Text = this.ReadString((int)offset, 32);
+		this.SelectComboIndex(this.channelOption1ComboBox, (int)this.configData[offset + 100]);
+		this.SelectComboIndex(this.channelOption2ComboBox, (int)this.configData[offset + 101]);
+		if (this.configData[offset + 32] == 1)
+		{
+			this.channelEnabledCheckBox.Checked = true;
+		}
+		else
+		{
+			this.channelEnabledCheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.channelTypeComboBox, (int)this.configData[offset + 33]);
+		this.SelectComboIndex(this.channelSourceComboBox, (int)this.configData[offset + 60]);
+		uint value = this.ReadUInt32BigEndian(offset + 62);
+		this.channelValue1TextBox.Text = System.Convert.ToString(value);
+		value = this.ReadUInt32BigEndian(offset + 66);
+		this.channelValue2TextBox.Text = System.Convert.ToString(value);
+		value = this.ReadUInt32BigEndian(offset + 41);
+		this.channelValue3TextBox.Text = System.Convert.ToString(value);
+		this.SelectComboIndex(this.channelSetting1ComboBox, (int)this.configData[offset + 45]);
+		this.SelectComboIndex(this.channelSetting2ComboBox, (int)this.configData[offset + 34]);
+		this.SelectComboIndex(this.channelSetting3ComboBox, (int)this.configData[offset + 61]);
+		this.SelectComboIndex(this.channelSetting4ComboBox, (int)this.configData[offset + 35]);
+		// Bit 64 maps to day 1 and bit 1 maps to day 7, and bit 128 is never read. The same
+		// seven-bit pattern is used for every day mask in the block.
+		byte channelDays = this.configData[offset + 36];
+		if ((int)(channelDays & 64) == 64)
+		{
+			this.channelDay1CheckBox.Checked = true;
+		}
+		else
+		{
+			this.channelDay1CheckBox.Checked = false;
+		}
+		if ((int)(channelDays & 32) == 32)
+		{
+			this.channelDay2CheckBox.Checked = true;
+		}
+		else
+		{
+			this.channelDay2CheckBox.Checked = false;
+		}
+		if ((int)(channelDays & 16) == 16)
+		{
+			this.channelDay3CheckBox.Checked = true;
+		}
+		else
+		{
+			this.channelDay3CheckBox.Checked = false;
+		}
+		if ((int)(channelDays & 8) == 8)
+		{
+			this.channelDay4CheckBox.Checked = true;
+		}
+		else
+		{
+			this.channelDay4CheckBox.Checked = false;
+		}
+		if ((int)(channelDays & 4) == 4)
+		{
+			this.channelDay5CheckBox.Checked = true;
+		}
+		else
+		{
+			this.channelDay5CheckBox.Checked = false;
+		}
+		if ((int)(channelDays & 2) == 2)
+		{
+			this.channelDay6CheckBox.Checked = true;
+		}
+		else
+		{
+			this.channelDay6CheckBox.Checked = false;
+		}
+		if ((int)(channelDays & 1) == 1)
+		{
+			this.channelDay7CheckBox.Checked = true;
+		}
+		else
+		{
+			this.channelDay7CheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.channelTime1ComboBox, (int)this.configData[offset + 37]);
+		this.SelectComboIndex(this.channelTime2ComboBox, (int)this.configData[offset + 38]);
+		this.SelectComboIndex(this.channelTime3ComboBox, (int)this.configData[offset + 39]);
+		this.SelectComboIndex(this.channelTime4ComboBox, (int)this.configData[offset + 40]);
+		// Clamps the stored mode byte to the largest index valid in modes 1 and 2 before the combo
+		// box is set. SaveChannelPage maps that top index back to 3, so a stored 3 appears as 1 in
+		// mode 1 and as 2 in mode 2.
+		if (this.CurrentMode == 1 && this.configData[offset + 46] > 1)
+		{
+			this.configData[offset + 46] = 1;
+		}
+		if (this.CurrentMode == 2 && this.configData[offset + 46] > 2)
+		{
+			this.configData[offset + 46] = 2;
+		}
+		this.SelectComboIndex(this.channelModeComboBox, (int)this.configData[offset + 46]);
+
+		value = this.ReadUInt32BigEndian(offset + 47);
+		this.thresholdTextBox.Text = System.Convert.ToString(value);
+		int limit = this.ReadInt32BigEndian(offset + 52);
+		this.lowerLimitTextBox.Text = System.Convert.ToString(limit);
+		limit = this.ReadInt32BigEndian((offset + 56));
+		this.upperLimitTextBox.Text = System.Convert.ToString(limit);
+
+		this.SelectComboIndex(this.thresholdModeComboBox, (int)this.configData[offset + 51]);
+		this.SelectComboIndex(this.layout1ComboBox, (int)this.configData[offset + 70]);
+		this.SelectComboIndex(this.layout2ComboBox, (int)this.configData[offset + 71]);
+		UpdateLayout();
+		if (this.configData[offset + 72] == 1)
+		{
+			this.alarmCheckBox.Checked = true;
+		}
+		else
+		{
+			this.alarmCheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.alarmTypeComboBox, (int)this.configData[offset + 73]);
+		byte alarmDays = this.configData[offset + 74];
+		if ((int)(alarmDays & 64) == 64)
+		{
+			this.alarmDay1CheckBox.Checked = true;
+		}
+		else
+		{
+			this.alarmDay1CheckBox.Checked = false;
+		}
+		if ((int)(alarmDays & 32) == 32)
+		{
+			this.alarmDay2CheckBox.Checked = true;
+		}
+		else
+		{
+			this.alarmDay2CheckBox.Checked = false;
+		}
+		if ((int)(alarmDays & 16) == 16)
+		{
+			this.alarmDay3CheckBox.Checked = true;
+		}
+		else
+		{
+			this.alarmDay3CheckBox.Checked = false;
+		}
+		if ((int)(alarmDays & 8) == 8)
+		{
+			this.alarmDay4CheckBox.Checked = true;
+		}
+		else
+		{
+			this.alarmDay4CheckBox.Checked = false;
+		}
+		if ((int)(alarmDays & 4) == 4)
+		{
+			this.alarmDay5CheckBox.Checked = true;
+		}
+		else
+		{
+			this.alarmDay5CheckBox.Checked = false;
+		}
+		if ((int)(alarmDays & 2) == 2)
+		{
+			this.alarmDay6CheckBox.Checked = true;
+		}
+		else
+		{
+			this.alarmDay6CheckBox.Checked = false;
+		}
+		if ((int)(alarmDays & 1) == 1)
+		{
+			this.alarmDay7CheckBox.Checked = true;
+		}
+		else
+		{
+			this.alarmDay7CheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.alarmTime1ComboBox, (int)this.configData[offset + 75]);
+		this.SelectComboIndex(this.alarmTime2ComboBox, (int)this.configData[offset + 76]);
+		this.SelectComboIndex(this.alarmTime3ComboBox, (int)this.configData[offset + 77]);
+		this.SelectComboIndex(this.alarmTime4ComboBox, (int)this.configData[offset + 78]);
+		this.SelectComboIndex(this.alarmStyleComboBox, (int)this.configData[offset + 79]);
+		this.SelectComboIndex(this.alarmStyle1ComboBox, (int)this.configData[offset + 80]);
+		this.SelectComboIndex(this.alarmStyle2ComboBox, (int)this.configData[offset + 81]);
+		this.SelectComboIndex(this.unitComboBox, (int)this.configData[offset + 82]);
+		if (this.alarmTypeComboBox.SelectedIndex == 0)
+		{
+			this.HideGroupOne();
+		}
+		if (this.alarmTypeComboBox.SelectedIndex == 1)
+		{
+			this.ShowGroupOne();
+		}
+		if (this.alarmStyleComboBox.SelectedIndex == 0)
+		{
+			this.SetGroupOneCaptionsA();
+		}
+		if (this.alarmStyleComboBox.SelectedIndex == 1)
+		{
+			this.SetGroupOneCaptionsB();
+		}
+		if (this.configData[offset + 83] == 1)
+		{
+			this.secondAlarmCheckBox.Checked = true;
+		}
+		else
+		{
+			this.secondAlarmCheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.secondAlarmTypeComboBox, (int)this.configData[offset + 84]);
+		byte secondAlarmDays = this.configData[offset + 85];
+		if ((int)(secondAlarmDays & 64) == 64)
+		{
+			this.secondAlarmDay1CheckBox.Checked = true;
+		}
+		else
+		{
+			this.secondAlarmDay1CheckBox.Checked = false;
+		}
+		if ((int)(secondAlarmDays & 32) == 32)
+		{
+			this.secondAlarmDay2CheckBox.Checked = true;
+		}
+		else
+		{
+			this.secondAlarmDay2CheckBox.Checked = false;
+		}
+		if ((int)(secondAlarmDays & 16) == 16)
+		{
+			this.secondAlarmDay3CheckBox.Checked = true;
+		}
+		else
+		{
+			this.secondAlarmDay3CheckBox.Checked = false;
+		}
+		if ((int)(secondAlarmDays & 8) == 8)
+		{
+			this.secondAlarmDay4CheckBox.Checked = true;
+		}
+		else
+		{
+			this.secondAlarmDay4CheckBox.Checked = false;
+		}
+		if ((int)(secondAlarmDays & 4) == 4)
+		{
+			this.secondAlarmDay5CheckBox.Checked = true;
+		}
+		else
+		{
+			this.secondAlarmDay5CheckBox.Checked = false;
+		}
+		if ((int)(secondAlarmDays & 2) == 2)
+		{
+			this.secondAlarmDay6CheckBox.Checked = true;
+		}
+		else
+		{
+			this.secondAlarmDay6CheckBox.Checked = false;
+		}
+		if ((int)(secondAlarmDays & 1) == 1)
+		{
+			this.secondAlarmDay7CheckBox.Checked = true;
+		}
+		else
+		{
+			this.secondAlarmDay7CheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.secondAlarmTime1ComboBox, (int)this.configData[offset + 86]);
+		this.SelectComboIndex(this.secondAlarmTime2ComboBox, (int)this.configData[offset + 87]);
+		this.SelectComboIndex(this.secondAlarmTime3ComboBox, (int)this.configData[offset + 88]);
+		this.SelectComboIndex(this.secondAlarmTime4ComboBox, (int)this.configData[offset + 89]);
+		this.SelectComboIndex(this.secondAlarmStyleComboBox, (int)this.configData[offset + 90]);
+		this.SelectComboIndex(this.secondAlarmStyle1ComboBox, (int)this.configData[offset + 91]);
+		this.SelectComboIndex(this.secondAlarmStyle2ComboBox, (int)this.configData[offset + 92]);
+		this.SelectComboIndex(this.secondAlarmStyle3ComboBox, (int)this.configData[offset + 93]);
+		if (this.secondAlarmTypeComboBox.SelectedIndex == 0)
+		{
+			this.HideGroupTwo();
+		}
+		if (this.secondAlarmTypeComboBox.SelectedIndex == 1)
+		{
+			this.ShowGroupTwo();
+		}
+		if (this.secondAlarmStyleComboBox.SelectedIndex == 0)
+		{
+			this.SetGroupTwoCaptionsA();
+		}
+		if (this.secondAlarmStyleComboBox.SelectedIndex == 1)
+		{
+			this.SetGroupTwoCaptionsB();
+		}
+		if (this.configData[offset + 94] == 1)
+		{
+			this.outputACheckBox.Checked = true;
+		}
+		else
+		{
+			this.outputACheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.outputAOption1ComboBox, (int)this.configData[offset + 95]);
+		this.SelectComboIndex(this.outputAOption2ComboBox, (int)this.configData[offset + 96]);
+		if (this.configData[offset + 97] == 1)
+		{
+			this.outputBCheckBox.Checked = true;
+		}
+		else
+		{
+			this.outputBCheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.outputBOption1ComboBox, (int)this.configData[offset + 98]);
+		this.SelectComboIndex(this.outputBOption2ComboBox, (int)this.configData[offset + 99]);
+		if (this.configData[offset + 102] == 1)
+		{
+			this.group4EnabledCheckBox.Checked = true;
+		}
+		else
+		{
+			this.group4EnabledCheckBox.Checked = false;
+		}
+		this.SelectComboIndex(this.group4TypeComboBox, (int)this.configData[offset + 103]);
+		this.SelectComboIndex(this.group4ModeComboBox, (int)this.configData[offset + 104]);
+		this.SelectComboIndex(this.group4IntervalComboBox, (int)(this.configData[offset + 105] - 1));
+		this.group4TimeTextBox.Text = this.ReadDecimalText((int)(offset + 106));
+		this.group4DurationTextBox.Text = this.ReadDecimalText((int)(offset + 108));
+		this.group4ExtraDurationTextBox.Text = this.ReadDecimalText((int)(offset + 110));
+		UpdateFourthGroup();
+	}
+
+	private void SaveChannelPage()
+	{
+		int channel;
+		try
+		{
+			channel = this.channelComboBox.SelectedIndex;
+		}
+		catch
+		{
+			channel = 0;
+		}
+		// Uses the same 120-byte record layout as ShowChannelPage. The field offsets inside the
+		// record are not in ascending order, for example 100 and 101 are written before 32, so
+		// each one has to match the read side by number.
+		int offset = channel * 120;
+		// Uses a limit of 31 so that byte 31 of the name field stays zero. WriteString clears all
+		// 31 bytes before copying, so a shorter name leaves no trailing characters from the old
+		// one.
+		this.WriteString((int)offset, this.channelNameTextBox.Text, (int)31);
+		this.configData[offset + 100] = (byte)this.channelOption1ComboBox.SelectedIndex;
+		this.configData[offset + 101] = (byte)this.channelOption2ComboBox.SelectedIndex;
+		if (this.channelEnabledCheckBox.Checked)
+		{
+			this.configData[offset + 32] = 1;
+		}
+		else
+		{
+			this.configData[offset + 32] = 0;
+		}
+		this.configData[offset + 33] = (byte)this.channelTypeComboBox.SelectedIndex;
+		this.configData[offset + 60] = (byte)this.channelSourceComboBox.SelectedIndex;
+		uint parsedValue;
+		// Text that fails to parse leaves the previous bytes unchanged instead of writing zero.
+		// The same holds for every TryParse in this class.
+		if (uint.TryParse(this.channelValue1TextBox.Text, out parsedValue))
+		{
+			this.WriteUInt32BigEndian((int)(offset + 62), parsedValue);
+		}
+		if (uint.TryParse(this.channelValue2TextBox.Text, out parsedValue))
+		{
+			this.WriteUInt32BigEndian((int)(offset + 66), parsedValue);
+		}
+		if (uint.TryParse(this.channelValue3TextBox.Text, out parsedValue))
+		{
+			this.WriteUInt32BigEndian((int)(offset + 41), parsedValue);
+		}
+		this.configData[offset + 45] = (byte)this.channelSetting1ComboBox.SelectedIndex;
+		this.configData[offset + 34] = (byte)this.channelSetting2ComboBox.SelectedIndex;
+		this.configData[offset + 61] = (byte)this.channelSetting3ComboBox.SelectedIndex;
+		this.configData[offset + 35] = (byte)this.channelSetting4ComboBox.SelectedIndex;
+		int parsedLimit;
+		// Builds the day mask with the same bit order that ShowChannelPage reads: day 1 is 64 and
+		// day 7 is 1. For example, days 1 and 7 give 65.
+		byte days = 0;
+		if (this.channelDay1CheckBox.Checked)
+		{
+			days |= 64;
+		}
+		if (this.channelDay2CheckBox.Checked)
+		{
+			days |= 32;
+		}
+		if (this.channelDay3CheckBox.Checked)
+		{
+			days |= 16;
+		}
+		if (this.channelDay4CheckBox.Checked)
+		{
+			days |= 8;
+		}
+		if (this.channelDay5CheckBox.Checked)
+		{
+			days |= 4;
+		}
+		if (this.channelDay6CheckBox.Checked)
+		{
+			days |= 2;
+		}
+		if (this.channelDay7CheckBox.Checked)
+		{
+			days |= 1;
+		}
+		this.configData[offset + 36] = days;
+		this.configData[offset + 37] = (byte)this.channelTime1ComboBox.SelectedIndex;
+		this.configData[offset + 38] = (byte)this.channelTime2ComboBox.SelectedIndex;
+		this.configData[offset + 39] = (byte)this.
+		channelTime3ComboBox.SelectedIndex;
+		this.configData[offset + 40] = (byte)this.channelTime4ComboBox.SelectedIndex;
+		this.configData[offset + 46] = (byte)this.channelModeComboBox.SelectedIndex;
+		// This is the inverse of the clamp in ShowChannelPage. In mode 1, index 1 is stored as 3;
+		// in mode 2, index 2 is stored as 3.
+		if (this.CurrentMode == 1 && this.configData[offset + 46] == 1)
+		{
+			this.configData[offset + 46] = 3;
+		}
+		if (this.CurrentMode == 2 && this.configData[offset + 46] == 2)
+		{
+			this.configData[offset + 46] = 3;
+		}
+		if (uint.TryParse(this.thresholdTextBox.Text, out parsedValue))
+		{
+			this.WriteUInt32BigEndian((int)(offset + 47), parsedValue);
+		}
+		// The limits are signed 32-bit values, unlike the unsigned threshold at 47..50. That
+		// signedness has to match ReadInt32BigEndian on the read side.
+		if (int.TryParse(this.lowerLimitTextBox.Text, out parsedLimit))
+		{
+			this.WriteInt32BigEndian((int)(offset + 52), parsedLimit);
+		}
+		if (int.TryParse(this.upperLimitTextBox.Text, out parsedLimit))
+		{
+			this.WriteInt32BigEndian((int)(offset + 56), parsedLimit);
+		}
+		this.configData[offset + 51] = (byte)this.thresholdModeComboBox.SelectedIndex;
+		this.configData[offset + 70] = (byte)this.layout1ComboBox.SelectedIndex;
+		this.configData[offset + 71] = (byte)this.layout2ComboBox.SelectedIndex;
+		if (this.alarmCheckBox.Checked)
+		{
+			this.configData[offset + 72] = 1;
+		}
+		else
+		{
+			this.configData[offset + 72] = 0;
+		}
+		this.configData[offset + 73] = (byte)this.alarmTypeComboBox.SelectedIndex;
+		days = 0;
+		if (this.alarmDay1CheckBox.Checked)
+		{
+			days |= 64;
+		}
+		if (this.alarmDay2CheckBox.Checked)
+		{
+			days |= 32;
+		}
+		if (this.alarmDay3CheckBox.Checked)
+		{
+			days |= 16;
+		}
+		if (this.alarmDay4CheckBox.Checked)
+		{
+			days |= 8;
+		}
+		if (this.alarmDay5CheckBox.Checked)
+		{
+			days |= 4;
+		}
+		if (this.alarmDay6CheckBox.Checked)
+		{
+			days |= 2;
+		}
+		if (this.alarmDay7CheckBox.Checked)
+		{
+			days |= 1;
+		}
+		this.configData[offset + 74] = days;
+		this.configData[offset + 75] = (byte)this.alarmTime1ComboBox.SelectedIndex;
+		this.configData[offset + 76] = (byte)this.alarmTime2ComboBox.SelectedIndex;
+		this.configData[offset + 77] = (byte)this.alarmTime3ComboBox.SelectedIndex;
+		this.configData[offset + 78] = (byte)this.alarmTime4ComboBox.SelectedIndex;
+		this.configData[offset + 79] = (byte)this.alarmStyleComboBox.SelectedIndex;
+		this.configData[offset + 80] = (byte)this.alarmStyle1ComboBox.SelectedIndex;
+		this.configData[offset + 81] = (byte)this.alarmStyle2ComboBox.SelectedIndex;
+		this.configData[offset + 82] = (byte)this.unitComboBox.SelectedIndex;
+		if (this.secondAlarmCheckBox.Checked)
+		{
+			this.configData[offset + 83] = 1;
+		}
+		else
+		{
+			this.configData[offset + 83] = 0;
+		}
+		this.configData[offset + 84] = (byte)this.secondAlarmTypeComboBox.SelectedIndex;
+		days = 0;
+		if (this.secondAlarmDay1CheckBox.Checked)
+		{
+			days |= 64;
+		}
+		if (this.secondAlarmDay2CheckBox.Checked)
+		{
+			days |= 32;
+		}
+		if (this.secondAlarmDay3CheckBox.Checked)
+		{
+			days |= 16;
+		}
+		if (this.secondAlarmDay4CheckBox.Checked)
+		{
+			days |= 8;
+		}
+		if (this.secondAlarmDay5CheckBox.Checked)
+		{
+			days |= 4;
+		}
+		if (this.secondAlarmDay6CheckBox.Checked)
+		{
+			days |= 2;
+		}
+		if (this.secondAlarmDay7CheckBox.Checked)
+		{
+			days |= 1;
+		}
+		this.configData[offset + 85] = days;
+		this.configData[offset + 86] = (byte)this.secondAlarmTime1ComboBox.SelectedIndex;
+		this.configData[offset + 87] = (byte)this.secondAlarmTime2ComboBox.SelectedIndex;
+		this.configData[offset + 88] = (byte)this.secondAlarmTime3ComboBox.SelectedIndex;
+		this.configData[offset + 89] = (byte)this.secondAlarmTime4ComboBox.SelectedIndex;
+		this.configData[offset + 90] = (byte)this.secondAlarmStyleComboBox.SelectedIndex;
+		this.configData[offset + 91] = (byte)this.secondAlarmStyle1ComboBox.SelectedIndex;
+		this.configData[offset + 92] = (byte)this.secondAlarmStyle2ComboBox.SelectedIndex;
+		this.configData[offset + 93] = (byte)this.secondAlarmStyle3ComboBox.SelectedIndex;
+		if (this.outputACheckBox.Checked)
+		{
+			this.configData[offset + 94] = 1;
+		}
+		else
+		{
+			this.configData[offset + 94] = 0;
+		}
+		this.configData[offset + 95] = (byte)this.outputAOption1ComboBox.SelectedIndex;
+		this.configData[offset + 96] = (byte)this.outputAOption2ComboBox.SelectedIndex;
+		if (this.outputBCheckBox.Checked)
+		{
+			this.configData[offset + 97] = 1;
+		}
+		else
+		{
+			this.configData[offset + 97] = 0;
+		}
+		this.configData[offset + 98] = (byte)this.outputBOption1ComboBox.SelectedIndex;
+		this.configData[offset + 99] = (byte)this.outputBOption2ComboBox.SelectedIndex;
+		if (this.group4EnabledCheckBox.Checked)
+		{
+			this.configData[offset + 102] = 1;
+		}
+		else
+		{
+			this.configData[offset + 102] = 0;
+		}
+		this.configData[offset + 103] = (byte)this.group4TypeComboBox.SelectedIndex;
+		this.configData[offset + 104] = (byte)this.group4ModeComboBox.SelectedIndex;
+		this.configData[offset + 105] = (byte)(
+		this.group4IntervalComboBox.SelectedIndex + 1);
+		this.WriteTextAsScaledInt16(this.group4TimeTextBox, (int)(offset + 106));
+		this.WriteTextAsScaledInt16(this.group4DurationTextBox, (int)(offset + 108));
+		this.WriteTextAsScaledInt16(this.group4ExtraDurationTextBox, (int)(offset + 110));
+	}
+        private void EnsureSingleInstance()
+		{
+			bool createdNew;
+			// The mutex name is built from a string-table entry plus startupMessage, so any change
+			// to either lets a second instance start.
+			this.singleInstanceMutex = new Mutex(initiallyOwned: true, StringTable.GetString100() + this.startupMessage, out createdNew);
+			if (createdNew)
+			{
+				// Ownership is released right away. Only the named object's existence is used, and
+				// the handle has to stay referenced so the name survives while the process runs.
+				this.singleInstanceMutex.ReleaseMutex();
+			}
+			if (!createdNew)
+			{
+				// A second instance exits with code 0 before InitializeComponent runs.
+				System.Environment.Exit(0);
+			}
+		}
+
+		private void OnModeChanged(object sender, System.EventArgs e)
+		{
+			if (this.portComboBox.SelectedIndex == 0)
+			{
+				this.selectedIndex = 0;
+			}
+			if (this.portComboBox.SelectedIndex == 1)
+			{
+				this.selectedIndex = 1;
+			}
+			if (this.portComboBox.SelectedIndex == 2)
+			{
+				this.selectedIndex = 2;
+			}
+			if (this.portComboBox.SelectedIndex == 3)
+			{
+				this.selectedIndex = 3;
+			}
+			if (this.portComboBox.SelectedIndex == 4)
+			{
+				this.selectedIndex = 4;
+			}
+			this.SaveModeSetting();
+			// The new mode takes effect only through a restart, so it is written to the file
+			// first.
+			this.RestartApplication();
+		}
+
+		private void LoadModeSetting()
+		{
+			this.portComboBox.Items.Add(StringTable.GetString101());
+			this.portComboBox.Items.Add(StringTable.GetString102());
+			this.portComboBox.Items.Add(StringTable.GetString103());
+			// The list has three entries at this point, so the file values for indexes 3 and 4
+			// would set an out-of-range SelectedIndex. That throws ArgumentOutOfRangeException,
+			// and the empty catch absorbs it.
+			this.portComboBox.SelectedIndex = 0;
+			this.selectedIndex = 0;
+			this.portComboBox.SelectedIndex = 0;
+			try
+			{
+				// A missing or unreadable file leaves index 0. An exception also skips Close,
+				// leaving the reader open.
+				StreamReader reader = new StreamReader(StringTable.GetString104());
+				string text = reader.ReadLine();
+				if (text == StringTable.GetString105())
+				{
+					this.selectedIndex = 0;
+					this.portComboBox.SelectedIndex = 0;
+				}
+				if (text == StringTable.GetString106())
+				{
+					this.selectedIndex = 1;
+					this.portComboBox.SelectedIndex = 1;
+				}
+				if (text == StringTable.GetString107())
+				{
+					this.selectedIndex = 2;
+					this.portComboBox.SelectedIndex = 2;
+				}
+				if (text == StringTable.GetString108())
+				{
+					this.selectedIndex = 3;
+					this.portComboBox.SelectedIndex = 3;
+				}
+				if (text == StringTable.GetString109())
+				{
+					this.selectedIndex = 4;
+					this.portComboBox.SelectedIndex = 4;
+				}
+				reader.Close();
+			}
+			catch (System.Exception)
+			{
+			}
+		}
+
+		private void SaveModeSetting()
+		{
+			// CreateText truncates the file. A selectedIndex outside 0..4 leaves it empty, and the
+			// next load then falls back to index 0.
+			StreamWriter streamWriter = System.IO.File.CreateText(StringTable.GetString104());
+			if (this.selectedIndex == 0)
+			{
+				streamWriter.WriteLine(StringTable.GetString105());
+			}
+			if (this.selectedIndex == 1)
+			{
+				streamWriter.WriteLine(StringTable.GetString106());
+			}
+			if (this.selectedIndex == 2)
+			{
+				streamWriter.WriteLine(StringTable.GetString107());
+			}
+			if (this.selectedIndex == 3)
+			{
+				streamWriter.WriteLine(StringTable.GetString108());
+			}
+			if (this.selectedIndex == 4)
+			{
+				streamWriter.WriteLine(StringTable.GetString109());
+			}
+			streamWriter.Close();
+        }
+
+        /// <summary>
+        /// Performs one byte of the same reflected 0xA001 CRC as ComputeCrc16, but the caller
+        /// supplies the running value and must seed it. Feeding bytes through this from 0xFFFF
+        /// gives the same result as ComputeCrc16.
+        /// </summary>
+        private ushort UpdateCrc16Step(ushort crc, byte data)
+        {
+            crc ^= data;
+            for (byte bit = 0; bit < 8; bit = (byte)(bit + 1))
+            {
+                ushort shifted = crc;
+                shifted = (ushort)(shifted >> 1);
+                if ((crc & 1) != 0)
+                {
+                    crc = (ushort)(shifted ^ 0xA001);
+                }
+                else
+                {
+                    crc = shifted;
+                }
+            }
+            return crc;
+        }
+
+        /// <summary>
+        /// Stops at the first 0 or 255, so both unwritten (0xFF) and zero-filled areas give an
+        /// empty string. The bytes are decoded with Encoding.Default, while WriteString encodes
+        /// them as UTF-8, so non-ASCII names may not round-trip.
+        /// </summary>
+        private string ReadString(int offset, int maxLength)
+        {
+            int index;
+            int length = 0;
+            for (index = 0; index < maxLength; index = index + 1)
+            {
+                if (this.configData[offset + index] == 0 || this.configData[offset + index] == 255)
+                {
+                    break;
+                }
+                length++;
+            }
+            byte[] array = new byte[length];
+            for (index = 0; index < length; index = index + 1)
+            {
+                array[index] = this.configData[offset + index];
+                if (array[index] == 0)
+                {
+                    break;
+                }
+            }
+            return Encoding.Default.GetString(array);
+        }
+
+        /// <summary>
+        /// Truncation happens at the byte level. A multi-byte UTF-8 character cut at maxLength
+        /// leaves a partial sequence behind.
+        /// </summary>
+        private void WriteString(int offset, string text, int maxLength)
+        {
+            byte[] bytes = Encoding.UTF8.GetBytes(text);
+            int index;
+            int length = bytes.Length;
+            if (length > maxLength)
+            {
+                length = maxLength;
+            }
+            for (index = 0; index < maxLength; index = index + 1)
+            {
+                this.configData[offset + index] = 0;
+            }
+            for (index = 0; index < length; index = index + 1)
+            {
+                this.configData[offset + index] = bytes[index];
+            }
+        }
+
+        private void SaveAllSettings()
+        {
+            this.SaveGeneralPage();
+            // Bytes 1020 and 1022 hold the profile index and the auto-start flag, outside both the
+            // channel records and the general block. SaveAllSettings only saves the general page;
+            // the current channel page is not saved here.
+            this.configData[1020] = (byte)this.profileComboBox.SelectedIndex;
+            if (this.autoStartCheckBox.Checked)
+            {
+                this.configData[1022] = 1;
+            }
+            else
+            {
+                this.configData[1022] = 0;
+            }
+        }
+
+        private void PopulateChannelList()
+        {
+            this.channelComboBox.Items.Clear();
+            // Fills the list from the eight 32-byte names at 0, 120, ..., 840. Setting
+            // SelectedIndex = 0 can raise the selection-changed event before ShowChannelPage runs.
+            for (ushort channel = 0; channel < 8; channel = (ushort)(channel + 1))
+            {
+                this.channelComboBox.Items.Add(this.ReadString(channel * 120, 32));
+            }
+            this.channelComboBox.SelectedIndex = 0;
+        }
+
+        private void LoadAllSettings()
+        {
+            // The channel list has to be filled first so that ShowChannelPage reads channel 0 and
+            // not a stale or invalid selection.
+            this.PopulateChannelList();
+            this.ShowChannelPage();
+            this.ShowGeneralPage();
+            this.SelectComboIndex(this.profileComboBox, this.configData[1020]);
+            this.RefreshProfileOptions();
+            this.RefreshIndicators();
+            if (this.configData[1022] == 1)
+            {
+                this.autoStartCheckBox.Checked = true;
+            }
+            else
+            {
+                this.autoStartCheckBox.Checked = false;
+            }
+        }
+
+        private int ReadDeviceValue(ushort index)
+        {
+            // Reads a big-endian 32-bit value from FrameData starting at 4+index. For example,
+            // bytes 00 00 01 02 give 258. A top byte of 0x80 or more produces a negative int.
+            return ((((int)this.FrameData[4 + (int)index] << 8) + (int)this.FrameData[4 + (int)index + 1] << 8) + (int)this.FrameData[4 + (int)index + 2] << 8) + (int)this.FrameData[4 + (int)index + 3];
+        }
+
+        private string FormatScaledValue(ushort value)
+        {
+            // The multiplication is done in 16 bits, so inputs of 656 or more wrap around before
+            // the cap is applied. For example, 30 becomes 3000 and displays as 50; 59 or above is
+            // capped to 6000, which displays as 100.
+            value = (ushort)(value * 100);
+            if (value > 5900)
+            {
+                value = 6000;
+            }
+            return System.Convert.ToString((ushort)(value / 60)) + StringTable.GetString110();
+        }
+
+        private string FormatDuration(ushort seconds)
+        {
+            // Splits a seconds count into hours, minutes and seconds. For example, 3725 gives 1, 2
+            // and 5.
+            return string.Format(StringTable.GetString111(), seconds / 3600, seconds / 60 % 60, seconds % 60);
+        }
+
+        /// <summary>
+        /// Big-endian 16-bit value from FrameData[index] and FrameData[index+1]. For example, 0x12,
+        /// 0x34 give 0x1234.
+        /// </summary>
+        private ushort ReadWord(ushort index)
+        {
+            return (ushort)(((ushort)this.FrameData[(int)index] << 8) + (int)this.FrameData[(int)(index + 1)]);
+        }
+
+        /// <summary>
+        /// Writes the CRC into the final two bytes of the 2048-byte block, low byte first at 2046
+        /// and high byte at 2047. For example, 0x1234 puts 0x34 at 2046 and 0x12 at 2047, which
+        /// IsChecksumValid reassembles in the same order.
+        /// </summary>
+        private void StoreChecksum(ushort checksum)
+        {
+            byte low = (byte)(checksum & 255);
+            checksum >>= 8;
+            byte high = (byte)(checksum & 255);
+            this.configData[2047] = high;
+            this.configData[2046] = low;
+        }
+
+        /// <summary>
+        /// The length 2046 leaves out the two checksum bytes at the end of configData, so
+        /// StoreChecksum must run after every other byte is final.
+        /// </summary>
+        private ushort ComputeChecksum()
+        {
+            return ConfigForm.ComputeCrc16(this.configData, 2046u);
+        }
+
+        /// <summary>
+        /// Reflected CRC-16 with polynomial 0xA001 (40961) and initial value 0xFFFF, processed
+        /// least significant bit first, with no final XOR. Reads data[0..length-1]; a length larger
+        /// than the array throws IndexOutOfRangeException. A length of zero returns 0xFFFF.
+        /// </summary>
+        public static ushort ComputeCrc16(byte[] data, uint length)
+        {
+            ushort crc = 65535;
+            for (int index = 0; index < (long)((ulong)length); index++)
+            {
+                crc ^= (ushort)data[index];
+                for (int bit = 8; bit != 0; bit--)
+                {
+                    if ((crc & 1) != 0)
+                    {
+                        crc = (ushort)(crc >> 1);
+                        crc ^= 40961;
+                    }
+                    else
+                    {
+                        crc = (ushort)(crc >> 1);
+                    }
+                }
+            }
+            return crc;
+        }
+
+        /// <summary>
+        /// The stored checksum is little-endian in the last two bytes: low byte at 2046, high byte
+        /// at 2047. Only bytes 0..2045 are covered, so the checksum bytes never feed into their own
+        /// value.
+        /// </summary>
+        private bool IsChecksumValid()
+        {
+            ushort computed = ConfigForm.ComputeCrc16(this.configData, 2046u);
+            ushort stored = (ushort)this.configData[2047];
+            stored = (ushort)(stored << 8);
+            stored += (ushort)this.configData[2046];
+            if (computed == stored)
+            {
+                return true;
+            }
+            return false;
+        }
+
+        private void OnSaveFileClicked(object sender, System.EventArgs e)
+        {
+            if (this.HasPendingChanges())
+            {
+                return;
+            }
+            // The form fields are copied into configData before the checksum is computed.
+            // Reversing these two calls would save a checksum that does not match the bytes
+            // written.
+            this.SaveAllSettings();
+            this.StoreChecksum(this.ComputeChecksum());
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Title = StringTable.GetString112();
+            saveFileDialog.Filter = StringTable.GetString113();
+            saveFileDialog.FileName = StringTable.GetString114();
+            saveFileDialog.AddExtension = true;
+            if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                BinaryWriter binaryWriter = new BinaryWriter(new FileStream(saveFileDialog.FileName, System.IO.FileMode.Create));
+                binaryWriter.Write(this.configData);
+                binaryWriter.Close();
+                this.LogTextBox.Text += this.savedSuffixText;
+                this.LogTextBox.Text += StringTable.GetString6();
+                this.ModeLabel.Text = this.savedSuffixText;
+                this.DisplayTimeout = 3;
+                this.ModeLabel.Visible = true;
+            }
+        }
+
+        private void OnOpenFileClicked(object sender, System.EventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            if (openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                BinaryReader binaryReader = new BinaryReader(File.Open(openFileDialog.FileName, System.IO.FileMode.Open));
+                int index = 0;
+                // Stops at whichever comes first, the end of the file or 2048 bytes. A shorter
+                // file leaves the remaining bytes of configData as they were, and the checksum
+                // check then runs over that mixture.
+                while (binaryReader.BaseStream.Position < binaryReader.BaseStream.Length && index < this.configData.Length)
+                {
+                    this.configData[index] = binaryReader.ReadByte();
+                    index++;
+                }
+                binaryReader.Close();
+                // Bytes from a file that fails the check are already in configData; only the
+                // refresh of the form controls is skipped.
+                if (this.IsChecksumValid())
+                {
+                    this.LoadAllSettings();
+                    this.LogTextBox.Text += this.loadedNoticeText;
+                    this.LogTextBox.Text += StringTable.GetString6();
+                    this.ModeLabel.Text = this.loadedNoticeText;
+                    this.ValidateChannels();
+                }
+                else
+                {
+                    this.ModeLabel.Text = this.badFileText;
+                }
+                this.DisplayTimeout = 3;
+                this.ModeLabel.Visible = true;
+            }
+        }
+
+        private void ValidateChannels()
+        {
+            int channel;
+            int allEmpty = 1;
+            for (channel = 0; channel < 8; channel++)
+            {
+                // A channel counts as non-empty if any byte at +108..+111 is nonzero or its
+                // interval byte at +105 is 25 or higher. The message is shown only if every
+                // channel and the general fields all pass as empty.
+                if (this.configData[120 * channel + 108] != 0 || this.configData[120 * channel + 109] != 0 || this.configData[120 * channel + 110] != 0 || this.configData[120 * channel + 111] != 0 || this.configData[120 * channel + 105] >= 25)
+                {
+                    allEmpty = 0;
+                }
+            }
+            // 974, 983 and 993 are the interval bytes of the three general groups (960+14, +23,
+            // +33), and 1000..1005 are their durations at 960+40..45.
+            if (this.configData[1000] != 0 || this.configData[1001] != 0 || this.configData[1002] != 0 || this.configData[1003] != 0 || this.configData[1004] != 0 || this.configData[1005] != 0 || this.configData[974] >= 25 || this.configData[983] >= 25 || this.configData[993] >= 25)
+            {
+                allEmpty = 0;
+            }
+            if (allEmpty == 1)
+            {
+                System.Windows.Forms.MessageBox.Show(StringTable.GetString115());
+            }
+        }
+
+        private void OnLoadDefaultClicked(object sender, System.EventArgs e)
+        {
+            if (System.Windows.Forms.MessageBox.Show(this.loadDefaultsPrompt, StringTable.GetString4(), System.Windows.Forms.MessageBoxButtons.OKCancel) == DialogResult.OK)
+            {
+                BinaryReader binaryReader = new BinaryReader(File.Open(StringTable.GetString116(), System.IO.FileMode.Open));
+                int index = 0;
+                // This loop has no bound on index. A defaults file longer than configData throws
+                // IndexOutOfRangeException partway through the read.
+                while (binaryReader.BaseStream.Position < binaryReader.BaseStream.Length)
+                {
+                    this.configData[index] = binaryReader.ReadByte();
+                    index++;
+                }
+                binaryReader.Close();
+                if (this.IsChecksumValid())
+                {
+                    this.LoadAllSettings();
+                    this.ModeLabel.Text = this.loadedNoticeText;
+                }
+                else
+                {
+                    this.ModeLabel.Text = this.badFileText;
+                }
+                this.DisplayTimeout = 3;
+                this.ModeLabel.Visible = true;
+                // BeginSync runs whether or not the checksum matched.
+                this.BeginSync();
+            }
+        }
+
+        private string ExtractValue(string text, string key)
+        {
+            // Returns capture group 1 of the pattern built around the escaped key. If nothing
+            // matches, the fallback string from the table is returned.
+            string pattern = StringTable.GetString117() + Regex.Escape(key) + StringTable.GetString118();
+            Match match = Regex.Match(text, pattern, RegexOptions.Singleline);
+            if (!match.Success)
+            {
+                return StringTable.GetString119();
+            }
+            return match.Groups[1].Value;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace App.Scheduling {
+    public class ConfigStub {
+        public ConfigStub() {
+        }
+    }
+}
