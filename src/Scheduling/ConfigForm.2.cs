@@ -93,7 +93,7 @@ public ConfigForm()
         this.BuildCellGrid();
         mainTimer.Start();
         this.InitializeControls();
-        RefreshIndicators();
+        ValidateInputFields();
         CreateDevice();
     }
 
@@ -116,7 +116,7 @@ public ConfigForm()
 		value = this.ReadUInt32BigEndian(offset + 5);
 		this.generalValue2TextBox.Text = System.Convert.ToString(value);
 		this.generalDecimalTextBox.Text = this.ReadDecimalText((int)(offset + 9));
-		this.SelectComboIndex(this.generalOptionComboBox, (int)this.configData[offset + 11]);
+		this.SelectComboIndex(this.ruleDSensorComboBox, (int)this.configData[offset + 11]);
 		if (this.configData[offset + 12] == 1)
 		{
 			this.group1EnabledCheckBox.Checked = true;
@@ -125,13 +125,13 @@ public ConfigForm()
 		{
 			this.group1EnabledCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.group1TypeComboBox, (int)this.configData[offset + 13]);
+		this.SelectComboIndex(this.ruleAModeComboBox, (int)this.configData[offset + 13]);
 		UpdateFirstGroup();
 		// The stored interval is one-based and the combo index is zero-based. A stored 0 becomes
 		// index -1.
-		this.SelectComboIndex(this.group1IntervalComboBox, (int)(this.configData[offset + 14] - 1));
-		this.group1TimeTextBox.Text = this.ReadDecimalText((int)(offset + 15));
-		this.group1DurationTextBox.Text = this.ReadDecimalText((int)(offset + 40));
+		this.SelectComboIndex(this.ruleAIndexComboBox, (int)(this.configData[offset + 14] - 1));
+		this.ruleAAltBox.Text = this.ReadDecimalText((int)(offset + 15));
+		this.ruleAExtraBox.Text = this.ReadDecimalText((int)(offset + 40));
 		// Each group has a two-byte time at +15, +24 or +34 that ends just before its day-mask
 		// byte at +17, +26 or +36.
 		byte group1Days = this.configData[offset + 17];
@@ -191,9 +191,9 @@ public ConfigForm()
 		{
 			this.group1Day7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.group1Option1ComboBox, (int)this.configData[offset + 18]);
-		this.SelectComboIndex(this.group1Option2ComboBox, (int)this.configData[offset + 19]);
-		this.SelectComboIndex(this.group1Option3ComboBox, (int)this.configData[offset + 20]);
+		this.SelectComboIndex(this.ruleAOnHourComboBox, (int)this.configData[offset + 18]);
+		this.SelectComboIndex(this.ruleAOffHourComboBox, (int)this.configData[offset + 19]);
+		this.SelectComboIndex(this.ruleASensorComboBox, (int)this.configData[offset + 20]);
 		if (this.configData[offset + 21] == 1)
 		{
 			this.group2EnabledCheckBox.Checked = true;
@@ -202,11 +202,11 @@ public ConfigForm()
 		{
 			this.group2EnabledCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.group2TypeComboBox, (int)this.configData[offset + 22]);
+		this.SelectComboIndex(this.ruleBModeComboBox, (int)this.configData[offset + 22]);
 		UpdateSecondGroup();
-		this.SelectComboIndex(this.group2IntervalComboBox, (int)(this.configData[offset + 23] - 1));
-		this.group2TimeTextBox.Text = this.ReadDecimalText((int)(offset + 24));
-		this.group2DurationTextBox.Text = this.ReadDecimalText((int)(offset + 42));
+		this.SelectComboIndex(this.ruleBIndexComboBox, (int)(this.configData[offset + 23] - 1));
+		this.ruleBAltBox.Text = this.ReadDecimalText((int)(offset + 24));
+		this.ruleBExtraBox.Text = this.ReadDecimalText((int)(offset + 42));
 		byte group2Days = this.configData[offset + 26];
 		if ((int)(group2Days & 64) == 64)
 		{
@@ -264,9 +264,9 @@ public ConfigForm()
 		{
 			this.group2Day7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.group2Option1ComboBox, (int)this.configData[offset + 27]);
-		this.SelectComboIndex(this.group2Option2ComboBox, (int)this.configData[offset + 28]);
-		this.SelectComboIndex(this.group2Option3ComboBox, (int)this.configData[offset + 29]);
+		this.SelectComboIndex(this.ruleBOnHourComboBox, (int)this.configData[offset + 27]);
+		this.SelectComboIndex(this.ruleBOffHourComboBox, (int)this.configData[offset + 28]);
+		this.SelectComboIndex(this.ruleBSensorComboBox, (int)this.configData[offset + 29]);
 		if (this.configData[offset + 30] == 1)
 		{
 			this.group3EnabledCheckBox.Checked = true;
@@ -275,12 +275,12 @@ public ConfigForm()
 		{
 			this.group3EnabledCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.group3TypeComboBox, (int)this.configData[offset + 31]);
-		this.SelectComboIndex(this.group3ModeComboBox, (int)this.configData[offset + 32]);
+		this.SelectComboIndex(this.ruleLevelComboBox, (int)this.configData[offset + 31]);
+		this.SelectComboIndex(this.ruleCModeComboBox, (int)this.configData[offset + 32]);
 		UpdateThirdGroup();
-		this.SelectComboIndex(this.group3IntervalComboBox, (int)(this.configData[offset + 33] - 1));
-		this.group3TimeTextBox.Text = this.ReadDecimalText((int)(offset + 34));
-		this.group3DurationTextBox.Text = this.ReadDecimalText((int)(offset + 44));
+		this.SelectComboIndex(this.ruleCIndexComboBox, (int)(this.configData[offset + 33] - 1));
+		this.ruleCAltBox.Text = this.ReadDecimalText((int)(offset + 34));
+		this.ruleCExtraBox.Text = this.ReadDecimalText((int)(offset + 44));
 		byte group3Days = this.configData[offset + 36];
 		if ((int)(group3Days & 64) == 64)
 		{
@@ -338,9 +338,9 @@ public ConfigForm()
 		{
 			this.group3Day7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.group3Option1ComboBox, (int)this.configData[offset + 37]);
-		this.SelectComboIndex(this.group3Option2ComboBox, (int)this.configData[offset + 38]);
-		this.SelectComboIndex(this.group3Option3ComboBox, (int)this.configData[offset + 39]);
+		this.SelectComboIndex(this.ruleCOnHourComboBox, (int)this.configData[offset + 37]);
+		this.SelectComboIndex(this.ruleCOffHourComboBox, (int)this.configData[offset + 38]);
+		this.SelectComboIndex(this.ruleCSensorComboBox, (int)this.configData[offset + 39]);
 	}
 
 	private void SaveGeneralPage()
@@ -364,7 +364,7 @@ public ConfigForm()
 			this.WriteUInt32BigEndian((int)(offset + 5), parsedValue);
 		}
 		this.WriteTextAsScaledInt16(this.generalDecimalTextBox, (int)(offset + 9));
-		this.configData[offset + 11] = (byte)this.generalOptionComboBox.SelectedIndex;
+		this.configData[offset + 11] = (byte)this.ruleDSensorComboBox.SelectedIndex;
 		if (this.group1EnabledCheckBox.Checked)
 		{
 			this.configData[offset + 12] = 1;
@@ -373,12 +373,12 @@ public ConfigForm()
 		{
 			this.configData[offset + 12] = 0;
 		}
-		this.configData[offset + 13] = (byte)this.group1TypeComboBox.SelectedIndex;
+		this.configData[offset + 13] = (byte)this.ruleAModeComboBox.SelectedIndex;
 		// Interval is stored as the index plus one, which matches the minus one in
 		// ShowGeneralPage.
-		this.configData[offset + 14] = (byte)(this.group1IntervalComboBox.SelectedIndex + 1);
-		this.WriteTextAsScaledInt16(this.group1TimeTextBox, (int)(offset + 15));
-		this.WriteTextAsScaledInt16(this.group1DurationTextBox, (int)(offset + 40));
+		this.configData[offset + 14] = (byte)(this.ruleAIndexComboBox.SelectedIndex + 1);
+		this.WriteTextAsScaledInt16(this.ruleAAltBox, (int)(offset + 15));
+		this.WriteTextAsScaledInt16(this.ruleAExtraBox, (int)(offset + 40));
 		byte days = 0;
 		if (this.group1Day1CheckBox.Checked)
 		{
@@ -409,9 +409,9 @@ public ConfigForm()
 			days |= 1;
 		}
 		this.configData[offset + 17] = days;
-		this.configData[offset + 18] = (byte)this.group1Option1ComboBox.SelectedIndex;
-		this.configData[offset + 19] = (byte)this.group1Option2ComboBox.SelectedIndex;
-		this.configData[offset + 20] = (byte)this.group1Option3ComboBox.SelectedIndex;
+		this.configData[offset + 18] = (byte)this.ruleAOnHourComboBox.SelectedIndex;
+		this.configData[offset + 19] = (byte)this.ruleAOffHourComboBox.SelectedIndex;
+		this.configData[offset + 20] = (byte)this.ruleASensorComboBox.SelectedIndex;
 		if (this.group2EnabledCheckBox.Checked)
 		{
 			this.configData[offset + 21] = 1;
@@ -420,10 +420,10 @@ public ConfigForm()
 		{
 			this.configData[offset + 21] = 0;
 		}
-		this.configData[offset + 22] = (byte)this.group2TypeComboBox.SelectedIndex;
-		this.configData[offset + 23] = (byte)(this.group2IntervalComboBox.SelectedIndex + 1);
-		this.WriteTextAsScaledInt16(this.group2TimeTextBox, (int)(offset + 24));
-		this.WriteTextAsScaledInt16(this.group2DurationTextBox, (int)(offset + 42));
+		this.configData[offset + 22] = (byte)this.ruleBModeComboBox.SelectedIndex;
+		this.configData[offset + 23] = (byte)(this.ruleBIndexComboBox.SelectedIndex + 1);
+		this.WriteTextAsScaledInt16(this.ruleBAltBox, (int)(offset + 24));
+		this.WriteTextAsScaledInt16(this.ruleBExtraBox, (int)(offset + 42));
 		days = 0;
 		if (this.group2Day1CheckBox.Checked)
 		{
@@ -454,9 +454,9 @@ public ConfigForm()
 			days |= 1;
 		}
 		this.configData[offset + 26] = days;
-		this.configData[offset + 27] = (byte)this.group2Option1ComboBox.SelectedIndex;
-		this.configData[offset + 28] = (byte)this.group2Option2ComboBox.SelectedIndex;
-		this.configData[offset + 29] = (byte)this.group2Option3ComboBox.SelectedIndex;
+		this.configData[offset + 27] = (byte)this.ruleBOnHourComboBox.SelectedIndex;
+		this.configData[offset + 28] = (byte)this.ruleBOffHourComboBox.SelectedIndex;
+		this.configData[offset + 29] = (byte)this.ruleBSensorComboBox.SelectedIndex;
 		if (this.group3EnabledCheckBox.Checked)
 		{
 			this.configData[offset + 30] = 1;
@@ -465,11 +465,11 @@ public ConfigForm()
 		{
 			this.configData[offset + 30] = 0;
 		}
-		this.configData[offset + 31] = (byte)this.group3TypeComboBox.SelectedIndex;
-		this.configData[offset + 32] = (byte)this.group3ModeComboBox.SelectedIndex;
-		this.configData[offset + 33] = (byte)(this.group3IntervalComboBox.SelectedIndex + 1);
-		this.WriteTextAsScaledInt16(this.group3TimeTextBox, (int)(offset + 34));
-		this.WriteTextAsScaledInt16(this.group3DurationTextBox, (int)(offset + 44));
+		this.configData[offset + 31] = (byte)this.ruleLevelComboBox.SelectedIndex;
+		this.configData[offset + 32] = (byte)this.ruleCModeComboBox.SelectedIndex;
+		this.configData[offset + 33] = (byte)(this.ruleCIndexComboBox.SelectedIndex + 1);
+		this.WriteTextAsScaledInt16(this.ruleCAltBox, (int)(offset + 34));
+		this.WriteTextAsScaledInt16(this.ruleCExtraBox, (int)(offset + 44));
 		days = 0;
 		if (this.group3Day1CheckBox.Checked)
 		{
@@ -500,9 +500,9 @@ public ConfigForm()
 			days |= 1;
 		}
 		this.configData[offset + 36] = days;
-		this.configData[offset + 37] = (byte)this.group3Option1ComboBox.SelectedIndex;
-		this.configData[offset + 38] = (byte)this.group3Option2ComboBox.SelectedIndex;
-		this.configData[offset + 39] = (byte)this.group3Option3ComboBox.SelectedIndex;
+		this.configData[offset + 37] = (byte)this.ruleCOnHourComboBox.SelectedIndex;
+		this.configData[offset + 38] = (byte)this.ruleCOffHourComboBox.SelectedIndex;
+		this.configData[offset + 39] = (byte)this.ruleCSensorComboBox.SelectedIndex;
 	}
     private void ShowChannelPage()
 	{
@@ -522,8 +522,8 @@ public ConfigForm()
 		// The name is read up to 32 bytes, but SaveChannelPage writes at most 31. Byte 31
 		// therefore stays zero once a name has been saved.
 		this.channelNameTextBox.Text = this.ReadString((int)offset, 32);
-		this.SelectComboIndex(this.channelOption1ComboBox, (int)this.configData[offset + 100]);
-		this.SelectComboIndex(this.channelOption2ComboBox, (int)this.configData[offset + 101]);
+		this.SelectComboIndex(this.sourceComboBox, (int)this.configData[offset + 100]);
+		this.SelectComboIndex(this.targetComboBox, (int)this.configData[offset + 101]);
 		if (this.configData[offset + 32] == 1)
 		{
 			this.channelEnabledCheckBox.Checked = true;
@@ -532,18 +532,18 @@ public ConfigForm()
 		{
 			this.channelEnabledCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.channelTypeComboBox, (int)this.configData[offset + 33]);
-		this.SelectComboIndex(this.channelSourceComboBox, (int)this.configData[offset + 60]);
+		this.SelectComboIndex(this.channelSelectComboBox, (int)this.configData[offset + 33]);
+		this.SelectComboIndex(this.actionComboBox, (int)this.configData[offset + 60]);
 		uint value = this.ReadUInt32BigEndian(offset + 62);
-		this.channelValue1TextBox.Text = System.Convert.ToString(value);
+		this.intervalBox.Text = System.Convert.ToString(value);
 		value = this.ReadUInt32BigEndian(offset + 66);
-		this.channelValue2TextBox.Text = System.Convert.ToString(value);
+		this.periodBox.Text = System.Convert.ToString(value);
 		value = this.ReadUInt32BigEndian(offset + 41);
-		this.channelValue3TextBox.Text = System.Convert.ToString(value);
-		this.SelectComboIndex(this.channelSetting1ComboBox, (int)this.configData[offset + 45]);
-		this.SelectComboIndex(this.channelSetting2ComboBox, (int)this.configData[offset + 34]);
-		this.SelectComboIndex(this.channelSetting3ComboBox, (int)this.configData[offset + 61]);
-		this.SelectComboIndex(this.channelSetting4ComboBox, (int)this.configData[offset + 35]);
+		this.delayBox.Text = System.Convert.ToString(value);
+		this.SelectComboIndex(this.valueAComboBox, (int)this.configData[offset + 45]);
+		this.SelectComboIndex(this.valueBComboBox, (int)this.configData[offset + 34]);
+		this.SelectComboIndex(this.durationComboBox, (int)this.configData[offset + 61]);
+		this.SelectComboIndex(this.valueCComboBox, (int)this.configData[offset + 35]);
 		// Bit 64 maps to day 1 and bit 1 maps to day 7, and bit 128 is never read. The same
 		// seven-bit pattern is used for every day mask in the block.
 		byte channelDays = this.configData[offset + 36];
@@ -603,10 +603,10 @@ public ConfigForm()
 		{
 			this.channelDay7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.channelTime1ComboBox, (int)this.configData[offset + 37]);
-		this.SelectComboIndex(this.channelTime2ComboBox, (int)this.configData[offset + 38]);
-		this.SelectComboIndex(this.channelTime3ComboBox, (int)this.configData[offset + 39]);
-		this.SelectComboIndex(this.channelTime4ComboBox, (int)this.configData[offset + 40]);
+		this.SelectComboIndex(this.startHourComboBox, (int)this.configData[offset + 37]);
+		this.SelectComboIndex(this.startMinuteComboBox, (int)this.configData[offset + 38]);
+		this.SelectComboIndex(this.endHourComboBox, (int)this.configData[offset + 39]);
+		this.SelectComboIndex(this.endMinuteComboBox, (int)this.configData[offset + 40]);
 		// Clamps the stored mode byte to the largest index valid in modes 1 and 2 before the combo
 		// box is set. SaveChannelPage maps that top index back to 3, so a stored 3 appears as 1 in
 		// mode 1 and as 2 in mode 2.
@@ -618,18 +618,18 @@ public ConfigForm()
 		{
 			this.configData[offset + 46] = 2;
 		}
-		this.SelectComboIndex(this.channelModeComboBox, (int)this.configData[offset + 46]);
+		this.SelectComboIndex(this.variantComboBox, (int)this.configData[offset + 46]);
 
 		value = this.ReadUInt32BigEndian(offset + 47);
 		this.thresholdTextBox.Text = System.Convert.ToString(value);
 		int limit = this.ReadInt32BigEndian(offset + 52);
-		this.lowerLimitTextBox.Text = System.Convert.ToString(limit);
+		this.limitOneBox.Text = System.Convert.ToString(limit);
 		limit = this.ReadInt32BigEndian((offset + 56));
-		this.upperLimitTextBox.Text = System.Convert.ToString(limit);
+		this.limitTwoBox.Text = System.Convert.ToString(limit);
 
-		this.SelectComboIndex(this.thresholdModeComboBox, (int)this.configData[offset + 51]);
-		this.SelectComboIndex(this.layout1ComboBox, (int)this.configData[offset + 70]);
-		this.SelectComboIndex(this.layout2ComboBox, (int)this.configData[offset + 71]);
+		this.SelectComboIndex(this.directionComboBox, (int)this.configData[offset + 51]);
+		this.SelectComboIndex(this.modeComboBox, (int)this.configData[offset + 70]);
+		this.SelectComboIndex(this.subModeComboBox, (int)this.configData[offset + 71]);
 		UpdateLayout();
 		if (this.configData[offset + 72] == 1)
 		{
@@ -639,7 +639,7 @@ public ConfigForm()
 		{
 			this.alarmCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.alarmTypeComboBox, (int)this.configData[offset + 73]);
+		this.SelectComboIndex(this.timerOneStateComboBox, (int)this.configData[offset + 73]);
 		byte alarmDays = this.configData[offset + 74];
 		if ((int)(alarmDays & 64) == 64)
 		{
@@ -697,27 +697,27 @@ public ConfigForm()
 		{
 			this.alarmDay7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.alarmTime1ComboBox, (int)this.configData[offset + 75]);
-		this.SelectComboIndex(this.alarmTime2ComboBox, (int)this.configData[offset + 76]);
-		this.SelectComboIndex(this.alarmTime3ComboBox, (int)this.configData[offset + 77]);
-		this.SelectComboIndex(this.alarmTime4ComboBox, (int)this.configData[offset + 78]);
-		this.SelectComboIndex(this.alarmStyleComboBox, (int)this.configData[offset + 79]);
-		this.SelectComboIndex(this.alarmStyle1ComboBox, (int)this.configData[offset + 80]);
-		this.SelectComboIndex(this.alarmStyle2ComboBox, (int)this.configData[offset + 81]);
+		this.SelectComboIndex(this.timerOneOnHourComboBox, (int)this.configData[offset + 75]);
+		this.SelectComboIndex(this.timerOneOnMinuteComboBox, (int)this.configData[offset + 76]);
+		this.SelectComboIndex(this.timerOneOffHourComboBox, (int)this.configData[offset + 77]);
+		this.SelectComboIndex(this.timerOneOffMinuteComboBox, (int)this.configData[offset + 78]);
+		this.SelectComboIndex(this.groupOneTypeComboBox, (int)this.configData[offset + 79]);
+		this.SelectComboIndex(this.groupOneSourceComboBox, (int)this.configData[offset + 80]);
+		this.SelectComboIndex(this.groupOneLowComboBox, (int)this.configData[offset + 81]);
 		this.SelectComboIndex(this.unitComboBox, (int)this.configData[offset + 82]);
-		if (this.alarmTypeComboBox.SelectedIndex == 0)
+		if (this.timerOneStateComboBox.SelectedIndex == 0)
 		{
 			this.HideGroupOne();
 		}
-		if (this.alarmTypeComboBox.SelectedIndex == 1)
+		if (this.timerOneStateComboBox.SelectedIndex == 1)
 		{
 			this.ShowGroupOne();
 		}
-		if (this.alarmStyleComboBox.SelectedIndex == 0)
+		if (this.groupOneTypeComboBox.SelectedIndex == 0)
 		{
 			this.SetGroupOneCaptionsA();
 		}
-		if (this.alarmStyleComboBox.SelectedIndex == 1)
+		if (this.groupOneTypeComboBox.SelectedIndex == 1)
 		{
 			this.SetGroupOneCaptionsB();
 		}
@@ -729,7 +729,7 @@ public ConfigForm()
 		{
 			this.secondAlarmCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.secondAlarmTypeComboBox, (int)this.configData[offset + 84]);
+		this.SelectComboIndex(this.timerTwoStateComboBox, (int)this.configData[offset + 84]);
 		byte secondAlarmDays = this.configData[offset + 85];
 		if ((int)(secondAlarmDays & 64) == 64)
 		{
@@ -787,27 +787,27 @@ public ConfigForm()
 		{
 			this.secondAlarmDay7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.secondAlarmTime1ComboBox, (int)this.configData[offset + 86]);
-		this.SelectComboIndex(this.secondAlarmTime2ComboBox, (int)this.configData[offset + 87]);
-		this.SelectComboIndex(this.secondAlarmTime3ComboBox, (int)this.configData[offset + 88]);
-		this.SelectComboIndex(this.secondAlarmTime4ComboBox, (int)this.configData[offset + 89]);
-		this.SelectComboIndex(this.secondAlarmStyleComboBox, (int)this.configData[offset + 90]);
-		this.SelectComboIndex(this.secondAlarmStyle1ComboBox, (int)this.configData[offset + 91]);
-		this.SelectComboIndex(this.secondAlarmStyle2ComboBox, (int)this.configData[offset + 92]);
-		this.SelectComboIndex(this.secondAlarmStyle3ComboBox, (int)this.configData[offset + 93]);
-		if (this.secondAlarmTypeComboBox.SelectedIndex == 0)
+		this.SelectComboIndex(this.timerTwoOnHourComboBox, (int)this.configData[offset + 86]);
+		this.SelectComboIndex(this.timerTwoOnMinuteComboBox, (int)this.configData[offset + 87]);
+		this.SelectComboIndex(this.timerTwoOffHourComboBox, (int)this.configData[offset + 88]);
+		this.SelectComboIndex(this.timerTwoOffMinuteComboBox, (int)this.configData[offset + 89]);
+		this.SelectComboIndex(this.groupTwoTypeComboBox, (int)this.configData[offset + 90]);
+		this.SelectComboIndex(this.groupTwoSourceComboBox, (int)this.configData[offset + 91]);
+		this.SelectComboIndex(this.groupTwoLowComboBox, (int)this.configData[offset + 92]);
+		this.SelectComboIndex(this.groupTwoHighComboBox, (int)this.configData[offset + 93]);
+		if (this.timerTwoStateComboBox.SelectedIndex == 0)
 		{
 			this.HideGroupTwo();
 		}
-		if (this.secondAlarmTypeComboBox.SelectedIndex == 1)
+		if (this.timerTwoStateComboBox.SelectedIndex == 1)
 		{
 			this.ShowGroupTwo();
 		}
-		if (this.secondAlarmStyleComboBox.SelectedIndex == 0)
+		if (this.groupTwoTypeComboBox.SelectedIndex == 0)
 		{
 			this.SetGroupTwoCaptionsA();
 		}
-		if (this.secondAlarmStyleComboBox.SelectedIndex == 1)
+		if (this.groupTwoTypeComboBox.SelectedIndex == 1)
 		{
 			this.SetGroupTwoCaptionsB();
 		}
@@ -819,8 +819,8 @@ public ConfigForm()
 		{
 			this.outputACheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.outputAOption1ComboBox, (int)this.configData[offset + 95]);
-		this.SelectComboIndex(this.outputAOption2ComboBox, (int)this.configData[offset + 96]);
+		this.SelectComboIndex(this.inputModeComboBox, (int)this.configData[offset + 95]);
+		this.SelectComboIndex(this.inputSensorComboBox, (int)this.configData[offset + 96]);
 		if (this.configData[offset + 97] == 1)
 		{
 			this.outputBCheckBox.Checked = true;
@@ -829,8 +829,8 @@ public ConfigForm()
 		{
 			this.outputBCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.outputBOption1ComboBox, (int)this.configData[offset + 98]);
-		this.SelectComboIndex(this.outputBOption2ComboBox, (int)this.configData[offset + 99]);
+		this.SelectComboIndex(this.sampleCountComboBox, (int)this.configData[offset + 98]);
+		this.SelectComboIndex(this.referenceSensorComboBox, (int)this.configData[offset + 99]);
 		if (this.configData[offset + 102] == 1)
 		{
 			this.group4EnabledCheckBox.Checked = true;
@@ -839,12 +839,12 @@ public ConfigForm()
 		{
 			this.group4EnabledCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.group4TypeComboBox, (int)this.configData[offset + 103]);
-		this.SelectComboIndex(this.group4ModeComboBox, (int)this.configData[offset + 104]);
-		this.SelectComboIndex(this.group4IntervalComboBox, (int)(this.configData[offset + 105] - 1));
-		this.group4TimeTextBox.Text = this.ReadDecimalText((int)(offset + 106));
-		this.group4DurationTextBox.Text = this.ReadDecimalText((int)(offset + 108));
-		this.group4ExtraDurationTextBox.Text = this.ReadDecimalText((int)(offset + 110));
+		this.SelectComboIndex(this.ruleDInputComboBox, (int)this.configData[offset + 103]);
+		this.SelectComboIndex(this.ruleDModeComboBox, (int)this.configData[offset + 104]);
+		this.SelectComboIndex(this.ruleDIndexComboBox, (int)(this.configData[offset + 105] - 1));
+		this.ruleDOptionOneBox.Text = this.ReadDecimalText((int)(offset + 106));
+		this.ruleDOptionTwoBox.Text = this.ReadDecimalText((int)(offset + 108));
+		this.ruleDAltBox.Text = this.ReadDecimalText((int)(offset + 110));
 		UpdateFourthGroup();
 	}
 
@@ -867,8 +867,8 @@ public ConfigForm()
 		// 31 bytes before copying, so a shorter name leaves no trailing characters from the old
 		// one.
 		this.WriteString((int)offset, this.channelNameTextBox.Text, (int)31);
-		this.configData[offset + 100] = (byte)this.channelOption1ComboBox.SelectedIndex;
-		this.configData[offset + 101] = (byte)this.channelOption2ComboBox.SelectedIndex;
+		this.configData[offset + 100] = (byte)this.sourceComboBox.SelectedIndex;
+		this.configData[offset + 101] = (byte)this.targetComboBox.SelectedIndex;
 		if (this.channelEnabledCheckBox.Checked)
 		{
 			this.configData[offset + 32] = 1;
@@ -877,27 +877,27 @@ public ConfigForm()
 		{
 			this.configData[offset + 32] = 0;
 		}
-		this.configData[offset + 33] = (byte)this.channelTypeComboBox.SelectedIndex;
-		this.configData[offset + 60] = (byte)this.channelSourceComboBox.SelectedIndex;
+		this.configData[offset + 33] = (byte)this.channelSelectComboBox.SelectedIndex;
+		this.configData[offset + 60] = (byte)this.actionComboBox.SelectedIndex;
 		uint parsedValue;
 		// Text that fails to parse leaves the previous bytes unchanged instead of writing zero.
 		// The same holds for every TryParse in this class.
-		if (uint.TryParse(this.channelValue1TextBox.Text, out parsedValue))
+		if (uint.TryParse(this.intervalBox.Text, out parsedValue))
 		{
 			this.WriteUInt32BigEndian((int)(offset + 62), parsedValue);
 		}
-		if (uint.TryParse(this.channelValue2TextBox.Text, out parsedValue))
+		if (uint.TryParse(this.periodBox.Text, out parsedValue))
 		{
 			this.WriteUInt32BigEndian((int)(offset + 66), parsedValue);
 		}
-		if (uint.TryParse(this.channelValue3TextBox.Text, out parsedValue))
+		if (uint.TryParse(this.delayBox.Text, out parsedValue))
 		{
 			this.WriteUInt32BigEndian((int)(offset + 41), parsedValue);
 		}
-		this.configData[offset + 45] = (byte)this.channelSetting1ComboBox.SelectedIndex;
-		this.configData[offset + 34] = (byte)this.channelSetting2ComboBox.SelectedIndex;
-		this.configData[offset + 61] = (byte)this.channelSetting3ComboBox.SelectedIndex;
-		this.configData[offset + 35] = (byte)this.channelSetting4ComboBox.SelectedIndex;
+		this.configData[offset + 45] = (byte)this.valueAComboBox.SelectedIndex;
+		this.configData[offset + 34] = (byte)this.valueBComboBox.SelectedIndex;
+		this.configData[offset + 61] = (byte)this.durationComboBox.SelectedIndex;
+		this.configData[offset + 35] = (byte)this.valueCComboBox.SelectedIndex;
 		int parsedLimit;
 		// Builds the day mask with the same bit order that ShowChannelPage reads: day 1 is 64 and
 		// day 7 is 1. For example, days 1 and 7 give 65.
@@ -931,12 +931,12 @@ public ConfigForm()
 			days |= 1;
 		}
 		this.configData[offset + 36] = days;
-		this.configData[offset + 37] = (byte)this.channelTime1ComboBox.SelectedIndex;
-		this.configData[offset + 38] = (byte)this.channelTime2ComboBox.SelectedIndex;
+		this.configData[offset + 37] = (byte)this.startHourComboBox.SelectedIndex;
+		this.configData[offset + 38] = (byte)this.startMinuteComboBox.SelectedIndex;
 		this.configData[offset + 39] = (byte)this.
-		channelTime3ComboBox.SelectedIndex;
-		this.configData[offset + 40] = (byte)this.channelTime4ComboBox.SelectedIndex;
-		this.configData[offset + 46] = (byte)this.channelModeComboBox.SelectedIndex;
+		endHourComboBox.SelectedIndex;
+		this.configData[offset + 40] = (byte)this.endMinuteComboBox.SelectedIndex;
+		this.configData[offset + 46] = (byte)this.variantComboBox.SelectedIndex;
 		// This is the inverse of the clamp in ShowChannelPage. In mode 1, index 1 is stored as 3;
 		// in mode 2, index 2 is stored as 3.
 		if (this.CurrentMode == 1 && this.configData[offset + 46] == 1)
@@ -953,17 +953,17 @@ public ConfigForm()
 		}
 		// The limits are signed 32-bit values, unlike the unsigned threshold at 47..50. That
 		// signedness has to match ReadInt32BigEndian on the read side.
-		if (int.TryParse(this.lowerLimitTextBox.Text, out parsedLimit))
+		if (int.TryParse(this.limitOneBox.Text, out parsedLimit))
 		{
 			this.WriteInt32BigEndian((int)(offset + 52), parsedLimit);
 		}
-		if (int.TryParse(this.upperLimitTextBox.Text, out parsedLimit))
+		if (int.TryParse(this.limitTwoBox.Text, out parsedLimit))
 		{
 			this.WriteInt32BigEndian((int)(offset + 56), parsedLimit);
 		}
-		this.configData[offset + 51] = (byte)this.thresholdModeComboBox.SelectedIndex;
-		this.configData[offset + 70] = (byte)this.layout1ComboBox.SelectedIndex;
-		this.configData[offset + 71] = (byte)this.layout2ComboBox.SelectedIndex;
+		this.configData[offset + 51] = (byte)this.directionComboBox.SelectedIndex;
+		this.configData[offset + 70] = (byte)this.modeComboBox.SelectedIndex;
+		this.configData[offset + 71] = (byte)this.subModeComboBox.SelectedIndex;
 		if (this.alarmCheckBox.Checked)
 		{
 			this.configData[offset + 72] = 1;
@@ -972,7 +972,7 @@ public ConfigForm()
 		{
 			this.configData[offset + 72] = 0;
 		}
-		this.configData[offset + 73] = (byte)this.alarmTypeComboBox.SelectedIndex;
+		this.configData[offset + 73] = (byte)this.timerOneStateComboBox.SelectedIndex;
 		days = 0;
 		if (this.alarmDay1CheckBox.Checked)
 		{
@@ -1003,13 +1003,13 @@ public ConfigForm()
 			days |= 1;
 		}
 		this.configData[offset + 74] = days;
-		this.configData[offset + 75] = (byte)this.alarmTime1ComboBox.SelectedIndex;
-		this.configData[offset + 76] = (byte)this.alarmTime2ComboBox.SelectedIndex;
-		this.configData[offset + 77] = (byte)this.alarmTime3ComboBox.SelectedIndex;
-		this.configData[offset + 78] = (byte)this.alarmTime4ComboBox.SelectedIndex;
-		this.configData[offset + 79] = (byte)this.alarmStyleComboBox.SelectedIndex;
-		this.configData[offset + 80] = (byte)this.alarmStyle1ComboBox.SelectedIndex;
-		this.configData[offset + 81] = (byte)this.alarmStyle2ComboBox.SelectedIndex;
+		this.configData[offset + 75] = (byte)this.timerOneOnHourComboBox.SelectedIndex;
+		this.configData[offset + 76] = (byte)this.timerOneOnMinuteComboBox.SelectedIndex;
+		this.configData[offset + 77] = (byte)this.timerOneOffHourComboBox.SelectedIndex;
+		this.configData[offset + 78] = (byte)this.timerOneOffMinuteComboBox.SelectedIndex;
+		this.configData[offset + 79] = (byte)this.groupOneTypeComboBox.SelectedIndex;
+		this.configData[offset + 80] = (byte)this.groupOneSourceComboBox.SelectedIndex;
+		this.configData[offset + 81] = (byte)this.groupOneLowComboBox.SelectedIndex;
 		this.configData[offset + 82] = (byte)this.unitComboBox.SelectedIndex;
 		if (this.secondAlarmCheckBox.Checked)
 		{
@@ -1019,7 +1019,7 @@ public ConfigForm()
 		{
 			this.configData[offset + 83] = 0;
 		}
-		this.configData[offset + 84] = (byte)this.secondAlarmTypeComboBox.SelectedIndex;
+		this.configData[offset + 84] = (byte)this.timerTwoStateComboBox.SelectedIndex;
 		days = 0;
 		if (this.secondAlarmDay1CheckBox.Checked)
 		{
@@ -1050,14 +1050,14 @@ public ConfigForm()
 			days |= 1;
 		}
 		this.configData[offset + 85] = days;
-		this.configData[offset + 86] = (byte)this.secondAlarmTime1ComboBox.SelectedIndex;
-		this.configData[offset + 87] = (byte)this.secondAlarmTime2ComboBox.SelectedIndex;
-		this.configData[offset + 88] = (byte)this.secondAlarmTime3ComboBox.SelectedIndex;
-		this.configData[offset + 89] = (byte)this.secondAlarmTime4ComboBox.SelectedIndex;
-		this.configData[offset + 90] = (byte)this.secondAlarmStyleComboBox.SelectedIndex;
-		this.configData[offset + 91] = (byte)this.secondAlarmStyle1ComboBox.SelectedIndex;
-		this.configData[offset + 92] = (byte)this.secondAlarmStyle2ComboBox.SelectedIndex;
-		this.configData[offset + 93] = (byte)this.secondAlarmStyle3ComboBox.SelectedIndex;
+		this.configData[offset + 86] = (byte)this.timerTwoOnHourComboBox.SelectedIndex;
+		this.configData[offset + 87] = (byte)this.timerTwoOnMinuteComboBox.SelectedIndex;
+		this.configData[offset + 88] = (byte)this.timerTwoOffHourComboBox.SelectedIndex;
+		this.configData[offset + 89] = (byte)this.timerTwoOffMinuteComboBox.SelectedIndex;
+		this.configData[offset + 90] = (byte)this.groupTwoTypeComboBox.SelectedIndex;
+		this.configData[offset + 91] = (byte)this.groupTwoSourceComboBox.SelectedIndex;
+		this.configData[offset + 92] = (byte)this.groupTwoLowComboBox.SelectedIndex;
+		this.configData[offset + 93] = (byte)this.groupTwoHighComboBox.SelectedIndex;
 		if (this.outputACheckBox.Checked)
 		{
 			this.configData[offset + 94] = 1;
@@ -1066,8 +1066,8 @@ public ConfigForm()
 		{
 			this.configData[offset + 94] = 0;
 		}
-		this.configData[offset + 95] = (byte)this.outputAOption1ComboBox.SelectedIndex;
-		this.configData[offset + 96] = (byte)this.outputAOption2ComboBox.SelectedIndex;
+		this.configData[offset + 95] = (byte)this.inputModeComboBox.SelectedIndex;
+		this.configData[offset + 96] = (byte)this.inputSensorComboBox.SelectedIndex;
 		if (this.outputBCheckBox.Checked)
 		{
 			this.configData[offset + 97] = 1;
@@ -1076,8 +1076,8 @@ public ConfigForm()
 		{
 			this.configData[offset + 97] = 0;
 		}
-		this.configData[offset + 98] = (byte)this.outputBOption1ComboBox.SelectedIndex;
-		this.configData[offset + 99] = (byte)this.outputBOption2ComboBox.SelectedIndex;
+		this.configData[offset + 98] = (byte)this.sampleCountComboBox.SelectedIndex;
+		this.configData[offset + 99] = (byte)this.referenceSensorComboBox.SelectedIndex;
 		if (this.group4EnabledCheckBox.Checked)
 		{
 			this.configData[offset + 102] = 1;
@@ -1086,25 +1086,25 @@ public ConfigForm()
 		{
 			this.configData[offset + 102] = 0;
 		}
-		this.configData[offset + 103] = (byte)this.group4TypeComboBox.SelectedIndex;
-		this.configData[offset + 104] = (byte)this.group4ModeComboBox.SelectedIndex;
+		this.configData[offset + 103] = (byte)this.ruleDInputComboBox.SelectedIndex;
+		this.configData[offset + 104] = (byte)this.ruleDModeComboBox.SelectedIndex;
 		this.configData[offset + 105] = (byte)(
-		this.group4IntervalComboBox.SelectedIndex + 1);
-		this.WriteTextAsScaledInt16(this.group4TimeTextBox, (int)(offset + 106));
-		this.WriteTextAsScaledInt16(this.group4DurationTextBox, (int)(offset + 108));
-		this.WriteTextAsScaledInt16(this.group4ExtraDurationTextBox, (int)(offset + 110));
+		this.ruleDIndexComboBox.SelectedIndex + 1);
+		this.WriteTextAsScaledInt16(this.ruleDOptionOneBox, (int)(offset + 106));
+		this.WriteTextAsScaledInt16(this.ruleDOptionTwoBox, (int)(offset + 108));
+		this.WriteTextAsScaledInt16(this.ruleDAltBox, (int)(offset + 110));
 	}
         private void EnsureSingleInstance()
 		{
 			bool createdNew;
 			// The mutex name is built from a string-table entry plus startupMessage, so any change
 			// to either lets a second instance start.
-			this.singleInstanceMutex = new Mutex(initiallyOwned: true, StringTable.GetString100() + this.startupMessage, out createdNew);
+			singleInstanceMutex = new Mutex(initiallyOwned: true, StringTable.GetString100() + startupMessage, out createdNew);
 			if (createdNew)
 			{
 				// Ownership is released right away. Only the named object's existence is used, and
 				// the handle has to stay referenced so the name survives while the process runs.
-				this.singleInstanceMutex.ReleaseMutex();
+				singleInstanceMutex.ReleaseMutex();
 			}
 			if (!createdNew)
 			{
@@ -1332,7 +1332,7 @@ public ConfigForm()
             this.ShowGeneralPage();
             this.SelectComboIndex(this.profileComboBox, this.configData[1020]);
             this.RefreshProfileOptions();
-            this.RefreshIndicators();
+            this.ValidateInputFields();
             if (this.configData[1022] == 1)
             {
                 this.autoStartCheckBox.Checked = true;

@@ -46,21 +46,21 @@ namespace App.Scheduling
             firmwareVersion = this.ExtractValue(text, StringTable.GetString129());
             serialNumber = this.ExtractValue(text, StringTable.GetString130());
             versionLabel.Text = this.ExtractValue(text, StringTable.GetString131());
-            hardwareText = this.ExtractValue(text, StringTable.GetString132());
-            activeOption1.Text = this.ExtractValue(text, StringTable.GetString133());
+            NoneOption = this.ExtractValue(text, StringTable.GetString132());
+            generalEnabledCheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
             channelsTabPage.Text = this.ExtractValue(text, StringTable.GetString134());
             channelLabel.Text = this.ExtractValue(text, StringTable.GetString135());
             channelCountLabel.Text = this.ExtractValue(text, StringTable.GetString136());
-            activeOption2.Text = this.ExtractValue(text, StringTable.GetString133());
+            channelEnabledCheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
             inputGroupBox.Text = this.ExtractValue(text, StringTable.GetString137());
             sensorLabel.Text = this.ExtractValue(text, StringTable.GetString138());
-            sensorText1 = this.ExtractValue(text, StringTable.GetString139());
-            sensorText2 = this.ExtractValue(text, StringTable.GetString140());
+            InputOptionA = this.ExtractValue(text, StringTable.GetString139());
+            InputOptionB = this.ExtractValue(text, StringTable.GetString140());
             sensorTypeLabel.Text = this.ExtractValue(text, StringTable.GetString141());
-            sensorText3 = this.ExtractValue(text, StringTable.GetString142());
-            sensorText4 = this.ExtractValue(text, StringTable.GetString143());
-            sensorText5 = this.ExtractValue(text, StringTable.GetString144());
-            sensorText6 = this.ExtractValue(text, StringTable.GetString145());
+            RuleDModeOption0 = this.ExtractValue(text, StringTable.GetString142());
+            RuleDModeOption1 = this.ExtractValue(text, StringTable.GetString143());
+            RuleDModeOption2 = this.ExtractValue(text, StringTable.GetString144());
+            RuleDModeOption3 = this.ExtractValue(text, StringTable.GetString145());
             rangeLabel.Text = this.ExtractValue(text, StringTable.GetString146());
             rangeUnitLabel.Text = this.ExtractValue(text, StringTable.GetString147());
             lowLimitLabel.Text = this.ExtractValue(text, StringTable.GetString148());
@@ -71,19 +71,19 @@ namespace App.Scheduling
             // tab titles apart.
             scheduleOneTabPage.Text = this.ExtractValue(text, StringTable.GetString150()) + StringTable.GetString151();
             scheduleOneLabel.Text = this.ExtractValue(text, StringTable.GetString152());
-            scheduleText1 = this.ExtractValue(text, StringTable.GetString153());
-            scheduleText2 = this.ExtractValue(text, StringTable.GetString154());
+            StateOptionA = this.ExtractValue(text, StringTable.GetString153());
+            StateOptionB = this.ExtractValue(text, StringTable.GetString154());
             startOneLabel.Text = this.ExtractValue(text, StringTable.GetString155());
             stopOneLabel.Text = this.ExtractValue(text, StringTable.GetString156());
             durationOneLabel.Text = this.ExtractValue(text, StringTable.GetString157());
-            repeatOneLabel.Text = this.ExtractValue(text, StringTable.GetString158());
-            repeatText1 = this.ExtractValue(text, StringTable.GetString159());
-            repeatText2 = this.ExtractValue(text, StringTable.GetString160());
+            groupOneTypeLabel.Text = this.ExtractValue(text, StringTable.GetString158());
+            TypeOptionA = this.ExtractValue(text, StringTable.GetString159());
+            TypeOptionB = this.ExtractValue(text, StringTable.GetString160());
             intervalOneLabel.Text = this.ExtractValue(text, StringTable.GetString161());
-            intervalText1 = this.ExtractValue(text, StringTable.GetString162());
-            intervalText2 = this.ExtractValue(text, StringTable.GetString163());
-            intervalText3 = this.ExtractValue(text, StringTable.GetString164());
-            intervalText4 = this.ExtractValue(text, StringTable.GetString165());
+            LowCaptionA = this.ExtractValue(text, StringTable.GetString162());
+            HighCaptionA = this.ExtractValue(text, StringTable.GetString163());
+            LowCaptionB = this.ExtractValue(text, StringTable.GetString164());
+            HighCaptionB = this.ExtractValue(text, StringTable.GetString165());
             scheduleOneSlot0Label.Text = this.ExtractValue(text, StringTable.GetString166());
             scheduleOneSlot1Label.Text = this.ExtractValue(text, StringTable.GetString167());
             scheduleOneSlot2Label.Text = this.ExtractValue(text, StringTable.GetString168());
@@ -91,13 +91,13 @@ namespace App.Scheduling
             scheduleOneSlot4Label.Text = this.ExtractValue(text, StringTable.GetString170());
             scheduleOneSlot5Label.Text = this.ExtractValue(text, StringTable.GetString171());
             scheduleOneSlot6Label.Text = this.ExtractValue(text, StringTable.GetString172());
-            activeOption3.Text = this.ExtractValue(text, StringTable.GetString133());
+            secondAlarmCheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
             scheduleTwoTabPage.Text = this.ExtractValue(text, StringTable.GetString150()) + StringTable.GetString173();
             scheduleTwoLabel.Text = this.ExtractValue(text, StringTable.GetString152());
             startTwoLabel.Text = this.ExtractValue(text, StringTable.GetString155());
             stopTwoLabel.Text = this.ExtractValue(text, StringTable.GetString156());
             durationTwoLabel.Text = this.ExtractValue(text, StringTable.GetString157());
-            repeatTwoLabel.Text = this.ExtractValue(text, StringTable.GetString158());
+            groupTwoTypeLabel.Text = this.ExtractValue(text, StringTable.GetString158());
             intervalTwoLabel.Text = this.ExtractValue(text, StringTable.GetString161());
             scheduleTwoSlot0Label.Text = this.ExtractValue(text, StringTable.GetString166());
             scheduleTwoSlot1Label.Text = this.ExtractValue(text, StringTable.GetString167());
@@ -106,24 +106,24 @@ namespace App.Scheduling
             scheduleTwoSlot4Label.Text = this.ExtractValue(text, StringTable.GetString170());
             scheduleTwoSlot5Label.Text = this.ExtractValue(text, StringTable.GetString171());
             scheduleTwoSlot6Label.Text = this.ExtractValue(text, StringTable.GetString172());
-            activeOption4.Text = this.ExtractValue(text, StringTable.GetString133());
+            group4EnabledCheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
             outputsTabPage.Text = this.ExtractValue(text, StringTable.GetString174());
             outputSensorLabel.Text = this.ExtractValue(text, StringTable.GetString138());
             outputChannelCountLabel.Text = this.ExtractValue(text, StringTable.GetString136());
-            activeOption5.Text = this.ExtractValue(text, StringTable.GetString133());
+            outputACheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
             alarmsTabPage.Text = this.ExtractValue(text, StringTable.GetString175());
-            alarmLabel.Text = this.ExtractValue(text, StringTable.GetString176());
-            alarmText1 = this.ExtractValue(text, StringTable.GetString177());
-            alarmText2 = this.ExtractValue(text, StringTable.GetString178());
-            alarmTypeLabel.Text = this.ExtractValue(text, StringTable.GetString179());
-            alarmText3 = this.ExtractValue(text, StringTable.GetString180());
-            alarmText4 = this.ExtractValue(text, StringTable.GetString181());
-            alarmLevelLabel.Text = this.ExtractValue(text, StringTable.GetString182());
-            alarmDelayLabel.Text = this.ExtractValue(text, StringTable.GetString183());
-            alarmActionLabel.Text = this.ExtractValue(text, StringTable.GetString184());
-            alarmText5 = this.ExtractValue(text, StringTable.GetString185());
-            alarmTargetLabel.Text = this.ExtractValue(text, StringTable.GetString186());
-            alarmText6 = this.ExtractValue(text, StringTable.GetString187());
+            modeLabel.Text = this.ExtractValue(text, StringTable.GetString176());
+            ModeOptionA = this.ExtractValue(text, StringTable.GetString177());
+            ModeOptionB = this.ExtractValue(text, StringTable.GetString178());
+            subModeLabel.Text = this.ExtractValue(text, StringTable.GetString179());
+            SubModeOptionA = this.ExtractValue(text, StringTable.GetString180());
+            SubModeOptionB = this.ExtractValue(text, StringTable.GetString181());
+            limitOneLabel.Text = this.ExtractValue(text, StringTable.GetString182());
+            limitTwoLabel.Text = this.ExtractValue(text, StringTable.GetString183());
+            actionLabel.Text = this.ExtractValue(text, StringTable.GetString184());
+            ActionOptionExtra = this.ExtractValue(text, StringTable.GetString185());
+            channelSelectLabel.Text = this.ExtractValue(text, StringTable.GetString186());
+            ChannelDefaultText = this.ExtractValue(text, StringTable.GetString187());
             alarmSlot0Label.Text = this.ExtractValue(text, StringTable.GetString166());
             alarmSlot1Label.Text = this.ExtractValue(text, StringTable.GetString167());
             alarmSlot2Label.Text = this.ExtractValue(text, StringTable.GetString168());
@@ -134,37 +134,37 @@ namespace App.Scheduling
             alarmStartLabel.Text = this.ExtractValue(text, StringTable.GetString155());
             alarmStopLabel.Text = this.ExtractValue(text, StringTable.GetString156());
             alarmDurationLabel.Text = this.ExtractValue(text, StringTable.GetString157());
-            alarmModeLabel.Text = this.ExtractValue(text, StringTable.GetString188());
-            alarmHysteresisLabel.Text = this.ExtractValue(text, StringTable.GetString189());
-            alarmResetLabel.Text = this.ExtractValue(text, StringTable.GetString190());
-            alarmOutputLabel.Text = this.ExtractValue(text, StringTable.GetString191());
-            alarmRelayLabel.Text = this.ExtractValue(text, StringTable.GetString192());
-            alarmSoundLabel.Text = this.ExtractValue(text, StringTable.GetString193());
-            alarmRepeatLabel.Text = this.ExtractValue(text, StringTable.GetString194());
-            alarmText7 = this.ExtractValue(text, StringTable.GetString195());
-            alarmText8 = this.ExtractValue(text, StringTable.GetString196());
-            alarmMessageLabel.Text = this.ExtractValue(text, StringTable.GetString197());
+            thresholdLabel.Text = this.ExtractValue(text, StringTable.GetString188());
+            delayLabel.Text = this.ExtractValue(text, StringTable.GetString189());
+            periodLabel.Text = this.ExtractValue(text, StringTable.GetString190());
+            valueALabel.Text = this.ExtractValue(text, StringTable.GetString191());
+            valueBLabel.Text = this.ExtractValue(text, StringTable.GetString192());
+            valueCLabel.Text = this.ExtractValue(text, StringTable.GetString193());
+            directionLabel.Text = this.ExtractValue(text, StringTable.GetString194());
+            DirectionOptionA = this.ExtractValue(text, StringTable.GetString195());
+            DirectionOptionB = this.ExtractValue(text, StringTable.GetString196());
+            durationLabel.Text = this.ExtractValue(text, StringTable.GetString197());
             alarmPriorityLabel.Text = this.ExtractValue(text, StringTable.GetString198());
-            alarmGroupLabel.Text = this.ExtractValue(text, StringTable.GetString199());
-            alarmText9 = this.ExtractValue(text, StringTable.GetString200());
-            alarmText10 = this.ExtractValue(text, StringTable.GetString201());
-            alarmText11 = this.ExtractValue(text, StringTable.GetString202());
-            alarmText12 = this.ExtractValue(text, StringTable.GetString203());
+            variantLabel.Text = this.ExtractValue(text, StringTable.GetString199());
+            VariantOption0 = this.ExtractValue(text, StringTable.GetString200());
+            VariantOption1 = this.ExtractValue(text, StringTable.GetString201());
+            VariantOption2 = this.ExtractValue(text, StringTable.GetString202());
+            VariantOption3 = this.ExtractValue(text, StringTable.GetString203());
             controlOneGroupBox.Text = this.ExtractValue(text, StringTable.GetString204());
             controlOneLabel.Text = this.ExtractValue(text, StringTable.GetString205());
-            activeOption6.Text = this.ExtractValue(text, StringTable.GetString133());
+            outputBCheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
             controlModeLabel.Text = this.ExtractValue(text, StringTable.GetString206());
             controlSetpointLabel.Text = this.ExtractValue(text, StringTable.GetString207());
             controlRateLabel.Text = this.ExtractValue(text, StringTable.GetString208());
             controlTwoGroupBox.Text = this.ExtractValue(text, StringTable.GetString209());
-            activeOption7.Text = this.ExtractValue(text, StringTable.GetString133());
+            group1EnabledCheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
             profileOneLabel.Text = this.ExtractValue(text, StringTable.GetString210());
-            profileText1 = this.ExtractValue(text, StringTable.GetString211());
-            profileText2 = this.ExtractValue(text, StringTable.GetString212());
-            profileText3 = this.ExtractValue(text, StringTable.GetString213());
+            RelayModeOption0 = this.ExtractValue(text, StringTable.GetString211());
+            RelayModeOption1 = this.ExtractValue(text, StringTable.GetString212());
+            RelayModeOption2 = this.ExtractValue(text, StringTable.GetString213());
             profileOneStartLabel.Text = this.ExtractValue(text, StringTable.GetString214());
             profileOneValueLabel.Text = this.ExtractValue(text, StringTable.GetString215());
-            profileOneStepLabel.Text = this.ExtractValue(text, StringTable.GetString216());
+            ruleAIndexLabel.Text = this.ExtractValue(text, StringTable.GetString216());
             profileOneEndLabel.Text = this.ExtractValue(text, StringTable.GetString217());
             profileOneSlot0Label.Text = this.ExtractValue(text, StringTable.GetString166());
             profileOneSlot1Label.Text = this.ExtractValue(text, StringTable.GetString167());
@@ -174,17 +174,17 @@ namespace App.Scheduling
             profileOneSlot5Label.Text = this.ExtractValue(text, StringTable.GetString171());
             profileOneSlot6Label.Text = this.ExtractValue(text, StringTable.GetString172());
             profileOneTimeLabel.Text = this.ExtractValue(text, StringTable.GetString218());
-            profileOneRampLabel.Text = this.ExtractValue(text, StringTable.GetString219());
-            profileOneHoldLabel.Text = this.ExtractValue(text, StringTable.GetString220());
+            ruleAAltLabel.Text = this.ExtractValue(text, StringTable.GetString219());
+            ruleAExtraLabel.Text = this.ExtractValue(text, StringTable.GetString220());
             profileTwoGroupBox.Text = this.ExtractValue(text, StringTable.GetString221());
-            activeOption8.Text = this.ExtractValue(text, StringTable.GetString133());
+            group2EnabledCheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
             profileTwoLabel.Text = this.ExtractValue(text, StringTable.GetString222());
-            profileText4 = this.ExtractValue(text, StringTable.GetString223());
-            profileText5 = this.ExtractValue(text, StringTable.GetString224());
-            profileText6 = this.ExtractValue(text, StringTable.GetString225());
+            RelayModeOption3 = this.ExtractValue(text, StringTable.GetString223());
+            RelayModeOption4 = this.ExtractValue(text, StringTable.GetString224());
+            RelayModeOption5 = this.ExtractValue(text, StringTable.GetString225());
             profileTwoStartLabel.Text = this.ExtractValue(text, StringTable.GetString214());
             profileTwoValueLabel.Text = this.ExtractValue(text, StringTable.GetString226());
-            profileTwoStepLabel.Text = this.ExtractValue(text, StringTable.GetString216());
+            ruleBIndexLabel.Text = this.ExtractValue(text, StringTable.GetString216());
             profileTwoEndLabel.Text = this.ExtractValue(text, StringTable.GetString217());
             profileTwoSlot0Label.Text = this.ExtractValue(text, StringTable.GetString166());
             profileTwoSlot1Label.Text = this.ExtractValue(text, StringTable.GetString167());
@@ -194,15 +194,15 @@ namespace App.Scheduling
             profileTwoSlot5Label.Text = this.ExtractValue(text, StringTable.GetString171());
             profileTwoSlot6Label.Text = this.ExtractValue(text, StringTable.GetString172());
             profileTwoTimeLabel.Text = this.ExtractValue(text, StringTable.GetString218());
-            profileTwoRampLabel.Text = this.ExtractValue(text, StringTable.GetString219());
-            profileTwoHoldLabel.Text = this.ExtractValue(text, StringTable.GetString220());
+            ruleBAltLabel.Text = this.ExtractValue(text, StringTable.GetString219());
+            ruleBExtraLabel.Text = this.ExtractValue(text, StringTable.GetString220());
             profileThreeGroupBox.Text = this.ExtractValue(text, StringTable.GetString227());
-            activeOption9.Text = this.ExtractValue(text, StringTable.GetString133());
+            group3EnabledCheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
             profileThreeLabel.Text = this.ExtractValue(text, StringTable.GetString228());
             profileThreeNameLabel.Text = this.ExtractValue(text, StringTable.GetString222());
             profileThreeStartLabel.Text = this.ExtractValue(text, StringTable.GetString214());
             profileThreeValueLabel.Text = this.ExtractValue(text, StringTable.GetString229());
-            profileThreeStepLabel.Text = this.ExtractValue(text, StringTable.GetString216());
+            ruleCIndexLabel.Text = this.ExtractValue(text, StringTable.GetString216());
             profileThreeEndLabel.Text = this.ExtractValue(text, StringTable.GetString217());
             profileThreeSlot0Label.Text = this.ExtractValue(text, StringTable.GetString166());
             profileThreeSlot1Label.Text = this.ExtractValue(text, StringTable.GetString167());
@@ -212,8 +212,8 @@ namespace App.Scheduling
             profileThreeSlot5Label.Text = this.ExtractValue(text, StringTable.GetString171());
             profileThreeSlot6Label.Text = this.ExtractValue(text, StringTable.GetString172());
             profileThreeTimeLabel.Text = this.ExtractValue(text, StringTable.GetString218());
-            profileThreeRampLabel.Text = this.ExtractValue(text, StringTable.GetString219());
-            profileThreeHoldLabel.Text = this.ExtractValue(text, StringTable.GetString220());
+            ruleCAltLabel.Text = this.ExtractValue(text, StringTable.GetString219());
+            ruleCExtraLabel.Text = this.ExtractValue(text, StringTable.GetString220());
             settingsTabPage.Text = this.ExtractValue(text, StringTable.GetString230());
             autoStartCheckBox.Text = this.ExtractValue(text, StringTable.GetString231());
             portGroupBox.Text = this.ExtractValue(text, StringTable.GetString232());
@@ -380,7 +380,7 @@ namespace App.Scheduling
 
         private void OnRefreshClick(object sender, EventArgs e)
         {
-            ReloadSettings();
+            MarkPendingReset();
         }
 
         /// <summary>
@@ -668,7 +668,7 @@ namespace App.Scheduling
             // When limit mode index 1 is selected, the low limit is sent as 0 whatever was typed.
             // The pink marking above is still applied, so an invalid value is flagged even though
             // it is not sent.
-            if (limitModeComboBox.SelectedIndex == 1)
+            if (sectionComboBox.SelectedIndex == 1)
             {
                 number = 0;
             }
@@ -692,7 +692,7 @@ namespace App.Scheduling
             }
             // The high limit follows the same rule as the low limit: with limit mode index 1 it is
             // sent as 0.
-            if (limitModeComboBox.SelectedIndex == 1)
+            if (sectionComboBox.SelectedIndex == 1)
             {
                 number = 0;
             }
@@ -704,7 +704,7 @@ namespace App.Scheduling
             // empty serial combo is sent as 255, not 0.
             lastCommand[18] = (byte)(dataBitsComboBox.SelectedIndex);
             lastCommand[19] = (byte)(stopBitsComboBox.SelectedIndex);
-            lastCommand[20] = (byte)(flowControlComboBox.SelectedIndex);
+            lastCommand[20] = (byte)(levelComboBox.SelectedIndex);
             lastCommand[21] = (byte)(parityComboBox.SelectedIndex);
             // Unlike the other four-byte fields, the timeout does not accept negative values. The
             // accepted range is 0 to 1,000,000.
@@ -737,10 +737,10 @@ namespace App.Scheduling
         {
             lastCommand[26] = 1;
             // As with the serial combos, an empty selection gives -1, which is sent as 255.
-            lastCommand[27] = (byte)(selectionOneComboBox.SelectedIndex);
-            lastCommand[28] = (byte)(selectionTwoComboBox.SelectedIndex);
-            lastCommand[29] = (byte)(selectionThreeComboBox.SelectedIndex);
-            lastCommand[30] = (byte)(selectionFourComboBox.SelectedIndex);
+            lastCommand[27] = (byte)(hourComboBox.SelectedIndex);
+            lastCommand[28] = (byte)(minuteComboBox.SelectedIndex);
+            lastCommand[29] = (byte)(secondComboBox.SelectedIndex);
+            lastCommand[30] = (byte)(slotNameComboBox.SelectedIndex);
         }
 
         /// <summary>
@@ -784,7 +784,7 @@ namespace App.Scheduling
             // The address and the other unsigned fields must parse as UInt32 and be at most
             // 1,000,000. A minus sign makes the parse fail, so negative input is marked as
             // invalid.
-            parsed = UInt32.TryParse(addressTextBox.Text, out unsignedValue);
+            parsed = UInt32.TryParse(generalValue1TextBox.Text, out unsignedValue);
             if (unsignedValue < 0 || unsignedValue > 1000000)
             {
                 parsed = false;
@@ -792,24 +792,24 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                addressTextBox.BackColor = Color.LightPink;
+                generalValue1TextBox.BackColor = Color.LightPink;
             }
             else
             {
-                addressTextBox.ResetBackColor();
+                generalValue1TextBox.ResetBackColor();
             }
             // Here a regex match means the name is invalid: a name that matches the GetString330
             // pattern is marked pink.
-            if (Regex.IsMatch(nameTextBox.Text, StringTable.GetString330()))
+            if (Regex.IsMatch(channelNameTextBox.Text, StringTable.GetString330()))
             {
                 hasError = true;
-                nameTextBox.BackColor = Color.LightPink;
+                channelNameTextBox.BackColor = Color.LightPink;
             }
             else
             {
-                nameTextBox.ResetBackColor();
+                channelNameTextBox.ResetBackColor();
             }
-            parsed = UInt32.TryParse(minimumTextBox.Text, out unsignedValue);
+            parsed = UInt32.TryParse(intervalBox.Text, out unsignedValue);
             if (unsignedValue < 0 || unsignedValue > 1000000)
             {
                 parsed = false;
@@ -817,13 +817,13 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                minimumTextBox.BackColor = Color.LightPink;
+                intervalBox.BackColor = Color.LightPink;
             }
             else
             {
-                minimumTextBox.ResetBackColor();
+                intervalBox.ResetBackColor();
             }
-            parsed = UInt32.TryParse(maximumTextBox.Text, out unsignedValue);
+            parsed = UInt32.TryParse(periodBox.Text, out unsignedValue);
             if (unsignedValue < 0 || unsignedValue > 1000000)
             {
                 parsed = false;
@@ -831,13 +831,13 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                maximumTextBox.BackColor = Color.LightPink;
+                periodBox.BackColor = Color.LightPink;
             }
             else
             {
-                maximumTextBox.ResetBackColor();
+                periodBox.ResetBackColor();
             }
-            parsed = UInt32.TryParse(stepTextBox.Text, out unsignedValue);
+            parsed = UInt32.TryParse(generalValue2TextBox.Text, out unsignedValue);
             if (unsignedValue < 0 || unsignedValue > 1000000)
             {
                 parsed = false;
@@ -845,11 +845,11 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                stepTextBox.BackColor = Color.LightPink;
+                generalValue2TextBox.BackColor = Color.LightPink;
             }
             else
             {
-                stepTextBox.ResetBackColor();
+                generalValue2TextBox.ResetBackColor();
             }
             parsed = UInt32.TryParse(thresholdTextBox.Text, out unsignedValue);
             if (unsignedValue < 0 || unsignedValue > 1000000)
@@ -867,7 +867,7 @@ namespace App.Scheduling
             }
             // The offset fields are signed and accept -1,000,000 to 1,000,000, the same range
             // EncodeNumericFields applies.
-            parsed = Int32.TryParse(lowerOffsetTextBox.Text, out signedValue);
+            parsed = Int32.TryParse(limitOneBox.Text, out signedValue);
             if (signedValue < -1000000 || signedValue > 1000000)
             {
                 parsed = false;
@@ -875,13 +875,13 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                lowerOffsetTextBox.BackColor = Color.LightPink;
+                limitOneBox.BackColor = Color.LightPink;
             }
             else
             {
-                lowerOffsetTextBox.ResetBackColor();
+                limitOneBox.ResetBackColor();
             }
-            parsed = Int32.TryParse(upperOffsetTextBox.Text, out signedValue);
+            parsed = Int32.TryParse(limitTwoBox.Text, out signedValue);
             if (signedValue < -1000000 || signedValue > 1000000)
             {
                 parsed = false;
@@ -889,18 +889,18 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                upperOffsetTextBox.BackColor = Color.LightPink;
+                limitTwoBox.BackColor = Color.LightPink;
             }
             else
             {
-                upperOffsetTextBox.ResetBackColor();
+                limitTwoBox.ResetBackColor();
             }
             // The setpoint, ramp and hold fields use the same replacement, invariant parse and
             // tenths scaling as WriteDecimalSetting. A value counts as valid only if it would fit
             // that two-byte encoding, which means within ±3200 in entered units. Unlike
             // WriteDecimalSetting, a failed parse here is marked as an error.
-            setpointOneTextBox.Text = setpointOneTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
-            parsed = float.TryParse(setpointOneTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
+            ruleDOptionOneBox.Text = ruleDOptionOneBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
+            parsed = float.TryParse(ruleDOptionOneBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
             floatValue *= 10;
             if (floatValue < -32000 || floatValue > 32000)
             {
@@ -909,14 +909,14 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                setpointOneTextBox.BackColor = Color.LightPink;
+                ruleDOptionOneBox.BackColor = Color.LightPink;
             }
             else
             {
-                setpointOneTextBox.ResetBackColor();
+                ruleDOptionOneBox.ResetBackColor();
             }
-            setpointTwoTextBox.Text = setpointTwoTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
-            parsed = float.TryParse(setpointTwoTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
+            ruleDOptionTwoBox.Text = ruleDOptionTwoBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
+            parsed = float.TryParse(ruleDOptionTwoBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
             floatValue *= 10;
             if (floatValue < -32000 || floatValue > 32000)
             {
@@ -925,14 +925,14 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                setpointTwoTextBox.BackColor = Color.LightPink;
+                ruleDOptionTwoBox.BackColor = Color.LightPink;
             }
             else
             {
-                setpointTwoTextBox.ResetBackColor();
+                ruleDOptionTwoBox.ResetBackColor();
             }
-            setpointThreeTextBox.Text = setpointThreeTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
-            parsed = float.TryParse(setpointThreeTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
+            ruleDAltBox.Text = ruleDAltBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
+            parsed = float.TryParse(ruleDAltBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
             floatValue *= 10;
             if (floatValue < -32000 || floatValue > 32000)
             {
@@ -941,13 +941,13 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                setpointThreeTextBox.BackColor = Color.LightPink;
+                ruleDAltBox.BackColor = Color.LightPink;
             }
             else
             {
-                setpointThreeTextBox.ResetBackColor();
+                ruleDAltBox.ResetBackColor();
             }
-            parsed = UInt32.TryParse(delayTextBox.Text, out unsignedValue);
+            parsed = UInt32.TryParse(delayBox.Text, out unsignedValue);
             if (unsignedValue < 0 || unsignedValue > 1000000)
             {
                 parsed = false;
@@ -955,14 +955,14 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                delayTextBox.BackColor = Color.LightPink;
+                delayBox.BackColor = Color.LightPink;
             }
             else
             {
-                delayTextBox.ResetBackColor();
+                delayBox.ResetBackColor();
             }
-            rampOneTextBox.Text = rampOneTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
-            parsed = float.TryParse(rampOneTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
+            generalDecimalTextBox.Text = generalDecimalTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
+            parsed = float.TryParse(generalDecimalTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
             floatValue *= 10;
             if (floatValue < -32000 || floatValue > 32000)
             {
@@ -971,14 +971,14 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                rampOneTextBox.BackColor = Color.LightPink;
+                generalDecimalTextBox.BackColor = Color.LightPink;
             }
             else
             {
-                rampOneTextBox.ResetBackColor();
+                generalDecimalTextBox.ResetBackColor();
             }
-            rampTwoTextBox.Text = rampTwoTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
-            parsed = float.TryParse(rampTwoTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
+            ruleAAltBox.Text = ruleAAltBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
+            parsed = float.TryParse(ruleAAltBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
             floatValue *= 10;
             if (floatValue < -32000 || floatValue > 32000)
             {
@@ -987,14 +987,14 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                rampTwoTextBox.BackColor = Color.LightPink;
+                ruleAAltBox.BackColor = Color.LightPink;
             }
             else
             {
-                rampTwoTextBox.ResetBackColor();
+                ruleAAltBox.ResetBackColor();
             }
-            holdOneTextBox.Text = holdOneTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
-            parsed = float.TryParse(holdOneTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
+            ruleAExtraBox.Text = ruleAExtraBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
+            parsed = float.TryParse(ruleAExtraBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
             floatValue *= 10;
             if (floatValue < -32000 || floatValue > 32000)
             {
@@ -1003,14 +1003,14 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                holdOneTextBox.BackColor = Color.LightPink;
+                ruleAExtraBox.BackColor = Color.LightPink;
             }
             else
             {
-                holdOneTextBox.ResetBackColor();
+                ruleAExtraBox.ResetBackColor();
             }
-            rampThreeTextBox.Text = rampThreeTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
-            parsed = float.TryParse(rampThreeTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
+            ruleBAltBox.Text = ruleBAltBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
+            parsed = float.TryParse(ruleBAltBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
             floatValue *= 10;
             if (floatValue < -32000 || floatValue > 32000)
             {
@@ -1019,14 +1019,14 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                rampThreeTextBox.BackColor = Color.LightPink;
+                ruleBAltBox.BackColor = Color.LightPink;
             }
             else
             {
-                rampThreeTextBox.ResetBackColor();
+                ruleBAltBox.ResetBackColor();
             }
-            holdTwoTextBox.Text = holdTwoTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
-            parsed = float.TryParse(holdTwoTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
+            ruleBExtraBox.Text = ruleBExtraBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
+            parsed = float.TryParse(ruleBExtraBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
             floatValue *= 10;
             if (floatValue < -32000 || floatValue > 32000)
             {
@@ -1035,14 +1035,14 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                holdTwoTextBox.BackColor = Color.LightPink;
+                ruleBExtraBox.BackColor = Color.LightPink;
             }
             else
             {
-                holdTwoTextBox.ResetBackColor();
+                ruleBExtraBox.ResetBackColor();
             }
-            rampFourTextBox.Text = rampFourTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
-            parsed = float.TryParse(rampFourTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
+            ruleCAltBox.Text = ruleCAltBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
+            parsed = float.TryParse(ruleCAltBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
             floatValue *= 10;
             if (floatValue < -32000 || floatValue > 32000)
             {
@@ -1051,14 +1051,14 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                rampFourTextBox.BackColor = Color.LightPink;
+                ruleCAltBox.BackColor = Color.LightPink;
             }
             else
             {
-                rampFourTextBox.ResetBackColor();
+                ruleCAltBox.ResetBackColor();
             }
-            holdThreeTextBox.Text = holdThreeTextBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
-            parsed = float.TryParse(holdThreeTextBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
+            ruleCExtraBox.Text = ruleCExtraBox.Text.Replace(StringTable.GetString80(), StringTable.GetString2());
+            parsed = float.TryParse(ruleCExtraBox.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out floatValue);
             floatValue *= 10;
             if (floatValue < -32000 || floatValue > 32000)
             {
@@ -1067,11 +1067,11 @@ namespace App.Scheduling
             if (!parsed)
             {
                 hasError = true;
-                holdThreeTextBox.BackColor = Color.LightPink;
+                ruleCExtraBox.BackColor = Color.LightPink;
             }
             else
             {
-                holdThreeTextBox.ResetBackColor();
+                ruleCExtraBox.ResetBackColor();
             }
             // inputsValid reflects only this latest pass. A field corrected since the last check
             // clears its error here.
@@ -1084,6 +1084,19 @@ namespace App.Scheduling
                 inputsValid = true;
             }
             UpdateValidationState();
+        }
+
+        /// <summary>
+        /// While a field is invalid, the message label shows warningText whenever no other message
+        /// is up; OnMessageTick hides it again once the fields are valid.
+        /// </summary>
+        private void UpdateValidationState()
+        {
+            if (!inputsValid && DisplayTimeout == 0)
+            {
+                ModeLabel.Text = warningText;
+                ModeLabel.Visible = true;
+            }
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace App.Scheduling
 
 			// State and the sensor inputs are set up before any combo box gets a selection.
 			// Setting SelectedIndex can raise change events that may read this state.
-			InitializeState();
+			ReservedHook();
 			DisableSensorInputs();
 
 			statusLabel.Text = FailText;
@@ -836,6 +836,16 @@ namespace App.Scheduling
 			if (ruleDModeComboBox.SelectedIndex == 0) ApplyLayoutByIndex(0);
 			if (ruleDModeComboBox.SelectedIndex == 1) ApplyLayoutByIndex(1);
 			if (ruleDModeComboBox.SelectedIndex == 2 || ruleDModeComboBox.SelectedIndex == 3) ShowPanelEta();
+		}
+
+		/// <summary>
+		/// Shows the fields that the chosen mode option of each profile group (rules A to C) uses.
+		/// </summary>
+		void RefreshProfileOptions()
+		{
+			UpdateFirstGroup();
+			UpdateSecondGroup();
+			UpdateThirdGroup();
 		}
 
 		void HideGroupOne()

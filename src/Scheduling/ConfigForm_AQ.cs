@@ -10,116 +10,6 @@ namespace App.Scheduling
 
     public partial class ConfigForm : Form
     {
-        private Label ModeLabel;
-        private Label Reading1Label;
-        private Label Reading2Label;
-        private Label CounterLabel;
-        private Label Reading5Label;
-        private Label Reading3Label;
-        private Label CodeLabel;
-        private Label Reading4Label;
-        private Label Reading6Label;
-        private Label Reading7Label;
-        private Label Reading8Label;
-        private Label Reading9Label;
-        private Label Reading10Label;
-        private PictureBox Icon1PictureBox;
-        private PictureBox Icon4PictureBox;
-        private PictureBox Icon3PictureBox;
-        private PictureBox Icon2PictureBox;
-        private PictureBox Icon13PictureBox;
-        private PictureBox Icon12PictureBox;
-        private PictureBox Icon11PictureBox;
-        private PictureBox Icon10PictureBox;
-        private PictureBox Icon9PictureBox;
-        private PictureBox Icon8PictureBox;
-        private PictureBox Icon7PictureBox;
-        private Label Value2Label;
-        private Label Value1Label;
-        private Label Status9Label;
-        private Label Hint9Label;
-        private Label Status8Label;
-        private Label Hint8Label;
-        private Label Status7Label;
-        private Label Hint7Label;
-        private Label Status11Label;
-        private Label Hint11Label;
-        private Label Status10Label;
-        private Label Hint10Label;
-        private Label GroupHeaderLabel;
-        private Label Status13Label;
-        private Label Hint13Label;
-        private Label Status12Label;
-        private Label Hint12Label;
-        private Label Level1Label;
-        private Label Level2Label;
-        private TextBox LogTextBox;
-        private Label AddressLabel;
-        private Label ModeDescriptionLabel;
-        private Label StatusTextLabel;
-        private PictureBox Icon6PictureBox;
-        private PictureBox Icon5PictureBox;
-        private PictureBox Icon14PictureBox;
-        private Label Status14Label;
-        private Label Hint14Label;
-        private Label Value3Label;
-        private Label ResultLabel;
-        private TabPage PagesTab;
-        private Label Option2Label;
-        private Label Option3Label;
-        private Label TimeLabel;
-        private Label Option1Label;
-        private Label Option2CopyLabel;
-        private Label Option3CopyLabel;
-        private Label TimeCopyLabel;
-        private Label Option1CopyLabel;
-        private Label CodeCopyLabel;
-        private Label GroupValueLabel;
-        private Label Flag1Label;
-        private Label Flag9Label;
-        private Label Flag8Label;
-        private Label Flag7Label;
-        private Label Flag6Label;
-        private Label Flag5Label;
-        private Label Flag4Label;
-        private Label Flag3Label;
-        private Label Flag2Label;
-        private Label NameLabel;
-
-        private Label DifferenceLabel;
-        private int selectedIndex = 0;
-        private int PendingMode = 0;
-        private int CurrentMode = 0;
-        private TextBox[,] PrimaryCellBoxes;
-        private TextBox[,] SecondaryCellBoxes;
-        private Label[,] CellHeaderLabels;
-        private Byte AddressValue;
-        private string LogText;
-        private int DisplayTimeout = 0;
-        private byte PageIndex;
-        private string SlotName0;
-        private string SlotName1;
-        private string SlotName2;
-        private string SlotName3;
-        private string SlotName4;
-        private string SlotName5;
-        private string SlotName6;
-        private string OptionTextFifteen;
-        private string OptionText0;
-        private string OptionText1;
-        private string OptionText2;
-        private string OptionText3;
-        private string OptionText4;
-        private string OptionText5;
-        private string StateTextOn;
-        private string StateTextOff;
-        private string CellLabelPrefix;
-        private Byte[] ReceivedBufferA;
-        private byte[] ReceivedBufferB;
-        private byte[] FrameData;
-        private string PassText;
-        private string FailText;
-
         /// <summary>
         /// Decodes a big-endian signed 16-bit reading from ReceivedBufferA at offset and offset+1
         /// as a value with one implied decimal place. 32767 is the "no reading" marker and keeps
@@ -258,7 +148,7 @@ namespace App.Scheduling
                         RestartApplication();
                     }
                     CurrentMode = PendingMode;
-                    ApplyModeLayout();
+                    UpdateLayout();
                 }
 
                 statusText += addressText;

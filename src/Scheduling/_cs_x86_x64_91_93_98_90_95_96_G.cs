@@ -169,7 +169,7 @@ namespace App.Scheduling
             pendingSync = true;
             LogTextBox.Text = StringTable.GetString4( );
             for ( int index = 0; index < 0x800; index++ )
-                abs[ index ] = configData[ index ];
+                configBackup[ index ] = configData[ index ];
         }
 
         private void MarkPendingReset( ) {
@@ -388,7 +388,7 @@ namespace App.Scheduling
                     bool hash = false;
 
                     for ( index = 0; index < 0x800; index++ )
-                        if ( abs[ index ] != configData[ index ] )
+                        if ( configBackup[ index ] != configData[ index ] )
                             hash = true;
                     if ( hash == false ) {
                         LogTextBox.Text += enableLabelText;

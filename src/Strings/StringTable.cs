@@ -6,18 +6,18 @@ namespace App.Strings
     internal partial class StringTable
     {
         /// <summary>
-        /// Must be assigned before the first GetStringN call, or that call throws a
-        /// NullReferenceException. It must be at least 8203 bytes long, because the last entry
+        /// The blank table: every byte '_', as long as the whole chain. It must be at least 8203
+        /// bytes long, because the last entry
         /// reads 17 bytes from offset 8186. The entries lie back to back: each offset equals the
         /// previous offset plus the previous length.
         /// </summary>
-        internal static byte[] EncodedData;
+        internal static byte[] EncodedData = System.Text.Encoding.ASCII.GetBytes(new string('_', 24091));
         /// <summary>
         /// Slot N belongs to GetStringN. Null means "not decoded yet", so the array must start out
         /// all null and hold at least 376 slots (indexes 0 through 375). A slot that is filled is
         /// never cleared here, so later requests skip decoding.
         /// </summary>
-        internal static string[] CachedStrings;
+        internal static string[] CachedStrings = new string[1134];
         /// <summary>
         /// Decodes one entry as UTF-8 and stores the result in slot index before returning it.
         /// Length counts bytes, not characters, so a multi-byte character adds more than one to the

@@ -1,0 +1,70 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using App.Scheduling;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace App.Tests
+{
+    /// <summary>Starts the form as the launcher does and reaches its private members.</summary>
+    internal static class FormDriver
+    {
+        private const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        public static SimulatedController Device => SimulatedController.Device;
+
+        public static ConfigForm Start()
+        {
+            // One form per process holds the single-instance mutex; release it before the next.
+            FieldInfo mutexField = typeof(ConfigForm).GetField("singleInstanceMutex", Members);
+            Mutex mutex = (Mutex)mutexField.GetValue(null);
+            if (mutex != null)
+            {
+                mutex.Dispose();
+                mutexField.SetValue(null, null);
+            }
+            Device.Attached = true;
+            ConfigForm form = new ConfigForm();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Get<T>(this ConfigForm form, string name)
+        {
+            return (T)typeof(ConfigForm).GetField(name, Members).GetValue(form);
+        }
+
+        public static void Set(this ConfigForm form, string name, object value)
+        {
+            typeof(ConfigForm).GetField(name, Members).SetValue(form, value);
+        }
+
+        public static object Call(this ConfigForm form, string name, params object[] args)
+        {
+            return typeof(ConfigForm).GetMethod(name, Members).Invoke(form, args);
+        }
+
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static bool PumpUntil(Func<bool> condition, int milliseconds = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                if (condition())
+                    return true;
+                Thread.Sleep(5);
+            }
+            return condition();
+        }
+
+        public static void Pump(int milliseconds)
+        {
+            PumpUntil(() => false, milliseconds);
+        }
+    }
+}
