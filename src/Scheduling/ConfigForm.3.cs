@@ -384,6 +384,15 @@ namespace App.Scheduling
         }
 
         /// <summary>
+        /// Stores the channel page on screen, then writes all the settings to the device.
+        /// </summary>
+        private void OnWriteClick(object sender, EventArgs e)
+        {
+            SaveChannelPage();
+            BeginSync();
+        }
+
+        /// <summary>
         /// Turns on the same eight controls that DisableSensorInputs turns off. When a control is
         /// added to one list, it must be added to the other, or it stays in the wrong state.
         /// </summary>

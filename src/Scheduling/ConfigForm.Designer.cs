@@ -4945,6 +4945,7 @@ namespace App.Scheduling
             this.refreshButton.Size = new System.Drawing.Size(110, 23);
             this.refreshButton.TabIndex = 0;
             this.refreshButton.UseVisualStyleBackColor = true;
+            this.refreshButton.Click += new System.EventHandler(this.OnRefreshClick);
             // 
             // loadButton
             // 
@@ -4953,6 +4954,7 @@ namespace App.Scheduling
             this.loadButton.Size = new System.Drawing.Size(110, 23);
             this.loadButton.TabIndex = 1;
             this.loadButton.UseVisualStyleBackColor = true;
+            this.loadButton.Click += new System.EventHandler(this.OnRefreshClick);
             // 
             // connectButton
             // 
@@ -4961,6 +4963,7 @@ namespace App.Scheduling
             this.connectButton.Size = new System.Drawing.Size(110, 23);
             this.connectButton.TabIndex = 2;
             this.connectButton.UseVisualStyleBackColor = true;
+            this.connectButton.Click += new System.EventHandler(this.OnRefreshClick);
             // 
             // clearButton
             // 
@@ -4969,6 +4972,7 @@ namespace App.Scheduling
             this.clearButton.Size = new System.Drawing.Size(110, 23);
             this.clearButton.TabIndex = 3;
             this.clearButton.UseVisualStyleBackColor = true;
+            this.clearButton.Click += new System.EventHandler(this.OnWriteClick);
             // 
             // disconnectButton
             // 
@@ -4977,6 +4981,7 @@ namespace App.Scheduling
             this.disconnectButton.Size = new System.Drawing.Size(110, 23);
             this.disconnectButton.TabIndex = 4;
             this.disconnectButton.UseVisualStyleBackColor = true;
+            this.disconnectButton.Click += new System.EventHandler(this.OnWriteClick);
             // 
             // saveButton
             // 

@@ -48,6 +48,29 @@ namespace App.Tests
             return typeof(ConfigForm).GetMethod(name, Members).Invoke(form, args);
         }
 
+        /// <summary>Shows the tab that holds the control, as a user does, then clicks it.</summary>
+        public static void ClickOn(this ConfigForm form, string name)
+        {
+            Control control = form.Get<Control>(name);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+            {
+                TabPage page = parent as TabPage;
+                if (page != null)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            }
+            Application.DoEvents();
+            Assert.True(control.Enabled, name + " is disabled");
+            ((IButtonControl)control).PerformClick();
+        }
+
+        /// <summary>Waits until the pump has no settings transfer running or queued.</summary>
+        public static void WaitIdle(this ConfigForm form)
+        {
+            Assert.True(PumpUntil(() => form.Get<bool>("canProceed") && !form.Get<bool>("pendingReset")
+                && !form.Get<bool>("pendingSync") && form.Get<bool>("confirmOnExit")
+                && form.Get<Button>("saveButton").Enabled));
+        }
+
         /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
         public static bool PumpUntil(Func<bool> condition, int milliseconds = 10000)
         {
