@@ -393,6 +393,15 @@ namespace App.Scheduling
         }
 
         /// <summary>
+        /// Stores the channel page on screen, then saves all the settings to a file.
+        /// </summary>
+        private void OnSaveClick(object sender, EventArgs e)
+        {
+            SaveChannelPage();
+            OnSaveFileClicked(sender, e);
+        }
+
+        /// <summary>
         /// Turns on the same eight controls that DisableSensorInputs turns off. When a control is
         /// added to one list, it must be added to the other, or it stays in the wrong state.
         /// </summary>

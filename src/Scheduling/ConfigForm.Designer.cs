@@ -4990,6 +4990,7 @@ namespace App.Scheduling
             this.saveButton.Size = new System.Drawing.Size(110, 23);
             this.saveButton.TabIndex = 5;
             this.saveButton.UseVisualStyleBackColor = true;
+            this.saveButton.Click += new System.EventHandler(this.OnSaveClick);
             // 
             // resetButton
             // 
@@ -4998,6 +4999,7 @@ namespace App.Scheduling
             this.resetButton.Size = new System.Drawing.Size(110, 23);
             this.resetButton.TabIndex = 6;
             this.resetButton.UseVisualStyleBackColor = true;
+            this.resetButton.Click += new System.EventHandler(this.OnOpenFileClicked);
             // 
             // calibrateButton
             // 
@@ -5006,6 +5008,7 @@ namespace App.Scheduling
             this.calibrateButton.Size = new System.Drawing.Size(110, 23);
             this.calibrateButton.TabIndex = 7;
             this.calibrateButton.UseVisualStyleBackColor = true;
+            this.calibrateButton.Click += new System.EventHandler(this.OnLoadDefaultClicked);
             // 
             // progressBar
             // 

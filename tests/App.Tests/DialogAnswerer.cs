@@ -38,6 +38,17 @@ namespace App.Tests
             }
         }
 
+        /// <summary>Types the path into a file dialog's file-name box.</summary>
+        public static Action<Form> FileName(string path)
+        {
+            return dialog =>
+            {
+                ComboBox box = dialog.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle != ComboBoxStyle.DropDownList);
+                if (box != null)
+                    box.Text = path;
+            };
+        }
+
         public void Dispose()
         {
             timer.Dispose();

@@ -63,10 +63,10 @@ namespace App.Tests
             ((IButtonControl)control).PerformClick();
         }
 
-        /// <summary>Waits until the pump has no settings transfer running or queued.</summary>
+        /// <summary>Waits until the first reply has come and no settings transfer is running or queued.</summary>
         public static void WaitIdle(this ConfigForm form)
         {
-            Assert.True(PumpUntil(() => form.Get<bool>("canProceed") && !form.Get<bool>("pendingReset")
+            Assert.True(PumpUntil(() => !form.Get<bool>("firstRun") && form.Get<bool>("canProceed") && !form.Get<bool>("pendingReset")
                 && !form.Get<bool>("pendingSync") && form.Get<bool>("confirmOnExit")
                 && form.Get<Button>("saveButton").Enabled));
         }
