@@ -1758,6 +1758,8 @@ namespace App.Scheduling
             this.channelComboBox.Name = "channelComboBox";
             this.channelComboBox.Size = new System.Drawing.Size(160, 21);
             this.channelComboBox.TabIndex = 1;
+            this.channelComboBox.DropDown += new System.EventHandler(this.OnChannelDropDown);
+            this.channelComboBox.SelectedIndexChanged += new System.EventHandler(this.OnChannelSelected);
             // 
             // channelCountLabel
             // 
@@ -1881,6 +1883,7 @@ namespace App.Scheduling
             this.modeComboBox.Name = "modeComboBox";
             this.modeComboBox.Size = new System.Drawing.Size(160, 21);
             this.modeComboBox.TabIndex = 1;
+            this.modeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnLayoutSelected);
             // 
             // subModeLabel
             // 
@@ -1898,6 +1901,7 @@ namespace App.Scheduling
             this.subModeComboBox.Name = "subModeComboBox";
             this.subModeComboBox.Size = new System.Drawing.Size(160, 21);
             this.subModeComboBox.TabIndex = 3;
+            this.subModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnLayoutSelected);
             // 
             // variantLabel
             // 
@@ -1915,6 +1919,7 @@ namespace App.Scheduling
             this.variantComboBox.Name = "variantComboBox";
             this.variantComboBox.Size = new System.Drawing.Size(160, 21);
             this.variantComboBox.TabIndex = 5;
+            this.variantComboBox.SelectedIndexChanged += new System.EventHandler(this.OnLayoutSelected);
             // 
             // intervalLabel
             // 
@@ -2358,6 +2363,7 @@ namespace App.Scheduling
             this.timerOneStateComboBox.Name = "timerOneStateComboBox";
             this.timerOneStateComboBox.Size = new System.Drawing.Size(160, 21);
             this.timerOneStateComboBox.TabIndex = 2;
+            this.timerOneStateComboBox.SelectedIndexChanged += new System.EventHandler(this.OnGroupOneSelected);
             // 
             // startOneLabel
             // 
@@ -2583,6 +2589,7 @@ namespace App.Scheduling
             this.groupOneTypeComboBox.Name = "groupOneTypeComboBox";
             this.groupOneTypeComboBox.Size = new System.Drawing.Size(160, 21);
             this.groupOneTypeComboBox.TabIndex = 13;
+            this.groupOneTypeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnGroupOneSelected);
             // 
             // groupOneSourceLabel
             // 
@@ -2685,6 +2692,7 @@ namespace App.Scheduling
             this.ruleAModeComboBox.Name = "ruleAModeComboBox";
             this.ruleAModeComboBox.Size = new System.Drawing.Size(160, 21);
             this.ruleAModeComboBox.TabIndex = 2;
+            this.ruleAModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnFirstGroupSelected);
             // 
             // profileOneValueLabel
             // 
@@ -2957,6 +2965,7 @@ namespace App.Scheduling
             this.timerTwoStateComboBox.Name = "timerTwoStateComboBox";
             this.timerTwoStateComboBox.Size = new System.Drawing.Size(160, 21);
             this.timerTwoStateComboBox.TabIndex = 2;
+            this.timerTwoStateComboBox.SelectedIndexChanged += new System.EventHandler(this.OnGroupTwoSelected);
             // 
             // startTwoLabel
             // 
@@ -3182,6 +3191,7 @@ namespace App.Scheduling
             this.groupTwoTypeComboBox.Name = "groupTwoTypeComboBox";
             this.groupTwoTypeComboBox.Size = new System.Drawing.Size(160, 21);
             this.groupTwoTypeComboBox.TabIndex = 13;
+            this.groupTwoTypeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnGroupTwoSelected);
             // 
             // groupTwoSourceLabel
             // 
@@ -3284,6 +3294,7 @@ namespace App.Scheduling
             this.ruleBModeComboBox.Name = "ruleBModeComboBox";
             this.ruleBModeComboBox.Size = new System.Drawing.Size(160, 21);
             this.ruleBModeComboBox.TabIndex = 2;
+            this.ruleBModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnSecondGroupSelected);
             // 
             // profileTwoValueLabel
             // 
@@ -3692,6 +3703,7 @@ namespace App.Scheduling
             this.ruleCModeComboBox.Name = "ruleCModeComboBox";
             this.ruleCModeComboBox.Size = new System.Drawing.Size(160, 21);
             this.ruleCModeComboBox.TabIndex = 2;
+            this.ruleCModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnThirdGroupSelected);
             // 
             // profileThreeValueLabel
             // 
@@ -4021,6 +4033,7 @@ namespace App.Scheduling
             this.ruleDModeComboBox.Name = "ruleDModeComboBox";
             this.ruleDModeComboBox.Size = new System.Drawing.Size(160, 21);
             this.ruleDModeComboBox.TabIndex = 4;
+            this.ruleDModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnFourthGroupSelected);
             // 
             // controlSetpointLabel
             // 

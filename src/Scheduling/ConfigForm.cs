@@ -848,6 +848,63 @@ namespace App.Scheduling
 			UpdateThirdGroup();
 		}
 
+		/// <summary>
+		/// The channel list is about to change its selection, so the page on screen is stored first.
+		/// </summary>
+		void OnChannelDropDown(object sender, EventArgs e)
+		{
+			SaveChannelPage();
+		}
+
+		void OnChannelSelected(object sender, EventArgs e)
+		{
+			ShowChannelPage();
+		}
+
+		void OnLayoutSelected(object sender, EventArgs e)
+		{
+			UpdateLayout();
+		}
+
+		void OnFirstGroupSelected(object sender, EventArgs e)
+		{
+			UpdateFirstGroup();
+		}
+
+		void OnSecondGroupSelected(object sender, EventArgs e)
+		{
+			UpdateSecondGroup();
+		}
+
+		void OnThirdGroupSelected(object sender, EventArgs e)
+		{
+			UpdateThirdGroup();
+		}
+
+		void OnFourthGroupSelected(object sender, EventArgs e)
+		{
+			UpdateFourthGroup();
+		}
+
+		/// <summary>
+		/// Shows or hides group one and sets its captions, as ShowChannelPage does on load.
+		/// </summary>
+		void OnGroupOneSelected(object sender, EventArgs e)
+		{
+			if (timerOneStateComboBox.SelectedIndex == 0) HideGroupOne();
+			if (timerOneStateComboBox.SelectedIndex == 1) ShowGroupOne();
+			if (groupOneTypeComboBox.SelectedIndex == 0) SetGroupOneCaptionsA();
+			if (groupOneTypeComboBox.SelectedIndex == 1) SetGroupOneCaptionsB();
+		}
+
+		void OnGroupTwoSelected(object sender, EventArgs e)
+		{
+			if (timerTwoStateComboBox.SelectedIndex == 0) HideGroupTwo();
+			if (timerTwoStateComboBox.SelectedIndex == 1) ShowGroupTwo();
+			if (groupTwoTypeComboBox.SelectedIndex == 0) SetGroupTwoCaptionsA();
+			if (groupTwoTypeComboBox.SelectedIndex == 1) SetGroupTwoCaptionsB();
+		}
+
 		void HideGroupOne()
 		{
 			SetGroupOneVisible(false);

@@ -14,6 +14,8 @@ namespace App.Tests
     {
         private const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
+        private static ConfigForm last;
+
         public static SimulatedController Device => SimulatedController.Device;
 
         public static ConfigForm Start()
@@ -26,8 +28,18 @@ namespace App.Tests
                 mutex.Dispose();
                 mutexField.SetValue(null, null);
             }
+            // The link of the previous form stops listening to the controller.
+            if (last != null)
+                ((IDisposable)last.Get<object>("device")).Dispose();
+            // Each form starts on a blank, attached controller.
             Device.Attached = true;
+            Array.Clear(Device.Settings, 0, Device.Settings.Length);
+            Array.Clear(Device.Image, 0, Device.Image.Length);
+            foreach (byte[] frame in Device.StatusFrames)
+                Array.Clear(frame, 0, frame.Length);
+            Device.Messages.Clear();
             ConfigForm form = new ConfigForm();
+            last = form;
             form.Show();
             Application.DoEvents();
             return form;
@@ -48,19 +60,32 @@ namespace App.Tests
             return typeof(ConfigForm).GetMethod(name, Members).Invoke(form, args);
         }
 
-        /// <summary>Shows the tab that holds the control, as a user does, then clicks it.</summary>
-        public static void ClickOn(this ConfigForm form, string name)
+        /// <summary>Shows the tab that holds the control (or the tab itself), as a user does.</summary>
+        public static Control Reveal(this ConfigForm form, string name)
         {
             Control control = form.Get<Control>(name);
-            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+            for (Control parent = control; parent != null; parent = parent.Parent)
             {
                 TabPage page = parent as TabPage;
                 if (page != null)
                     ((TabControl)page.Parent).SelectedTab = page;
             }
             Application.DoEvents();
+            return control;
+        }
+
+        /// <summary>Shows the tab that holds the button, then clicks it.</summary>
+        public static void ClickOn(this ConfigForm form, string name)
+        {
+            Control control = form.Reveal(name);
             Assert.True(control.Enabled, name + " is disabled");
             ((IButtonControl)control).PerformClick();
+        }
+
+        /// <summary>Whether the control can be seen once its tab is shown.</summary>
+        public static bool IsShown(this ConfigForm form, string name)
+        {
+            return form.Reveal(name).Visible;
         }
 
         /// <summary>Waits until the first reply has come and no settings transfer is running or queued.</summary>
