@@ -4308,6 +4308,7 @@ namespace App.Scheduling
             this.applyButton.Size = new System.Drawing.Size(110, 23);
             this.applyButton.TabIndex = 20;
             this.applyButton.UseVisualStyleBackColor = true;
+            this.applyButton.Click += new System.EventHandler(this.EncodeNumericFields);
             // 
             // radioGroupBox
             // 
@@ -4343,6 +4344,7 @@ namespace App.Scheduling
             this.channelOneRadio.Size = new System.Drawing.Size(14, 13);
             this.channelOneRadio.TabIndex = 0;
             this.channelOneRadio.UseVisualStyleBackColor = true;
+            this.channelOneRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // channelTwoRadio
             // 
@@ -4352,6 +4354,7 @@ namespace App.Scheduling
             this.channelTwoRadio.Size = new System.Drawing.Size(14, 13);
             this.channelTwoRadio.TabIndex = 1;
             this.channelTwoRadio.UseVisualStyleBackColor = true;
+            this.channelTwoRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // channelThreeRadio
             // 
@@ -4361,6 +4364,7 @@ namespace App.Scheduling
             this.channelThreeRadio.Size = new System.Drawing.Size(14, 13);
             this.channelThreeRadio.TabIndex = 2;
             this.channelThreeRadio.UseVisualStyleBackColor = true;
+            this.channelThreeRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // channelPanel2
             // 
@@ -4380,6 +4384,7 @@ namespace App.Scheduling
             this.modeTwoSecondRadio.Size = new System.Drawing.Size(14, 13);
             this.modeTwoSecondRadio.TabIndex = 0;
             this.modeTwoSecondRadio.UseVisualStyleBackColor = true;
+            this.modeTwoSecondRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // presetRadio1
             // 
@@ -4389,6 +4394,7 @@ namespace App.Scheduling
             this.presetRadio1.Size = new System.Drawing.Size(14, 13);
             this.presetRadio1.TabIndex = 1;
             this.presetRadio1.UseVisualStyleBackColor = true;
+            this.presetRadio1.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // modeTwoFirstRadio
             // 
@@ -4398,6 +4404,7 @@ namespace App.Scheduling
             this.modeTwoFirstRadio.Size = new System.Drawing.Size(14, 13);
             this.modeTwoFirstRadio.TabIndex = 2;
             this.modeTwoFirstRadio.UseVisualStyleBackColor = true;
+            this.modeTwoFirstRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // channelPanel3
             // 
@@ -4417,6 +4424,7 @@ namespace App.Scheduling
             this.modeThreeSecondRadio.Size = new System.Drawing.Size(14, 13);
             this.modeThreeSecondRadio.TabIndex = 0;
             this.modeThreeSecondRadio.UseVisualStyleBackColor = true;
+            this.modeThreeSecondRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // presetRadio2
             // 
@@ -4426,6 +4434,7 @@ namespace App.Scheduling
             this.presetRadio2.Size = new System.Drawing.Size(14, 13);
             this.presetRadio2.TabIndex = 1;
             this.presetRadio2.UseVisualStyleBackColor = true;
+            this.presetRadio2.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // modeThreeFirstRadio
             // 
@@ -4435,6 +4444,7 @@ namespace App.Scheduling
             this.modeThreeFirstRadio.Size = new System.Drawing.Size(14, 13);
             this.modeThreeFirstRadio.TabIndex = 2;
             this.modeThreeFirstRadio.UseVisualStyleBackColor = true;
+            this.modeThreeFirstRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // channelPanel4
             // 
@@ -4454,6 +4464,7 @@ namespace App.Scheduling
             this.modeFourSecondRadio.Size = new System.Drawing.Size(14, 13);
             this.modeFourSecondRadio.TabIndex = 0;
             this.modeFourSecondRadio.UseVisualStyleBackColor = true;
+            this.modeFourSecondRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // presetRadio3
             // 
@@ -4463,6 +4474,7 @@ namespace App.Scheduling
             this.presetRadio3.Size = new System.Drawing.Size(14, 13);
             this.presetRadio3.TabIndex = 1;
             this.presetRadio3.UseVisualStyleBackColor = true;
+            this.presetRadio3.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // modeFourFirstRadio
             // 
@@ -4472,6 +4484,7 @@ namespace App.Scheduling
             this.modeFourFirstRadio.Size = new System.Drawing.Size(14, 13);
             this.modeFourFirstRadio.TabIndex = 2;
             this.modeFourFirstRadio.UseVisualStyleBackColor = true;
+            this.modeFourFirstRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // channelPanel5
             // 
@@ -4491,6 +4504,7 @@ namespace App.Scheduling
             this.modeFiveSecondRadio.Size = new System.Drawing.Size(14, 13);
             this.modeFiveSecondRadio.TabIndex = 0;
             this.modeFiveSecondRadio.UseVisualStyleBackColor = true;
+            this.modeFiveSecondRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // presetRadio4
             // 
@@ -4500,6 +4514,7 @@ namespace App.Scheduling
             this.presetRadio4.Size = new System.Drawing.Size(14, 13);
             this.presetRadio4.TabIndex = 1;
             this.presetRadio4.UseVisualStyleBackColor = true;
+            this.presetRadio4.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // modeFiveFirstRadio
             // 
@@ -4509,6 +4524,7 @@ namespace App.Scheduling
             this.modeFiveFirstRadio.Size = new System.Drawing.Size(14, 13);
             this.modeFiveFirstRadio.TabIndex = 2;
             this.modeFiveFirstRadio.UseVisualStyleBackColor = true;
+            this.modeFiveFirstRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // channelPanel6
             // 
@@ -4528,6 +4544,7 @@ namespace App.Scheduling
             this.modeSixSecondRadio.Size = new System.Drawing.Size(14, 13);
             this.modeSixSecondRadio.TabIndex = 0;
             this.modeSixSecondRadio.UseVisualStyleBackColor = true;
+            this.modeSixSecondRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // presetRadio5
             // 
@@ -4537,6 +4554,7 @@ namespace App.Scheduling
             this.presetRadio5.Size = new System.Drawing.Size(14, 13);
             this.presetRadio5.TabIndex = 1;
             this.presetRadio5.UseVisualStyleBackColor = true;
+            this.presetRadio5.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // modeSixFirstRadio
             // 
@@ -4546,6 +4564,7 @@ namespace App.Scheduling
             this.modeSixFirstRadio.Size = new System.Drawing.Size(14, 13);
             this.modeSixFirstRadio.TabIndex = 2;
             this.modeSixFirstRadio.UseVisualStyleBackColor = true;
+            this.modeSixFirstRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // channelPanel7
             // 
@@ -4565,6 +4584,7 @@ namespace App.Scheduling
             this.modeSevenSecondRadio.Size = new System.Drawing.Size(14, 13);
             this.modeSevenSecondRadio.TabIndex = 0;
             this.modeSevenSecondRadio.UseVisualStyleBackColor = true;
+            this.modeSevenSecondRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // presetRadio6
             // 
@@ -4574,6 +4594,7 @@ namespace App.Scheduling
             this.presetRadio6.Size = new System.Drawing.Size(14, 13);
             this.presetRadio6.TabIndex = 1;
             this.presetRadio6.UseVisualStyleBackColor = true;
+            this.presetRadio6.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // modeSevenFirstRadio
             // 
@@ -4583,6 +4604,7 @@ namespace App.Scheduling
             this.modeSevenFirstRadio.Size = new System.Drawing.Size(14, 13);
             this.modeSevenFirstRadio.TabIndex = 2;
             this.modeSevenFirstRadio.UseVisualStyleBackColor = true;
+            this.modeSevenFirstRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // channelPanel8
             // 
@@ -4602,6 +4624,7 @@ namespace App.Scheduling
             this.modeEightSecondRadio.Size = new System.Drawing.Size(14, 13);
             this.modeEightSecondRadio.TabIndex = 0;
             this.modeEightSecondRadio.UseVisualStyleBackColor = true;
+            this.modeEightSecondRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // presetRadio7
             // 
@@ -4611,6 +4634,7 @@ namespace App.Scheduling
             this.presetRadio7.Size = new System.Drawing.Size(14, 13);
             this.presetRadio7.TabIndex = 1;
             this.presetRadio7.UseVisualStyleBackColor = true;
+            this.presetRadio7.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // modeEightFirstRadio
             // 
@@ -4620,6 +4644,7 @@ namespace App.Scheduling
             this.modeEightFirstRadio.Size = new System.Drawing.Size(14, 13);
             this.modeEightFirstRadio.TabIndex = 2;
             this.modeEightFirstRadio.UseVisualStyleBackColor = true;
+            this.modeEightFirstRadio.CheckedChanged += new System.EventHandler(this.EncodeRadioSettings);
             // 
             // unitLabel
             // 
@@ -4804,6 +4829,7 @@ namespace App.Scheduling
             this.exportButton.Size = new System.Drawing.Size(110, 23);
             this.exportButton.TabIndex = 27;
             this.exportButton.UseVisualStyleBackColor = true;
+            this.exportButton.Click += new System.EventHandler(this.EncodeChannelLevels);
             // 
             // exportSettingsButton
             // 
@@ -4812,6 +4838,7 @@ namespace App.Scheduling
             this.exportSettingsButton.Size = new System.Drawing.Size(110, 23);
             this.exportSettingsButton.TabIndex = 28;
             this.exportSettingsButton.UseVisualStyleBackColor = true;
+            this.exportSettingsButton.Click += new System.EventHandler(this.EncodeChannelLevels);
             // 
             // dateLabel
             // 
@@ -4880,6 +4907,7 @@ namespace App.Scheduling
             this.testButton.Size = new System.Drawing.Size(110, 23);
             this.testButton.TabIndex = 36;
             this.testButton.UseVisualStyleBackColor = true;
+            this.testButton.Click += new System.EventHandler(this.EncodeSelectionBytes);
             // 
             // languageLabel
             // 
@@ -4906,6 +4934,7 @@ namespace App.Scheduling
             this.autoStartCheckBox.Size = new System.Drawing.Size(15, 14);
             this.autoStartCheckBox.TabIndex = 39;
             this.autoStartCheckBox.UseVisualStyleBackColor = true;
+            this.autoStartCheckBox.CheckedChanged += new System.EventHandler(this.EncodeFlagFromCheck);
             // 
             // profileComboBox
             // 
