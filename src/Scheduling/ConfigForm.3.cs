@@ -401,6 +401,11 @@ namespace App.Scheduling
             OnSaveFileClicked(sender, e);
         }
 
+        private void OnUploadClick(object sender, EventArgs e)
+        {
+            SelectImageFile();
+        }
+
         /// <summary>
         /// Turns on the same eight controls that DisableSensorInputs turns off. When a control is
         /// added to one list, it must be added to the other, or it stays in the wrong state.

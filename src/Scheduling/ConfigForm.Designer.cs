@@ -5059,6 +5059,7 @@ namespace App.Scheduling
             this.progressBar.Size = new System.Drawing.Size(110, 23);
             this.progressBar.TabIndex = 8;
             this.progressBar.UseVisualStyleBackColor = true;
+            this.progressBar.Click += new System.EventHandler(this.OnUploadClick);
             // 
             // progressBar2
             // 

@@ -11,7 +11,7 @@ namespace App.Strings
         /// reads 17 bytes from offset 8186. The entries lie back to back: each offset equals the
         /// previous offset plus the previous length.
         /// </summary>
-        internal static byte[] EncodedData = System.Text.Encoding.ASCII.GetBytes(new string('_', 24091));
+        internal static byte[] EncodedData = System.Text.Encoding.ASCII.GetBytes(new string('_', 24168));
         /// <summary>
         /// Slot N belongs to GetStringN. Null means "not decoded yet", so the array must start out
         /// all null and hold at least 376 slots (indexes 0 through 375). A slot that is filled is

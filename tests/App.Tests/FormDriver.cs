@@ -38,6 +38,7 @@ namespace App.Tests
             foreach (byte[] frame in Device.StatusFrames)
                 Array.Clear(frame, 0, frame.Length);
             Device.Messages.Clear();
+            Device.VersionRequests = 0;
             ConfigForm form = new ConfigForm();
             last = form;
             form.Show();

@@ -1,0 +1,84 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using App.Scheduling;
+using Xunit;
+
+namespace App.Tests
+{
+    public class UploadTests
+    {
+        private static string Entry(string name)
+        {
+            return (string)typeof(ConfigForm).Assembly.GetType("App.Strings.StringTable").GetMethod(name).Invoke(null, null);
+        }
+
+        /// <summary>An image with its markers, CRC and hash in place.</summary>
+        private static byte[] Image()
+        {
+            byte[] image = new byte[57376];
+            new Random(5).NextBytes(image);
+            image[57328] = 1;
+            image[57331] = image[57332] = image[57333] = 0xFF;
+            ushort crc = ConfigForm.ComputeCrc16(image, 57329);
+            image[57329] = (byte)crc;
+            image[57330] = (byte)(crc >> 8);
+            using (SHA256 sha = SHA256.Create())
+                sha.ComputeHash(image, 0, 57344).CopyTo(image, 57344);
+            return image;
+        }
+
+        private static void Upload(ConfigForm form, byte[] image)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllBytes(path, image);
+            using (var dialogs = new DialogAnswerer(DialogAnswerer.FileName(path)))
+            {
+                form.ClickOn("progressBar");
+                Assert.Single(dialogs.Seen);
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void AValidImageIsSentReadBackAndConfirmed()
+        {
+            using (var form = FormDriver.Start())
+            {
+                form.WaitIdle();
+                byte[] image = Image();
+                Upload(form, image);
+                Assert.True(FormDriver.PumpUntil(() => form.Get<Timer>("messageTimer").Enabled, 30000));
+                Assert.Equal(image.Take(57344), FormDriver.Device.Image.Take(57344));
+                Assert.Equal(1, FormDriver.Device.VersionRequests);
+                string text = form.Get<TextBox>("commandTextBox").Text;
+                Assert.Contains(Entry("kX"), text);
+                Assert.EndsWith(form.Get<string>("rangeLabelText") + Entry("GetString6") + form.Get<string>("modeLabelText") + Entry("GetString6"), text);
+                Assert.Equal(3584, form.Get<ProgressBar>("progressBar2").Maximum);
+            }
+        }
+
+        [Theory]
+        [InlineData(57328, "kU")]   // the marker byte
+        [InlineData(57333, "kv")]   // the last FF marker
+        [InlineData(57329, "kW")]   // the stored CRC
+        [InlineData(100, "kw")]     // a byte under the hash (and the CRC): the hash message wins
+        [InlineData(57360, "kw")]   // the stored hash
+        public void AFaultyImageIsRefusedWithItsMessage(int offset, string message)
+        {
+            using (var form = FormDriver.Start())
+            {
+                form.WaitIdle();
+                byte[] image = Image();
+                image[offset] ^= 0x21;
+                Upload(form, image);
+                Assert.EndsWith(form.Get<string>("badFileText") + Entry(message), form.Get<TextBox>("commandTextBox").Text);
+                FormDriver.Pump(300);
+                Assert.False(form.Get<System.ComponentModel.BackgroundWorker>("prepareWorker").IsBusy);
+                Assert.True(FormDriver.Device.Image.All(b => b == 0));
+            }
+        }
+    }
+}
