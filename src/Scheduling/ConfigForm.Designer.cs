@@ -4925,6 +4925,7 @@ namespace App.Scheduling
             this.portComboBox.Name = "portComboBox";
             this.portComboBox.Size = new System.Drawing.Size(160, 21);
             this.portComboBox.TabIndex = 38;
+            this.portComboBox.SelectionChangeCommitted += new System.EventHandler(this.OnModeChanged);
             // 
             // autoStartCheckBox
             // 
@@ -5348,6 +5349,7 @@ namespace App.Scheduling
             this.logEnabledCheckBox.Size = new System.Drawing.Size(15, 14);
             this.logEnabledCheckBox.TabIndex = 0;
             this.logEnabledCheckBox.UseVisualStyleBackColor = true;
+            this.logEnabledCheckBox.CheckedChanged += new System.EventHandler(this.ToggleWidthMode);
             // 
             // autoScrollCheckBox
             // 
@@ -5365,6 +5367,7 @@ namespace App.Scheduling
             this.uploadButton.Size = new System.Drawing.Size(110, 23);
             this.uploadButton.TabIndex = 2;
             this.uploadButton.UseVisualStyleBackColor = true;
+            this.uploadButton.Click += new System.EventHandler(this.ShowVersionText);
             // 
             // pageLabel
             // 
