@@ -97,6 +97,12 @@ namespace App.Tests
                 && form.Get<Button>("saveButton").Enabled));
         }
 
+        /// <summary>An entry of the program's (blank) string table.</summary>
+        public static string Entry(string name)
+        {
+            return (string)typeof(ConfigForm).Assembly.GetType("App.Strings.StringTable").GetMethod(name).Invoke(null, null);
+        }
+
         /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
         public static bool PumpUntil(Func<bool> condition, int milliseconds = 10000)
         {

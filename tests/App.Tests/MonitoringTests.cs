@@ -6,11 +6,6 @@ namespace App.Tests
 {
     public class MonitoringTests
     {
-        private static string Entry(string name)
-        {
-            return (string)typeof(App.Scheduling.ConfigForm).Assembly.GetType("App.Strings.StringTable").GetMethod(name).Invoke(null, null);
-        }
-
         [Fact]
         public void DevicePagesAndMessagesReachTheScreen()
         {
@@ -57,7 +52,7 @@ namespace App.Tests
                 FormDriver.Device.Attached = false;
                 try
                 {
-                    Assert.True(FormDriver.PumpUntil(() => form.Get<TextBox>("LogTextBox").Text.Contains(Entry("LA"))));
+                    Assert.True(FormDriver.PumpUntil(() => form.Get<TextBox>("LogTextBox").Text.Contains(FormDriver.Entry("LA"))));
                     Assert.NotSame(link, form.Get<object>("device"));
                     Assert.Equal(Color.Red, form.Get<Label>("statusLabel").ForeColor);
                     Assert.False(form.Get<Button>("saveButton").Enabled);

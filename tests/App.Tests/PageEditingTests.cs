@@ -85,15 +85,13 @@ namespace App.Tests
                 BitConverter.GetBytes(1000 * n.Offset).Reverse().ToArray().CopyTo(block, n.Offset);
             foreach (var d in Decimals.Where(o => IsGeneral(o.Offset)))
                 BitConverter.GetBytes((short)d.Offset).Reverse().ToArray().CopyTo(block, d.Offset);
-            ushort crc = ConfigForm.ComputeCrc16(block, 2046);
-            block[2046] = (byte)crc;
-            block[2047] = (byte)(crc >> 8);
+            SettingsDeviceTests.Seal(block);
             return block;
         }
 
         private static void AssertPage(ConfigForm form, byte[] block, int channel)
         {
-            string separator = (string)typeof(ConfigForm).Assembly.GetType("App.Strings.StringTable").GetMethod("GetString2").Invoke(null, null);
+            string separator = FormDriver.Entry("GetString2");
             Func<int, int> at = o => IsGeneral(o) ? o : channel * 120 + o;
             Assert.Equal(channel == 0 ? "Boiler" : "Greenhouse", form.Get<TextBox>("channelNameTextBox").Text);
             foreach (var c in ChannelCombos.Concat(GeneralCombos))

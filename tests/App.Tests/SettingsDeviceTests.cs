@@ -7,7 +7,8 @@ namespace App.Tests
 {
     public class SettingsDeviceTests
     {
-        private static void Seal(byte[] block)
+        /// <summary>Stores the settings checksum as the form does: low byte at 2046.</summary>
+        internal static void Seal(byte[] block)
         {
             ushort crc = ConfigForm.ComputeCrc16(block, 2046);
             block[2046] = (byte)crc;

@@ -10,11 +10,6 @@ namespace App.Tests
 {
     public class UploadTests
     {
-        private static string Entry(string name)
-        {
-            return (string)typeof(ConfigForm).Assembly.GetType("App.Strings.StringTable").GetMethod(name).Invoke(null, null);
-        }
-
         /// <summary>An image with its markers, CRC and hash in place.</summary>
         private static byte[] Image()
         {
@@ -54,8 +49,8 @@ namespace App.Tests
                 Assert.Equal(image.Take(57344), FormDriver.Device.Image.Take(57344));
                 Assert.Equal(1, FormDriver.Device.VersionRequests);
                 string text = form.Get<TextBox>("commandTextBox").Text;
-                Assert.Contains(Entry("kX"), text);
-                Assert.EndsWith(form.Get<string>("rangeLabelText") + Entry("GetString6") + form.Get<string>("modeLabelText") + Entry("GetString6"), text);
+                Assert.Contains(FormDriver.Entry("kX"), text);
+                Assert.EndsWith(form.Get<string>("rangeLabelText") + FormDriver.Entry("GetString6") + form.Get<string>("modeLabelText") + FormDriver.Entry("GetString6"), text);
                 Assert.Equal(3584, form.Get<ProgressBar>("progressBar2").Maximum);
             }
         }
@@ -74,7 +69,7 @@ namespace App.Tests
                 byte[] image = Image();
                 image[offset] ^= 0x21;
                 Upload(form, image);
-                Assert.EndsWith(form.Get<string>("badFileText") + Entry(message), form.Get<TextBox>("commandTextBox").Text);
+                Assert.EndsWith(form.Get<string>("badFileText") + FormDriver.Entry(message), form.Get<TextBox>("commandTextBox").Text);
                 FormDriver.Pump(300);
                 Assert.False(form.Get<System.ComponentModel.BackgroundWorker>("prepareWorker").IsBusy);
                 Assert.True(FormDriver.Device.Image.All(b => b == 0));
