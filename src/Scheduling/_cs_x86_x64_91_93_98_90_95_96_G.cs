@@ -101,8 +101,9 @@ namespace App.Scheduling
                 commandTextBox.Text += offsetLabelText;
                 commandTextBox.Text += StringTable.GetString6( );
                 // Waits on the UI thread until the control worker is idle, so no control transfer
-                // overlaps the upload.
-                do { } while ( backgroundWorkerOne.IsBusy );
+                // overlaps the upload. The worker only turns idle once its completion has run on
+                // this thread, so the wait lets queued messages through.
+                do { Application.DoEvents( ); } while ( backgroundWorkerOne.IsBusy );
                 // Stops the pump and message timers from starting other transfers while the image
                 // is being sent.
                 canSend = false;

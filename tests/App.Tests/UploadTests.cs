@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -29,11 +30,25 @@ namespace App.Tests
         {
             string path = Path.GetTempFileName();
             File.WriteAllBytes(path, image);
-            using (var dialogs = new DialogAnswerer(DialogAnswerer.FileName(path)))
+            // As the pump may do, a control transfer starts just before the dialog closes, and
+            // like a real one it takes a while.
+            BackgroundWorker control = form.Get<BackgroundWorker>("backgroundWorkerOne");
+            DoWorkEventHandler slow = (sender, e) => System.Threading.Thread.Sleep(300);
+            Action<Form> answer = dialog =>
+            {
+                DialogAnswerer.FileName(path)(dialog);
+                control.DoWork += slow;
+                if (!control.IsBusy)
+                    control.RunWorkerAsync();
+            };
+            // A wait for that transfer that never ends fails the run instead of hanging it.
+            using (new System.Threading.Timer(_ => Environment.FailFast("the upload hangs"), null, 60000, System.Threading.Timeout.Infinite))
+            using (var dialogs = new DialogAnswerer(answer))
             {
                 form.ClickOn("progressBar");
                 Assert.Single(dialogs.Seen);
             }
+            control.DoWork -= slow;
             File.Delete(path);
         }
 
