@@ -34,7 +34,7 @@ namespace App.Scheduling
                 text = File.ReadAllText(StringTable.GetString122());
             }
             // Each control gets the value ExtractValue finds for one key. Several keys are shared:
-            // GetString133 fills every activeOption control and alarmCheckBox, and GetString166 to
+            // GetString133 fills the nine enabled check boxes and alarmCheckBox, and GetString166 to
             // GetString172 fill every group of slot labels. Changing one of those keys changes all
             // the controls that use it.
             logTabPage.Text = this.ExtractValue(text, StringTable.GetString123());
