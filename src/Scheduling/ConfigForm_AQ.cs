@@ -362,9 +362,14 @@ namespace App.Scheduling
             }
 
             // Page type 1 carries the on/off icons, timers, levels, the time value, options and
-            // the pass/fail result. Each Image.FromFile call loads a fresh image on every frame.
+            // the pass/fail result. Each Image.FromFile call loads a fresh image on every frame,
+            // and the images it replaces are disposed once all fourteen icons are set.
             if (FrameData[1] == 1)
             {
+                PictureBox[] iconBoxes = { Icon1PictureBox, Icon2PictureBox, Icon3PictureBox, Icon4PictureBox,
+                    Icon5PictureBox, Icon6PictureBox, Icon7PictureBox, Icon8PictureBox, Icon9PictureBox,
+                    Icon10PictureBox, Icon11PictureBox, Icon12PictureBox, Icon13PictureBox, Icon14PictureBox };
+                Image[] shownIcons = Array.ConvertAll(iconBoxes, box => box.Image);
                 if (FrameData[4] == 1)
                 {
                     Icon1PictureBox.Image = Image.FromFile(StringTable.GetString22());
@@ -683,6 +688,13 @@ namespace App.Scheduling
                     }
 
                     Status14Label.Text = FormatScaledValue(rawValue);
+                }
+                for (int icon = 0; icon < iconBoxes.Length; icon++)
+                {
+                    if (shownIcons[icon] != null && shownIcons[icon] != iconBoxes[icon].Image)
+                    {
+                        shownIcons[icon].Dispose();
+                    }
                 }
                 // UpdateHints reads the status texts just written, so it must run after all eight
                 // channels are set.

@@ -26,6 +26,7 @@ namespace App.Tests
                 page8[4] = 0x00; page8[5] = 0x7B;                // cell 72: 123 tenths
                 device.Messages.Enqueue("message 98");
                 form.Get<CheckBox>("autoScrollCheckBox").Checked = true;
+                Image firstIcon = form.Get<PictureBox>("Icon1PictureBox").Image;
                 Label[,] cells = form.Get<Label[,]>("CellHeaderLabels");
                 Assert.True(FormDriver.PumpUntil(() => cells[18, 0].Text.StartsWith("12")
                     && form.Get<TextBox>("commandTextBox").Text.Contains("message 98")
@@ -37,6 +38,8 @@ namespace App.Tests
                 Assert.StartsWith("23", form.Get<Label>("Value1Label").Text);
                 Assert.StartsWith("32", form.Get<Label>("TimeLabel").Text);
                 Assert.Equal(Color.ForestGreen, form.Get<Label>("ResultLabel").ForeColor);
+                // An icon that a type 1 frame replaces is disposed, so images do not pile up.
+                Assert.Throws<System.ArgumentException>(() => firstIcon.Width);
                 // The first mode change from 0 applies the mode-1 layout: no value A field.
                 Assert.Equal(1, form.Get<int>("CurrentMode"));
                 Assert.False(form.Get<ComboBox>("valueAComboBox").Visible);
