@@ -1481,7 +1481,8 @@ public ConfigForm()
             OpenFileDialog openFileDialog = new OpenFileDialog();
             if (openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                BinaryReader binaryReader = new BinaryReader(File.Open(openFileDialog.FileName, System.IO.FileMode.Open));
+                BinaryReader binaryReader = new BinaryReader(File.OpenRead(openFileDialog.FileName));
+                byte[] previous = (byte[])this.configData.Clone();
                 int index = 0;
                 // Stops at whichever comes first, the end of the file or 2048 bytes. A shorter
                 // file leaves the remaining bytes of configData as they were, and the checksum
@@ -1492,8 +1493,8 @@ public ConfigForm()
                     index++;
                 }
                 binaryReader.Close();
-                // Bytes from a file that fails the check are already in configData; only the
-                // refresh of the form controls is skipped.
+                // A file that fails the check leaves configData and the form controls as they
+                // were before it was read.
                 if (this.IsChecksumValid())
                 {
                     this.LoadAllSettings();
@@ -1504,6 +1505,7 @@ public ConfigForm()
                 }
                 else
                 {
+                    previous.CopyTo(this.configData, 0);
                     this.ModeLabel.Text = this.badFileText;
                 }
                 this.DisplayTimeout = 3;
@@ -1542,6 +1544,7 @@ public ConfigForm()
             if (System.Windows.Forms.MessageBox.Show(this.loadDefaultsPrompt, StringTable.GetString4(), System.Windows.Forms.MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
                 BinaryReader binaryReader = new BinaryReader(File.Open(StringTable.GetString116(), System.IO.FileMode.Open));
+                byte[] previous = (byte[])this.configData.Clone();
                 int index = 0;
                 // This loop has no bound on index. A defaults file longer than configData throws
                 // IndexOutOfRangeException partway through the read.
@@ -1558,6 +1561,7 @@ public ConfigForm()
                 }
                 else
                 {
+                    previous.CopyTo(this.configData, 0);
                     this.ModeLabel.Text = this.badFileText;
                 }
                 this.DisplayTimeout = 3;

@@ -55,12 +55,15 @@ namespace App.Tests
                 byte[] bytes = File.ReadAllBytes(path);
                 bytes[961] ^= 0x10;
                 File.WriteAllBytes(path, bytes);
+                byte[] before = (byte[])form.Get<byte[]>("configData").Clone();
                 using (var dialogs = new DialogAnswerer(DialogAnswerer.FileName(path)))
                 {
                     form.ClickOn("resetButton");
                     Assert.Single(dialogs.Seen);
                 }
                 Assert.Equal(form.Get<string>("badFileText"), form.Get<Label>("ModeLabel").Text);
+                // None of the refused file's bytes stay in the settings a later save writes.
+                Assert.Equal(before, form.Get<byte[]>("configData"));
                 Assert.Equal("1", form.Get<TextBox>("generalValue1TextBox").Text);
                 File.Delete(path);
             }
