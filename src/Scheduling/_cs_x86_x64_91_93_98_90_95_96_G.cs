@@ -36,15 +36,15 @@ namespace App.Scheduling
                     imageBytes[ index ] = 0xff;
                     readbackBytes[ index ] = 0xff;
                 }
-                BinaryReader bnr = new BinaryReader( File.Open( fileToOpen, FileMode.Open ) );
-                index = 0;
-                // Reads byte by byte until the end of the stream; the index is not checked against
-                // the 128000-byte buffer.
-                while ( bnr.BaseStream.Position < bnr.BaseStream.Length ) {
-                    imageBytes[ index ] = bnr.ReadByte( );
-                    index++;
+                using ( BinaryReader bnr = new BinaryReader( File.OpenRead( fileToOpen ) ) ) {
+                    index = 0;
+                    // Reads byte by byte until the end of the stream or of the 128000-byte buffer;
+                    // the checks below only look at the first 57376 bytes.
+                    while ( bnr.BaseStream.Position < bnr.BaseStream.Length && index < 128000 ) {
+                        imageBytes[ index ] = bnr.ReadByte( );
+                        index++;
+                    }
                 }
-                bnr.Close( );
                 // The marker checks run before the checksums, so a file without the expected
                 // layout is rejected by its marker alone.
                 if ( imageBytes[ 57328 ] != 1 ) {

@@ -52,13 +52,16 @@ namespace App.Tests
             File.Delete(path);
         }
 
-        [Fact]
-        public void AValidImageIsSentReadBackAndConfirmed()
+        [Theory]
+        [InlineData(57376)]
+        [InlineData(130000)]    // longer than the 128000-byte buffer: only the first bytes count
+        public void AValidImageIsSentReadBackAndConfirmed(int fileLength)
         {
             using (var form = FormDriver.Start())
             {
                 form.WaitIdle();
                 byte[] image = Image();
+                Array.Resize(ref image, fileLength);
                 Upload(form, image);
                 Assert.True(FormDriver.PumpUntil(() => form.Get<Timer>("messageTimer").Enabled, 30000));
                 Assert.Equal(image.Take(57344), FormDriver.Device.Image.Take(57344));
