@@ -306,10 +306,16 @@ namespace App.Scheduling
 
         private void OnUploadCompleted( object sender, RunWorkerCompletedEventArgs e ) {
 
-            // On failure nothing is reported here and the read-back is not started.
+            // On failure the read-back is not started; the failure is reported and the message
+            // timer stopped for the upload runs again.
             if ( failed == false ) {
                 commandTextBox.Text += StringTable.kx( );
                 compareWorker.RunWorkerAsync( );
+            } else {
+                commandTextBox.Text += limitLabelText;
+                commandTextBox.Text += StringTable.GetString6( );
+                MessageBox.Show( errorMessage );
+                messageTimer.Enabled = true;
             }
         }
 

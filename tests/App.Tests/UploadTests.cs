@@ -26,7 +26,7 @@ namespace App.Tests
             return image;
         }
 
-        private static void Upload(ConfigForm form, byte[] image)
+        private static void Upload(ConfigForm form, byte[] image, Action whileChoosing = null)
         {
             string path = Path.GetTempFileName();
             File.WriteAllBytes(path, image);
@@ -37,9 +37,10 @@ namespace App.Tests
             Action<Form> answer = dialog =>
             {
                 DialogAnswerer.FileName(path)(dialog);
+                whileChoosing?.Invoke();
                 control.DoWork += slow;
                 if (!control.IsBusy)
-                    control.RunWorkerAsync();
+                    control.RunWorkerAsync(form.Get<byte>("sendCounter"));
             };
             // A wait for that transfer that never ends fails the run instead of hanging it.
             using (new System.Threading.Timer(_ => Environment.FailFast("the upload hangs"), null, 60000, System.Threading.Timeout.Infinite))
@@ -70,6 +71,26 @@ namespace App.Tests
                 Assert.Contains(FormDriver.Entry("kX"), text);
                 Assert.EndsWith(form.Get<string>("rangeLabelText") + FormDriver.Entry("GetString6") + form.Get<string>("modeLabelText") + FormDriver.Entry("GetString6"), text);
                 Assert.Equal(3584, form.Get<ProgressBar>("progressBar2").Maximum);
+            }
+        }
+
+        [Fact]
+        public void AFailedBlockWriteIsReportedAndMonitoringResumes()
+        {
+            using (var form = FormDriver.Start())
+            {
+                form.WaitIdle();
+                // The device goes away while the file is being chosen, so the first block fails.
+                Upload(form, Image(), () => FormDriver.Device.Attached = false);
+                using (var dialogs = new DialogAnswerer())
+                {
+                    Assert.True(FormDriver.PumpUntil(() => dialogs.Seen.Count == 1));
+                    Assert.EndsWith(form.Get<string>("limitLabelText") + FormDriver.Entry("GetString6"), form.Get<TextBox>("commandTextBox").Text);
+                    Assert.True(FormDriver.Device.Image.All(b => b == 0));
+                    FormDriver.Device.Attached = true;
+                    Array.Clear(FormDriver.Device.LastControl, 0, 64);
+                    Assert.True(FormDriver.PumpUntil(() => FormDriver.Device.LastControl[0] == 7));
+                }
             }
         }
 
