@@ -1244,8 +1244,7 @@ public ConfigForm()
 
         /// <summary>
         /// Stops at the first 0 or 255, so both unwritten (0xFF) and zero-filled areas give an
-        /// empty string. The bytes are decoded with Encoding.Default, while WriteString encodes
-        /// them as UTF-8, so non-ASCII names may not round-trip.
+        /// empty string. The bytes are decoded as UTF-8, as WriteString encodes them.
         /// </summary>
         private string ReadString(int offset, int maxLength)
         {
@@ -1268,7 +1267,7 @@ public ConfigForm()
                     break;
                 }
             }
-            return Encoding.Default.GetString(array);
+            return Encoding.UTF8.GetString(array);
         }
 
         /// <summary>

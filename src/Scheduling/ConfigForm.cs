@@ -1179,8 +1179,12 @@ namespace App.Scheduling
 			short raw = (short)((configData[offset] << 8) | configData[offset + 1]);
 			// Padding to two digits makes sure a digit stays in front of the separator. A raw 5
 			// becomes "05" and then "0" + separator + "5". The pad does not count the minus sign,
-			// so -5 becomes "-5" and reads back as "-" + separator + "5".
+			// so for -1..-9 a 0 goes in before the digit: -5 reads back as "-0" + separator + "5".
 			string text = System.Convert.ToString(raw).PadLeft(2, '0');
+			if (raw < 0 && raw > -10)
+			{
+				text = text.Insert(text.Length - 1, StringTable.GetString1());
+			}
 			// The separator goes in before the last digit, which divides the value by ten. A raw
 			// 235 comes back as "23" + separator + "5".
 			return text.Insert(text.Length - 1, StringTable.GetString2());

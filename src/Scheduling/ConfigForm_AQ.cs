@@ -316,6 +316,10 @@ namespace App.Scheduling
                 shortValue <<= 8;
                 shortValue += FrameData[53];
                 text = Convert.ToString(shortValue);
+                if (shortValue < 0 && shortValue > -10)
+                {
+                    text = text.Insert(text.Length - 1, StringTable.GetString1());
+                }
                 text = text.PadLeft(2, '0');
                 text = text.Insert(text.Length - 1, StringTable.GetString2());
                 text += StringTable.GetString20();
@@ -332,6 +336,10 @@ namespace App.Scheduling
                 shortValue <<= 8;
                 shortValue += FrameData[55];
                 text = Convert.ToString(shortValue);
+                if (shortValue < 0 && shortValue > -10)
+                {
+                    text = text.Insert(text.Length - 1, StringTable.GetString1());
+                }
                 text = text.PadLeft(2, '0');
                 text = text.Insert(text.Length - 1, StringTable.GetString2());
                 text += StringTable.GetString20();
@@ -348,6 +356,10 @@ namespace App.Scheduling
                 shortValue <<= 8;
                 shortValue += FrameData[57];
                 text = Convert.ToString(shortValue);
+                if (shortValue < 0 && shortValue > -10)
+                {
+                    text = text.Insert(text.Length - 1, StringTable.GetString1());
+                }
                 text = text.PadLeft(2, '0');
                 text = text.Insert(text.Length - 1, StringTable.GetString2());
                 text += StringTable.GetString20();
@@ -717,6 +729,10 @@ namespace App.Scheduling
                 else
                 {
                     text = Convert.ToString(shortValue);
+                    if (shortValue < 0 && shortValue > -10)
+                    {
+                        text = text.Insert(text.Length - 1, StringTable.GetString1());
+                    }
                     text = text.PadLeft(2, '0');
                     text = text.Insert(text.Length - 1, StringTable.GetString2());
                     text += StringTable.GetString26();

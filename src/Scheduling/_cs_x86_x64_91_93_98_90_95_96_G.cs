@@ -238,7 +238,7 @@ namespace App.Scheduling
                         try {
                             // If the worker is still busy the call throws, is ignored, and the
                             // counter keeps its value.
-                            backgroundWorkerOne.RunWorkerAsync( );
+                            backgroundWorkerOne.RunWorkerAsync( sendCounter );
                             sendCounter++;
                             // The counter cycles 0 to 4 when AddressValue is below 41, otherwise 0
                             // to 10.
@@ -452,10 +452,11 @@ namespace App.Scheduling
             for ( int index = 0; index < 0x40; index++ ) {
                 commandBuffer[ index ] = lastCommand[ index ];
             }
-            if ( device.TransferPage( FrameData, sendCounter, subCommand, commandBuffer ) ) {
+            // The counter is the value it had when the pump started this worker.
+            if ( device.TransferPage( FrameData, (byte)e.Argument, subCommand, commandBuffer ) ) {
                 errorCode = 1;
             }
-            if ( sendCounter != 4 ) {
+            if ( (byte)e.Argument != 4 ) {
                 if ( ( ( commandBuffer[ 0 ] != 0 ) || ( commandBuffer[ 26 ] != 0 ) ) ) {
                     lastCommand[ 0 ] = 0;
                     lastCommand[ 26 ] = 0;
