@@ -365,6 +365,7 @@ namespace App.Scheduling
                 commandTextBox.Text += limitLabelText;
                 commandTextBox.Text += StringTable.ky( );
                 MessageBox.Show( errorMessage );
+                messageTimer.Enabled = true;
             }
         }
 

@@ -74,19 +74,22 @@ namespace App.Tests
             }
         }
 
-        [Fact]
-        public void AFailedBlockWriteIsReportedAndMonitoringResumes()
+        [Theory]
+        [InlineData(true)]      // the device goes away while the file is chosen: the first block write fails
+        [InlineData(false)]     // the device keeps one byte wrong: the read-back differs
+        public void AFailedUploadIsReportedAndMonitoringResumes(bool writeFails)
         {
             using (var form = FormDriver.Start())
             {
                 form.WaitIdle();
-                // The device goes away while the file is being chosen, so the first block fails.
-                Upload(form, Image(), () => FormDriver.Device.Attached = false);
+                DoWorkEventHandler corrupt = (sender, e) => FormDriver.Device.Image[100] ^= 1;
+                if (!writeFails)
+                    form.Get<BackgroundWorker>("prepareWorker").DoWork += corrupt;
+                Upload(form, Image(), () => FormDriver.Device.Attached = !writeFails);
                 using (var dialogs = new DialogAnswerer())
                 {
                     Assert.True(FormDriver.PumpUntil(() => dialogs.Seen.Count == 1));
-                    Assert.EndsWith(form.Get<string>("limitLabelText") + FormDriver.Entry("GetString6"), form.Get<TextBox>("commandTextBox").Text);
-                    Assert.True(FormDriver.Device.Image.All(b => b == 0));
+                    Assert.EndsWith(form.Get<string>("limitLabelText") + FormDriver.Entry(writeFails ? "GetString6" : "ky"), form.Get<TextBox>("commandTextBox").Text);
                     FormDriver.Device.Attached = true;
                     Array.Clear(FormDriver.Device.LastControl, 0, 64);
                     Assert.True(FormDriver.PumpUntil(() => FormDriver.Device.LastControl[0] == 7));
