@@ -96,7 +96,7 @@ public class SimulatedController
 }
 
 /// <summary>The link to the controller, as the USB HID library gives it.</summary>
-public class c : IDisposable
+public class UsbHidDevice : IDisposable
 {
     public delegate void StatusHandler(object sender, EventArgs e);
 
@@ -104,12 +104,12 @@ public class c : IDisposable
     private readonly byte[] reply = new byte[64];
     private StatusHandler handler;
 
-    public c(int vendorId, int productId)
+    public UsbHidDevice(int vendorId, int productId)
     {
     }
 
     /// <summary>Subscribes to attach and detach.</summary>
-    public void A(StatusHandler statusHandler)
+    public void AddStatusHandler(StatusHandler statusHandler)
     {
         if (handler == null)
             controller.AttachedChanged += OnAttachedChanged;
@@ -117,18 +117,18 @@ public class c : IDisposable
     }
 
     /// <summary>Looks for the device and reports what it found.</summary>
-    public void A()
+    public void FindDevice()
     {
         handler?.Invoke(this, EventArgs.Empty);
     }
 
-    public bool b()
+    public bool IsAttached()
     {
         return controller.Attached;
     }
 
     /// <summary>Writes one 64-byte report.</summary>
-    public bool a(byte[] report)
+    public bool WriteReport(byte[] report)
     {
         if (!controller.Attached)
             return false;
@@ -137,7 +137,7 @@ public class c : IDisposable
     }
 
     /// <summary>Reads the reply into the caller's array.</summary>
-    public bool A(ref byte[] buffer)
+    public bool ReadReport(ref byte[] buffer)
     {
         if (!controller.Attached)
             return false;
@@ -153,6 +153,6 @@ public class c : IDisposable
 
     private void OnAttachedChanged(object sender, EventArgs e)
     {
-        A();
+        FindDevice();
     }
 }

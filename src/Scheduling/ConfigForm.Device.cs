@@ -14,7 +14,7 @@ namespace App.Scheduling
         /// <summary>
         /// Computed once per process, when the type is first initialised.
         /// </summary>
-        private static readonly string startupMessage = StringTable.La();
+        private static readonly string startupMessage = StringTable.GetString1118( );
 
         /// <summary>
         /// Loads an image file, checks its markers, CRC and SHA-256, then starts the upload. Any
@@ -23,10 +23,10 @@ namespace App.Scheduling
         private void SelectImageFile( ) {
 
             commandTextBox.Text = StringTable.GetString4( );
-            commandTextBox.Text += StringTable.kT( );
+            commandTextBox.Text += StringTable.GetString1120( );
             commandTextBox.Text += StringTable.GetString6( );
             uint index;
-            string fileToOpen = StringTable.kt( );
+            string fileToOpen = StringTable.GetString1121( );
             OpenFileDialog fd = new OpenFileDialog( );
             if ( fd.ShowDialog( ) == DialogResult.OK ) {
                 fileToOpen = fd.FileName;
@@ -49,22 +49,22 @@ namespace App.Scheduling
                 // layout is rejected by its marker alone.
                 if ( imageBytes[ 57328 ] != 1 ) {
                     commandTextBox.Text += badFileText;
-                    commandTextBox.Text += StringTable.kU( );
+                    commandTextBox.Text += StringTable.GetString1122( );
                     return;
                 }
                 if ( imageBytes[ 57331 ] != 0xff ) {
                     commandTextBox.Text += badFileText;
-                    commandTextBox.Text += StringTable.ku( );
+                    commandTextBox.Text += StringTable.GetString1123( );
                     return;
                 }
                 if ( imageBytes[ 57332 ] != 0xff ) {
                     commandTextBox.Text += badFileText;
-                    commandTextBox.Text += StringTable.kV( );
+                    commandTextBox.Text += StringTable.GetString1124( );
                     return;
                 }
                 if ( imageBytes[ 57333 ] != 0xff ) {
                     commandTextBox.Text += badFileText;
-                    commandTextBox.Text += StringTable.kv( );
+                    commandTextBox.Text += StringTable.GetString1125( );
                     return;
                 }
                 // The CRC is passed a length of 57329, so the marker byte at 57328 is covered but
@@ -93,9 +93,9 @@ namespace App.Scheduling
                 if ( status != 0 ) {
                     commandTextBox.Text += badFileText;
                     if ( status == 1 )
-                        commandTextBox.Text += StringTable.kW( );
+                        commandTextBox.Text += StringTable.GetString1126( );
                     if ( status == 2 )
-                        commandTextBox.Text += StringTable.kw( );
+                        commandTextBox.Text += StringTable.GetString1127( );
                     return;
                 }
                 commandTextBox.Text += offsetLabelText;
@@ -118,7 +118,7 @@ namespace App.Scheduling
                 // The upload and the read-back each add one per block, so the bar ends at 1792 * 2
                 // = 3584.
                 progressBar2.Maximum = blockCount * 2;
-                commandTextBox.Text += StringTable.kX( );
+                commandTextBox.Text += StringTable.GetString1128( );
                 prepareWorker.RunWorkerAsync( );
             }
         }
@@ -183,8 +183,8 @@ namespace App.Scheduling
         /// </summary>
         private void CreateDevice( ) {
             device = new DeviceLink( 42496, 58034 );
-            device.A( new c.StatusHandler( OnDeviceStatusChanged ) );
-            device.A( );
+            device.AddStatusHandler( new UsbHidDevice.StatusHandler( OnDeviceStatusChanged ) );
+            device.FindDevice( );
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace App.Scheduling
         /// </summary>
         private void OnDeviceStatusChanged( object sender, EventArgs e ) {
 
-            if ( device.b( ) ) {
+            if ( device.IsAttached( ) ) {
                 statusLabel.Text = PassText;
                 statusLabel.ForeColor = Color.ForestGreen;
                 deviceReady = true;
@@ -309,7 +309,7 @@ namespace App.Scheduling
             // On failure the read-back is not started; the failure is reported and the message
             // timer stopped for the upload runs again.
             if ( failed == false ) {
-                commandTextBox.Text += StringTable.kx( );
+                commandTextBox.Text += StringTable.GetString1129( );
                 compareWorker.RunWorkerAsync( );
             } else {
                 commandTextBox.Text += limitLabelText;
@@ -350,7 +350,7 @@ namespace App.Scheduling
                 commandTextBox.Text += StringTable.GetString6( );
                 if ( device.CheckVersion( ) ) {
                     commandTextBox.Text += limitLabelText;
-                    commandTextBox.Text += StringTable.kY( );
+                    commandTextBox.Text += StringTable.GetString1130( );
                     MessageBox.Show( errorMessage );
                     return;
                 }
@@ -363,7 +363,7 @@ namespace App.Scheduling
             }
             else {
                 commandTextBox.Text += limitLabelText;
-                commandTextBox.Text += StringTable.ky( );
+                commandTextBox.Text += StringTable.GetString1131( );
                 MessageBox.Show( errorMessage );
                 messageTimer.Enabled = true;
             }
@@ -420,7 +420,7 @@ namespace App.Scheduling
                         LogTextBox.Text += failText;
                         LogTextBox.Text += StringTable.GetString6( );
                         ModeLabel.Text = failText;
-                        commandTextBox.Text += StringTable.kZ( );
+                        commandTextBox.Text += StringTable.GetString1132( );
                     }
                     DisplayTimeout = 3;
                     ModeLabel.Visible = true;
@@ -481,14 +481,14 @@ namespace App.Scheduling
                     if ( autoScrollCheckBox.Checked == true ) {
                         string tmp = Encoding.UTF8.GetString( FrameData );
                         tmp = tmp.Remove( 0, 1 );
-                        string tmpy = System.DateTime.Now.ToString( StringTable.kz( ) );
+                        string tmpy = System.DateTime.Now.ToString( StringTable.GetString1133( ) );
                         commandTextBox.AppendText( tmpy );
                         commandTextBox.AppendText( StringTable.GetString6( ) );
                         commandTextBox.AppendText( tmp );
                     }
                 }
             } else {
-                LogTextBox.Text += StringTable.LA( );
+                LogTextBox.Text += StringTable.GetString1119( );
                 LogTextBox.Text += StringTable.GetString6( );
                 // A failed transfer drops the link and opens a new one.
                 device.Dispose( );
@@ -529,7 +529,7 @@ namespace App.Scheduling
     /// Builds 64-byte frames for the device: byte 0 is the command and the payload starts at byte
     /// 4.
     /// </summary>
-    class DeviceLink : c {
+    class DeviceLink : UsbHidDevice {
 
         private const byte StateIdle = 0;
         private const byte StateOpening = 1;
@@ -572,10 +572,10 @@ namespace App.Scheduling
             } else
                 outBuffer[ 0 ] = 10;
             hasError = false;
-            transferOk = a( outBuffer );
+            transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
                 hasError = true;
-            transferOk = A( ref reply );
+            transferOk = ReadReport( ref reply );
             if ( transferOk == false )
                 hasError = true;
             // True when either the send or the receive failed.
@@ -592,10 +592,10 @@ namespace App.Scheduling
                 outBuffer[ 4 + m ] = source[ m + n ];
             }
             hasError = false;
-            transferOk = a( outBuffer );
+            transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
                 hasError = true;
-            transferOk = A( ref reply );
+            transferOk = ReadReport( ref reply );
             if ( transferOk == false )
                 hasError = true;
             return hasError;
@@ -606,10 +606,10 @@ namespace App.Scheduling
             outBuffer[ 0 ] = 6;
             outBuffer[ 1 ] = page;
             hasError = false;
-            transferOk = a( outBuffer );
+            transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
                 hasError = true;
-            transferOk = A( ref reply );
+            transferOk = ReadReport( ref reply );
             if ( transferOk == false )
                 hasError = true;
             return hasError;
@@ -619,10 +619,10 @@ namespace App.Scheduling
             outBuffer[ 0 ] = 1;
             outBuffer[ 1 ] = page;
             hasError = false;
-            transferOk = a( outBuffer );
+            transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
                 hasError = true;
-            transferOk = A( ref reply );
+            transferOk = ReadReport( ref reply );
             if ( transferOk == false )
                 hasError = true;
             return hasError;
@@ -650,10 +650,10 @@ namespace App.Scheduling
                 outBuffer[ 4 + offset ] = source[ address + offset];
             }
             hasError = false;
-            transferOk = a( outBuffer );
+            transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
                 hasError = true;
-            transferOk = A( ref replyBuffer );
+            transferOk = ReadReport( ref replyBuffer );
             if ( transferOk == false )
                 hasError = true;
             return hasError;
@@ -674,10 +674,10 @@ namespace App.Scheduling
             outBuffer[ 2 ] = middle;
             outBuffer[ 3 ] = low;
             hasError = false;
-            transferOk = a( outBuffer );
+            transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
                 hasError = true;
-            transferOk = A( ref reply );
+            transferOk = ReadReport( ref reply );
             if ( transferOk == false )
                 hasError = true;
             return hasError;
@@ -687,10 +687,10 @@ namespace App.Scheduling
 
             outBuffer[ 0 ] = 8;
             hasError = false;
-            transferOk = a( outBuffer );
+            transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
                 hasError = true;
-            transferOk = A( ref replyBuffer );
+            transferOk = ReadReport( ref replyBuffer );
             if ( transferOk == false )
                 hasError = true;
             return hasError;
@@ -700,10 +700,10 @@ namespace App.Scheduling
 
             outBuffer[ 0 ] = 9;
             hasError = false;
-            transferOk = a( outBuffer );
+            transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
                 hasError = true;
-            transferOk = A( ref replyBuffer );
+            transferOk = ReadReport( ref replyBuffer );
             if ( transferOk == false )
                 hasError = true;
             hasError = false;
@@ -719,10 +719,10 @@ namespace App.Scheduling
                 frame[ j ] = 0;
             }
             hasError = false;
-            transferOk = a( outBuffer );
+            transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
                 hasError = true;
-            transferOk = A( ref frame );
+            transferOk = ReadReport( ref frame );
             if ( transferOk == false )
                 hasError = true;
             return hasError;
@@ -734,10 +734,10 @@ namespace App.Scheduling
             // Byte 1 repeats the command code.
             outBuffer[ 1 ] = 4;
             hasError = false;
-            transferOk = a( outBuffer );
+            transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
                 hasError = true;
-            transferOk = A( ref replyBuffer );
+            transferOk = ReadReport( ref replyBuffer );
             if ( transferOk == false )
                 hasError = true;
             return hasError;

@@ -420,21 +420,21 @@ namespace App.Strings
         /// 24149 + 19 = 24168.
         /// </summary>
         public static string GetString1117() => CachedStrings[1117] ?? DecodeAndCache(1117, 23740, 27);
-        public static string La() => CachedStrings[1118] ?? DecodeAndCache(1118, 23767, 16);
-        public static string LA() => CachedStrings[1119] ?? DecodeAndCache(1119, 23783, 24);
-        public static string kT() => CachedStrings[1120] ?? DecodeAndCache(1120, 23807, 21);
-        public static string kt() => CachedStrings[1121] ?? DecodeAndCache(1121, 23828, 12);
-        public static string kU() => CachedStrings[1122] ?? DecodeAndCache(1122, 23840, 22);
-        public static string ku() => CachedStrings[1123] ?? DecodeAndCache(1123, 23862, 23);
-        public static string kV() => CachedStrings[1124] ?? DecodeAndCache(1124, 23885, 25);
-        public static string kv() => CachedStrings[1125] ?? DecodeAndCache(1125, 23910, 26);
-        public static string kW() => CachedStrings[1126] ?? DecodeAndCache(1126, 23936, 27);
-        public static string kw() => CachedStrings[1127] ?? DecodeAndCache(1127, 23963, 29);
-        public static string kX() => CachedStrings[1128] ?? DecodeAndCache(1128, 23992, 30);
-        public static string kx() => CachedStrings[1129] ?? DecodeAndCache(1129, 24022, 31);
-        public static string kY() => CachedStrings[1130] ?? DecodeAndCache(1130, 24053, 33);
-        public static string ky() => CachedStrings[1131] ?? DecodeAndCache(1131, 24086, 35);
-        public static string kZ() => CachedStrings[1132] ?? DecodeAndCache(1132, 24121, 28);
-        public static string kz() => CachedStrings[1133] ?? DecodeAndCache(1133, 24149, 19);
+        public static string GetString1118() => CachedStrings[1118] ?? DecodeAndCache(1118, 23767, 16);
+        public static string GetString1119() => CachedStrings[1119] ?? DecodeAndCache(1119, 23783, 24);
+        public static string GetString1120() => CachedStrings[1120] ?? DecodeAndCache(1120, 23807, 21);
+        public static string GetString1121() => CachedStrings[1121] ?? DecodeAndCache(1121, 23828, 12);
+        public static string GetString1122() => CachedStrings[1122] ?? DecodeAndCache(1122, 23840, 22);
+        public static string GetString1123() => CachedStrings[1123] ?? DecodeAndCache(1123, 23862, 23);
+        public static string GetString1124() => CachedStrings[1124] ?? DecodeAndCache(1124, 23885, 25);
+        public static string GetString1125() => CachedStrings[1125] ?? DecodeAndCache(1125, 23910, 26);
+        public static string GetString1126() => CachedStrings[1126] ?? DecodeAndCache(1126, 23936, 27);
+        public static string GetString1127() => CachedStrings[1127] ?? DecodeAndCache(1127, 23963, 29);
+        public static string GetString1128() => CachedStrings[1128] ?? DecodeAndCache(1128, 23992, 30);
+        public static string GetString1129() => CachedStrings[1129] ?? DecodeAndCache(1129, 24022, 31);
+        public static string GetString1130() => CachedStrings[1130] ?? DecodeAndCache(1130, 24053, 33);
+        public static string GetString1131() => CachedStrings[1131] ?? DecodeAndCache(1131, 24086, 35);
+        public static string GetString1132() => CachedStrings[1132] ?? DecodeAndCache(1132, 24121, 28);
+        public static string GetString1133() => CachedStrings[1133] ?? DecodeAndCache(1133, 24149, 19);
     }
 }

@@ -55,7 +55,7 @@ namespace App.Tests
                 FormDriver.Device.Attached = false;
                 try
                 {
-                    Assert.True(FormDriver.PumpUntil(() => form.Get<TextBox>("LogTextBox").Text.Contains(FormDriver.Entry("LA"))));
+                    Assert.True(FormDriver.PumpUntil(() => form.Get<TextBox>("LogTextBox").Text.Contains(FormDriver.Entry("GetString1119"))));
                     Assert.NotSame(link, form.Get<object>("device"));
                     Assert.Equal(Color.Red, form.Get<Label>("statusLabel").ForeColor);
                     Assert.False(form.Get<Button>("saveButton").Enabled);

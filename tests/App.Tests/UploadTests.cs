@@ -68,7 +68,7 @@ namespace App.Tests
                 Assert.Equal(image.Take(57344), FormDriver.Device.Image.Take(57344));
                 Assert.Equal(1, FormDriver.Device.VersionRequests);
                 string text = form.Get<TextBox>("commandTextBox").Text;
-                Assert.Contains(FormDriver.Entry("kX"), text);
+                Assert.Contains(FormDriver.Entry("GetString1128"), text);
                 Assert.EndsWith(form.Get<string>("rangeLabelText") + FormDriver.Entry("GetString6") + form.Get<string>("modeLabelText") + FormDriver.Entry("GetString6"), text);
                 Assert.Equal(3584, form.Get<ProgressBar>("progressBar2").Maximum);
             }
@@ -89,7 +89,7 @@ namespace App.Tests
                 using (var dialogs = new DialogAnswerer())
                 {
                     Assert.True(FormDriver.PumpUntil(() => dialogs.Seen.Count == 1));
-                    Assert.EndsWith(form.Get<string>("limitLabelText") + FormDriver.Entry(writeFails ? "GetString6" : "ky"), form.Get<TextBox>("commandTextBox").Text);
+                    Assert.EndsWith(form.Get<string>("limitLabelText") + FormDriver.Entry(writeFails ? "GetString6" : "GetString1131"), form.Get<TextBox>("commandTextBox").Text);
                     FormDriver.Device.Attached = true;
                     Array.Clear(FormDriver.Device.LastControl, 0, 64);
                     Assert.True(FormDriver.PumpUntil(() => FormDriver.Device.LastControl[0] == 7));
@@ -98,11 +98,11 @@ namespace App.Tests
         }
 
         [Theory]
-        [InlineData(57328, "kU")]   // the marker byte
-        [InlineData(57333, "kv")]   // the last FF marker
-        [InlineData(57329, "kW")]   // the stored CRC
-        [InlineData(100, "kw")]     // a byte under the hash (and the CRC): the hash message wins
-        [InlineData(57360, "kw")]   // the stored hash
+        [InlineData(57328, "GetString1122")]   // the marker byte
+        [InlineData(57333, "GetString1125")]   // the last FF marker
+        [InlineData(57329, "GetString1126")]   // the stored CRC
+        [InlineData(100, "GetString1127")]     // a byte under the hash (and the CRC): the hash message wins
+        [InlineData(57360, "GetString1127")]   // the stored hash
         public void AFaultyImageIsRefusedWithItsMessage(int offset, string message)
         {
             using (var form = FormDriver.Start())
