@@ -36,7 +36,7 @@ namespace App.Scheduling
             this.logTabPage = new System.Windows.Forms.TabPage();
             this.PagesTab = new System.Windows.Forms.TabPage();
             this.statusLabel = new System.Windows.Forms.Label();
-            this.ModeLabel = new System.Windows.Forms.Label();
+            this.MessageLabel = new System.Windows.Forms.Label();
             this.commandTextBox = new System.Windows.Forms.TextBox();
             this.LogTextBox = new System.Windows.Forms.TextBox();
             this.titleLabel = new System.Windows.Forms.Label();
@@ -229,7 +229,7 @@ namespace App.Scheduling
             this.groupOneLowLabel = new System.Windows.Forms.Label();
             this.groupOneLowComboBox = new System.Windows.Forms.ComboBox();
             this.groupOneHighLabel = new System.Windows.Forms.Label();
-            this.unitComboBox = new System.Windows.Forms.ComboBox();
+            this.groupOneHighComboBox = new System.Windows.Forms.ComboBox();
             this.controlTwoGroupBox = new System.Windows.Forms.GroupBox();
             this.group1EnabledCheckBox = new System.Windows.Forms.CheckBox();
             this.profileOneLabel = new System.Windows.Forms.Label();
@@ -482,7 +482,7 @@ namespace App.Scheduling
             this.slotNameComboBox = new System.Windows.Forms.ComboBox();
             this.testButton = new System.Windows.Forms.Button();
             this.languageLabel = new System.Windows.Forms.Label();
-            this.portComboBox = new System.Windows.Forms.ComboBox();
+            this.languageComboBox = new System.Windows.Forms.ComboBox();
             this.autoStartCheckBox = new System.Windows.Forms.CheckBox();
             this.profileComboBox = new System.Windows.Forms.ComboBox();
             this.statusCaptionLabel = new System.Windows.Forms.Label();
@@ -496,8 +496,8 @@ namespace App.Scheduling
             this.saveButton = new System.Windows.Forms.Button();
             this.resetButton = new System.Windows.Forms.Button();
             this.calibrateButton = new System.Windows.Forms.Button();
-            this.progressBar = new System.Windows.Forms.Button();
-            this.progressBar2 = new System.Windows.Forms.ProgressBar();
+            this.uploadImageButton = new System.Windows.Forms.Button();
+            this.uploadProgressBar = new System.Windows.Forms.ProgressBar();
             this.progressLabel = new System.Windows.Forms.Label();
             this.legendTitleLabel = new System.Windows.Forms.Label();
             this.legendLabel = new System.Windows.Forms.Label();
@@ -534,7 +534,7 @@ namespace App.Scheduling
             this.fileSizeLabel = new System.Windows.Forms.Label();
             this.logEnabledCheckBox = new System.Windows.Forms.CheckBox();
             this.autoScrollCheckBox = new System.Windows.Forms.CheckBox();
-            this.uploadButton = new System.Windows.Forms.Button();
+            this.clearCommandTextButton = new System.Windows.Forms.Button();
             this.pageLabel = new System.Windows.Forms.Label();
             this.cellsLabel = new System.Windows.Forms.Label();
             this.swatchSilver = new System.Windows.Forms.Label();
@@ -549,13 +549,13 @@ namespace App.Scheduling
             this.choiceFiveLabel = new System.Windows.Forms.Label();
             this.swatchRed = new System.Windows.Forms.Label();
             this.mainTimer = new System.Windows.Forms.Timer(this.components);
-            this.messageTimer = new System.Windows.Forms.Timer(this.components);
+            this.sendTimer = new System.Windows.Forms.Timer(this.components);
             this.refreshTimer = new System.Windows.Forms.Timer(this.components);
-            this.backgroundWorkerOne = new System.ComponentModel.BackgroundWorker();
+            this.controlWorker = new System.ComponentModel.BackgroundWorker();
             this.syncWorker = new System.ComponentModel.BackgroundWorker();
-            this.resetWorker = new System.ComponentModel.BackgroundWorker();
-            this.prepareWorker = new System.ComponentModel.BackgroundWorker();
-            this.compareWorker = new System.ComponentModel.BackgroundWorker();
+            this.readWorker = new System.ComponentModel.BackgroundWorker();
+            this.uploadWorker = new System.ComponentModel.BackgroundWorker();
+            this.readBackWorker = new System.ComponentModel.BackgroundWorker();
             this.mainTabControl.SuspendLayout();
             this.overviewTabPage.SuspendLayout();
             this.channelsTabPage.SuspendLayout();
@@ -703,7 +703,7 @@ namespace App.Scheduling
             // scheduleOneTabPage
             // 
             this.scheduleOneTabPage.Controls.Add(this.controlTwoGroupBox);
-            this.scheduleOneTabPage.Controls.Add(this.unitComboBox);
+            this.scheduleOneTabPage.Controls.Add(this.groupOneHighComboBox);
             this.scheduleOneTabPage.Controls.Add(this.groupOneHighLabel);
             this.scheduleOneTabPage.Controls.Add(this.groupOneLowComboBox);
             this.scheduleOneTabPage.Controls.Add(this.groupOneLowLabel);
@@ -837,7 +837,7 @@ namespace App.Scheduling
             this.settingsTabPage.Controls.Add(this.statusCaptionLabel);
             this.settingsTabPage.Controls.Add(this.profileComboBox);
             this.settingsTabPage.Controls.Add(this.autoStartCheckBox);
-            this.settingsTabPage.Controls.Add(this.portComboBox);
+            this.settingsTabPage.Controls.Add(this.languageComboBox);
             this.settingsTabPage.Controls.Add(this.languageLabel);
             this.settingsTabPage.Controls.Add(this.testButton);
             this.settingsTabPage.Controls.Add(this.slotNameComboBox);
@@ -925,7 +925,7 @@ namespace App.Scheduling
             // 
             // logTabPage
             // 
-            this.logTabPage.Controls.Add(this.uploadButton);
+            this.logTabPage.Controls.Add(this.clearCommandTextButton);
             this.logTabPage.Controls.Add(this.autoScrollCheckBox);
             this.logTabPage.Controls.Add(this.logEnabledCheckBox);
             this.logTabPage.Name = "logTabPage";
@@ -964,13 +964,13 @@ namespace App.Scheduling
             this.statusLabel.Size = new System.Drawing.Size(35, 13);
             this.statusLabel.TabIndex = 1;
             // 
-            // ModeLabel
+            // MessageLabel
             // 
-            this.ModeLabel.AutoSize = true;
-            this.ModeLabel.Location = new System.Drawing.Point(250, 652);
-            this.ModeLabel.Name = "ModeLabel";
-            this.ModeLabel.Size = new System.Drawing.Size(35, 13);
-            this.ModeLabel.TabIndex = 2;
+            this.MessageLabel.AutoSize = true;
+            this.MessageLabel.Location = new System.Drawing.Point(250, 652);
+            this.MessageLabel.Name = "MessageLabel";
+            this.MessageLabel.Size = new System.Drawing.Size(35, 13);
+            this.MessageLabel.TabIndex = 2;
             // 
             // commandTextBox
             // 
@@ -2633,14 +2633,14 @@ namespace App.Scheduling
             this.groupOneHighLabel.Size = new System.Drawing.Size(35, 13);
             this.groupOneHighLabel.TabIndex = 18;
             // 
-            // unitComboBox
+            // groupOneHighComboBox
             // 
-            this.unitComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.unitComboBox.FormattingEnabled = true;
-            this.unitComboBox.Location = new System.Drawing.Point(180, 280);
-            this.unitComboBox.Name = "unitComboBox";
-            this.unitComboBox.Size = new System.Drawing.Size(160, 21);
-            this.unitComboBox.TabIndex = 19;
+            this.groupOneHighComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.groupOneHighComboBox.FormattingEnabled = true;
+            this.groupOneHighComboBox.Location = new System.Drawing.Point(180, 280);
+            this.groupOneHighComboBox.Name = "groupOneHighComboBox";
+            this.groupOneHighComboBox.Size = new System.Drawing.Size(160, 21);
+            this.groupOneHighComboBox.TabIndex = 19;
             // 
             // controlTwoGroupBox
             // 
@@ -2692,7 +2692,7 @@ namespace App.Scheduling
             this.ruleAModeComboBox.Name = "ruleAModeComboBox";
             this.ruleAModeComboBox.Size = new System.Drawing.Size(160, 21);
             this.ruleAModeComboBox.TabIndex = 2;
-            this.ruleAModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnFirstGroupSelected);
+            this.ruleAModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnRuleAModeSelected);
             // 
             // profileOneValueLabel
             // 
@@ -3294,7 +3294,7 @@ namespace App.Scheduling
             this.ruleBModeComboBox.Name = "ruleBModeComboBox";
             this.ruleBModeComboBox.Size = new System.Drawing.Size(160, 21);
             this.ruleBModeComboBox.TabIndex = 2;
-            this.ruleBModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnSecondGroupSelected);
+            this.ruleBModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnRuleBModeSelected);
             // 
             // profileTwoValueLabel
             // 
@@ -3703,7 +3703,7 @@ namespace App.Scheduling
             this.ruleCModeComboBox.Name = "ruleCModeComboBox";
             this.ruleCModeComboBox.Size = new System.Drawing.Size(160, 21);
             this.ruleCModeComboBox.TabIndex = 2;
-            this.ruleCModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnThirdGroupSelected);
+            this.ruleCModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnRuleCModeSelected);
             // 
             // profileThreeValueLabel
             // 
@@ -4033,7 +4033,7 @@ namespace App.Scheduling
             this.ruleDModeComboBox.Name = "ruleDModeComboBox";
             this.ruleDModeComboBox.Size = new System.Drawing.Size(160, 21);
             this.ruleDModeComboBox.TabIndex = 4;
-            this.ruleDModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnFourthGroupSelected);
+            this.ruleDModeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnRuleDModeSelected);
             // 
             // controlSetpointLabel
             // 
@@ -4917,15 +4917,15 @@ namespace App.Scheduling
             this.languageLabel.Size = new System.Drawing.Size(35, 13);
             this.languageLabel.TabIndex = 37;
             // 
-            // portComboBox
+            // languageComboBox
             // 
-            this.portComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.portComboBox.FormattingEnabled = true;
-            this.portComboBox.Location = new System.Drawing.Point(5, 340);
-            this.portComboBox.Name = "portComboBox";
-            this.portComboBox.Size = new System.Drawing.Size(160, 21);
-            this.portComboBox.TabIndex = 38;
-            this.portComboBox.SelectionChangeCommitted += new System.EventHandler(this.OnModeChanged);
+            this.languageComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.languageComboBox.FormattingEnabled = true;
+            this.languageComboBox.Location = new System.Drawing.Point(5, 340);
+            this.languageComboBox.Name = "languageComboBox";
+            this.languageComboBox.Size = new System.Drawing.Size(160, 21);
+            this.languageComboBox.TabIndex = 38;
+            this.languageComboBox.SelectionChangeCommitted += new System.EventHandler(this.OnLanguageChanged);
             // 
             // autoStartCheckBox
             // 
@@ -4965,8 +4965,8 @@ namespace App.Scheduling
             // deviceGroupBox
             // 
             this.deviceGroupBox.Controls.Add(this.progressLabel);
-            this.deviceGroupBox.Controls.Add(this.progressBar2);
-            this.deviceGroupBox.Controls.Add(this.progressBar);
+            this.deviceGroupBox.Controls.Add(this.uploadProgressBar);
+            this.deviceGroupBox.Controls.Add(this.uploadImageButton);
             this.deviceGroupBox.Controls.Add(this.calibrateButton);
             this.deviceGroupBox.Controls.Add(this.resetButton);
             this.deviceGroupBox.Controls.Add(this.saveButton);
@@ -5053,21 +5053,21 @@ namespace App.Scheduling
             this.calibrateButton.UseVisualStyleBackColor = true;
             this.calibrateButton.Click += new System.EventHandler(this.OnLoadDefaultClicked);
             // 
-            // progressBar
+            // uploadImageButton
             // 
-            this.progressBar.Location = new System.Drawing.Point(10, 60);
-            this.progressBar.Name = "progressBar";
-            this.progressBar.Size = new System.Drawing.Size(110, 23);
-            this.progressBar.TabIndex = 8;
-            this.progressBar.UseVisualStyleBackColor = true;
-            this.progressBar.Click += new System.EventHandler(this.OnUploadClick);
+            this.uploadImageButton.Location = new System.Drawing.Point(10, 60);
+            this.uploadImageButton.Name = "uploadImageButton";
+            this.uploadImageButton.Size = new System.Drawing.Size(110, 23);
+            this.uploadImageButton.TabIndex = 8;
+            this.uploadImageButton.UseVisualStyleBackColor = true;
+            this.uploadImageButton.Click += new System.EventHandler(this.OnUploadClick);
             // 
-            // progressBar2
+            // uploadProgressBar
             // 
-            this.progressBar2.Location = new System.Drawing.Point(130, 60);
-            this.progressBar2.Name = "progressBar2";
-            this.progressBar2.Size = new System.Drawing.Size(400, 23);
-            this.progressBar2.TabIndex = 9;
+            this.uploadProgressBar.Location = new System.Drawing.Point(130, 60);
+            this.uploadProgressBar.Name = "uploadProgressBar";
+            this.uploadProgressBar.Size = new System.Drawing.Size(400, 23);
+            this.uploadProgressBar.TabIndex = 9;
             // 
             // progressLabel
             // 
@@ -5360,14 +5360,14 @@ namespace App.Scheduling
             this.autoScrollCheckBox.TabIndex = 1;
             this.autoScrollCheckBox.UseVisualStyleBackColor = true;
             // 
-            // uploadButton
+            // clearCommandTextButton
             // 
-            this.uploadButton.Location = new System.Drawing.Point(10, 60);
-            this.uploadButton.Name = "uploadButton";
-            this.uploadButton.Size = new System.Drawing.Size(110, 23);
-            this.uploadButton.TabIndex = 2;
-            this.uploadButton.UseVisualStyleBackColor = true;
-            this.uploadButton.Click += new System.EventHandler(this.ShowVersionText);
+            this.clearCommandTextButton.Location = new System.Drawing.Point(10, 60);
+            this.clearCommandTextButton.Name = "clearCommandTextButton";
+            this.clearCommandTextButton.Size = new System.Drawing.Size(110, 23);
+            this.clearCommandTextButton.TabIndex = 2;
+            this.clearCommandTextButton.UseVisualStyleBackColor = true;
+            this.clearCommandTextButton.Click += new System.EventHandler(this.ClearCommandText);
             // 
             // pageLabel
             // 
@@ -5478,11 +5478,11 @@ namespace App.Scheduling
             this.mainTimer.Interval = 50;
             this.mainTimer.Tick += new System.EventHandler(this.OnPumpTick);
             // 
-            // messageTimer
+            // sendTimer
             // 
-            this.messageTimer.Enabled = true;
-            this.messageTimer.Interval = 250;
-            this.messageTimer.Tick += new System.EventHandler(this.OnSendEnabled);
+            this.sendTimer.Enabled = true;
+            this.sendTimer.Interval = 250;
+            this.sendTimer.Tick += new System.EventHandler(this.OnSendEnabled);
             // 
             // refreshTimer
             // 
@@ -5490,37 +5490,37 @@ namespace App.Scheduling
             this.refreshTimer.Interval = 1000;
             this.refreshTimer.Tick += new System.EventHandler(this.OnMessageTick);
             // 
-            // backgroundWorkerOne
+            // controlWorker
             // 
-            this.backgroundWorkerOne.DoWork += new System.ComponentModel.DoWorkEventHandler(this.SendControl);
-            this.backgroundWorkerOne.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnControlCompleted);
+            this.controlWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.SendControl);
+            this.controlWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnControlCompleted);
             // 
             // syncWorker
             // 
-            this.syncWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ProbeDevices);
-            this.syncWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnProbeCompleted);
+            this.syncWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.WritePages);
+            this.syncWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnWritePagesCompleted);
             // 
-            // resetWorker
+            // readWorker
             // 
-            this.resetWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ReceivePages);
-            this.resetWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnReceivePagesCompleted);
+            this.readWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ReceivePages);
+            this.readWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnReceivePagesCompleted);
             // 
-            // prepareWorker
+            // uploadWorker
             // 
-            this.prepareWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.UploadBlocks);
-            this.prepareWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnUploadCompleted);
+            this.uploadWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.UploadBlocks);
+            this.uploadWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnUploadCompleted);
             // 
-            // compareWorker
+            // readBackWorker
             // 
-            this.compareWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ReadBackBlocks);
-            this.compareWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnReadBackCompleted);
+            this.readBackWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.ReadBackBlocks);
+            this.readBackWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnReadBackCompleted);
             // 
             // ConfigForm
             // 
             this.ClientSize = new System.Drawing.Size(1004, 681);
             this.Controls.Add(this.LogTextBox);
             this.Controls.Add(this.commandTextBox);
-            this.Controls.Add(this.ModeLabel);
+            this.Controls.Add(this.MessageLabel);
             this.Controls.Add(this.statusLabel);
             this.Controls.Add(this.mainTabControl);
             this.Name = "ConfigForm";

@@ -14,7 +14,7 @@ namespace App.Scheduling
         /// <summary>
         /// Computed once per process, when the type is first initialised.
         /// </summary>
-        private static readonly string startupMessage = StringTable.GetString1118( );
+        private static readonly string mutexNameSuffix = StringTable.GetString1118( );
 
         /// <summary>
         /// Loads an image file, checks its markers, CRC and SHA-256, then starts the upload. Any
@@ -98,28 +98,26 @@ namespace App.Scheduling
                         commandTextBox.Text += StringTable.GetString1127( );
                     return;
                 }
-                commandTextBox.Text += offsetLabelText;
+                commandTextBox.Text += imageCheckedText;
                 commandTextBox.Text += StringTable.GetString6( );
                 // Waits on the UI thread until the control worker is idle, so no control transfer
                 // overlaps the upload. The worker only turns idle once its completion has run on
                 // this thread, so the wait lets queued messages through.
-                do { Application.DoEvents( ); } while ( backgroundWorkerOne.IsBusy );
-                // Stops the pump and message timers from starting other transfers while the image
-                // is being sent.
+                do { Application.DoEvents( ); } while ( controlWorker.IsBusy );
+                // Stops control sends and the send timer while the image is being sent.
                 canSend = false;
-                messageTimer.Enabled = false;
-                // This field holds the image length here; the read-back compare uses it as its
-                // byte count.
-                timeoutMilliseconds = 57344;
+                sendTimer.Enabled = false;
+                // The read-back compare uses the image length as its byte count.
+                imageLength = 57344;
                 // 57344 / 32 = 1792 blocks of 32 bytes.
-                blockCount = timeoutMilliseconds / 32;
+                blockCount = imageLength / 32;
                 progressCount = 0;
-                progressBar2.Value = 0;
+                uploadProgressBar.Value = 0;
                 // The upload and the read-back each add one per block, so the bar ends at 1792 * 2
                 // = 3584.
-                progressBar2.Maximum = blockCount * 2;
+                uploadProgressBar.Maximum = blockCount * 2;
                 commandTextBox.Text += StringTable.GetString1128( );
-                prepareWorker.RunWorkerAsync( );
+                uploadWorker.RunWorkerAsync( );
             }
         }
 
@@ -127,33 +125,33 @@ namespace App.Scheduling
         /// Sends all 64 settings pages of 32 bytes (2048 bytes) and stops at the first failed
         /// transfer.
         /// </summary>
-        private void ProbeDevices( object sender, DoWorkEventArgs e ) {
+        private void WritePages( object sender, DoWorkEventArgs e ) {
 
             byte page;
             errorCode = 0;
             for ( page = 0; page < 64; page++ ) {
-                if ( device.ProbeBlock( page, configData, FrameData ) ) {
+                if ( device.WritePage( page, configData, FrameData ) ) {
                     errorCode = 1;
                     return;
                 }
             };
         }
 
-        private void OnProbeCompleted( object sender, RunWorkerCompletedEventArgs e ) {
-            // A reset is queued only when every page went out and the settings checksum holds.
+        private void OnWritePagesCompleted( object sender, RunWorkerCompletedEventArgs e ) {
+            // A page read is queued only when every page went out and the settings checksum holds.
             if ( errorCode == 0 &&  IsChecksumValid( ) ) {
-                pendingReset = true;
-                finalPending = true;
+                pendingRead = true;
+                verifyAfterSync = true;
             } else {
-                LogTextBox.Text += errorText;
+                LogTextBox.Text += syncFailedText;
                 LogTextBox.Text += StringTable.GetString6( );
-                ModeLabel.Text = errorText;
+                MessageLabel.Text = syncFailedText;
                 MessageBox.Show( errorMessage );
                 DisplayTimeout = 3;
-                ModeLabel.Visible = true;
+                MessageLabel.Visible = true;
             }
-            // Lets the pump timer start the queued reset.
-            confirmOnExit = true;
+            // Lets the pump timer start the queued page read.
+            syncWorkerIdle = true;
         }
 
         /// <summary>
@@ -173,8 +171,8 @@ namespace App.Scheduling
                 configBackup[ index ] = configData[ index ];
         }
 
-        private void MarkPendingReset( ) {
-            pendingReset = true;
+        private void MarkPendingRead( ) {
+            pendingRead = true;
             LogTextBox.Text = StringTable.GetString4( );
         }
 
@@ -197,16 +195,16 @@ namespace App.Scheduling
                 statusLabel.Text = PassText;
                 statusLabel.ForeColor = Color.ForestGreen;
                 deviceReady = true;
-                autoLoadEnabled = true;
-                confirmOnExit = true;
-                canProceed = true;
+                controlWorkerIdle = true;
+                syncWorkerIdle = true;
+                readWorkerIdle = true;
                 canSend = false;
                 pendingSync = false;
-                pendingReset = false;
+                pendingRead = false;
                 autoStartCheckBox.Checked = false;
-                // The first control reply after a connect queues a settings reset.
-                firstRun = true;
-                EnableSensorInputs();
+                // The first control reply after a connect queues a settings read.
+                firstReplyPending = true;
+                EnableDeviceButtons();
                 return;
             }
             statusLabel.Text = FailText;
@@ -214,14 +212,14 @@ namespace App.Scheduling
             ResultLabel.Text = FailText;
             ResultLabel.ForeColor = Color.Red;
             deviceReady = false;
-            autoLoadEnabled = true;
-            confirmOnExit = true;
-            canProceed = true;
+            controlWorkerIdle = true;
+            syncWorkerIdle = true;
+            readWorkerIdle = true;
             canSend = false;
             pendingSync = false;
-            pendingReset = false;
+            pendingRead = false;
             autoStartCheckBox.Checked = false;
-            DisableSensorInputs();
+            DisableDeviceButtons();
         }
 
         /// <summary>
@@ -231,14 +229,14 @@ namespace App.Scheduling
         private void OnPumpTick( object sender, EventArgs e ) {
 
             if ( canSend ) {
-                if ( canProceed ) {
-                    if ( confirmOnExit ) {
+                if ( readWorkerIdle ) {
+                    if ( syncWorkerIdle ) {
                         canSend = false;
-                        autoLoadEnabled = false;
+                        controlWorkerIdle = false;
                         try {
                             // If the worker is still busy the call throws, is ignored, and the
                             // counter keeps its value.
-                            backgroundWorkerOne.RunWorkerAsync( sendCounter );
+                            controlWorker.RunWorkerAsync( sendCounter );
                             sendCounter++;
                             // The counter cycles 0 to 4 when AddressValue is below 41, otherwise 0
                             // to 10.
@@ -254,26 +252,26 @@ namespace App.Scheduling
                 }
             }
             if ( pendingSync ) {
-                if ( canProceed ) {
-                    if ( autoLoadEnabled ) {
-                        DisableSensorInputs();
+                if ( readWorkerIdle ) {
+                    if ( controlWorkerIdle ) {
+                        DisableDeviceButtons();
                         // The flags are cleared before the worker starts so the next tick does not
                         // start it again.
                         pendingSync = false;
-                        confirmOnExit = false;
+                        syncWorkerIdle = false;
                         syncWorker.RunWorkerAsync( );
                     }
                 }
             }
-            if ( pendingReset ) {
-                if ( confirmOnExit ) {
-                    if ( autoLoadEnabled ) {
-                        DisableSensorInputs();
-                        pendingReset = false;
+            if ( pendingRead ) {
+                if ( syncWorkerIdle ) {
+                    if ( controlWorkerIdle ) {
+                        DisableDeviceButtons();
+                        pendingRead = false;
                         // Blocks control sends and syncs until the page read finishes and sets
                         // this flag again.
-                        canProceed = false;
-                        resetWorker.RunWorkerAsync( );
+                        readWorkerIdle = false;
+                        readWorker.RunWorkerAsync( );
                     }
                 }
             }
@@ -281,7 +279,7 @@ namespace App.Scheduling
             // ignored.
             try {
                 progressLabel.Text = Convert.ToString( progressCount );
-                progressBar2.Value = progressCount;
+                uploadProgressBar.Value = progressCount;
             } catch { }
         }
 
@@ -310,12 +308,12 @@ namespace App.Scheduling
             // timer stopped for the upload runs again.
             if ( failed == false ) {
                 commandTextBox.Text += StringTable.GetString1129( );
-                compareWorker.RunWorkerAsync( );
+                readBackWorker.RunWorkerAsync( );
             } else {
-                commandTextBox.Text += limitLabelText;
+                commandTextBox.Text += uploadFailedText;
                 commandTextBox.Text += StringTable.GetString6( );
                 MessageBox.Show( errorMessage );
-                messageTimer.Enabled = true;
+                sendTimer.Enabled = true;
             }
         }
 
@@ -326,7 +324,7 @@ namespace App.Scheduling
             uint block, offset, address = 0;
             failed = false;
             for ( block = 0; block < blockCount; block++ ) {
-                if ( device.SetAddress( address, FrameData ) ) {
+                if ( device.ReadBlock( address, FrameData ) ) {
                     failed = true;
                     return;
                 }
@@ -342,30 +340,30 @@ namespace App.Scheduling
             bool hash = true;
 
             // Compares all 57344 bytes; a single mismatch fails the whole image.
-            for ( index = 0; index < timeoutMilliseconds; index++ )
+            for ( index = 0; index < imageLength; index++ )
                 if ( imageBytes[ index ] != readbackBytes[ index ] )
                     hash = false;
             if ( hash == true ) {
-                commandTextBox.Text += rangeLabelText;
+                commandTextBox.Text += readBackMatchText;
                 commandTextBox.Text += StringTable.GetString6( );
                 if ( device.CheckVersion( ) ) {
-                    commandTextBox.Text += limitLabelText;
+                    commandTextBox.Text += uploadFailedText;
                     commandTextBox.Text += StringTable.GetString1130( );
                     MessageBox.Show( errorMessage );
                     return;
                 }
-                commandTextBox.Text += modeLabelText;
+                commandTextBox.Text += uploadDoneText;
                 commandTextBox.Text += StringTable.GetString6( );
                 progressCount = 0;
-                // Restarts the message timer that was stopped before the upload.
-                messageTimer.Enabled = true;
-                EnableSensorInputs();
+                // Restarts the send timer that was stopped before the upload.
+                sendTimer.Enabled = true;
+                EnableDeviceButtons();
             }
             else {
-                commandTextBox.Text += limitLabelText;
+                commandTextBox.Text += uploadFailedText;
                 commandTextBox.Text += StringTable.GetString1131( );
                 MessageBox.Show( errorMessage );
-                messageTimer.Enabled = true;
+                sendTimer.Enabled = true;
             }
         }
 
@@ -376,7 +374,7 @@ namespace App.Scheduling
 
             errorCode = 0;
             for ( byte page = 0; page < 64; page++ ) {
-                if ( device.StartBlock( page, FrameData ) ) {
+                if ( device.ReadPage( page, FrameData ) ) {
                     errorCode = 1;
                     return;
                 }
@@ -391,7 +389,7 @@ namespace App.Scheduling
             if ( errorCode == 0 ) {
                 // After a sync, the read pages must match the copy kept in BeginSync; otherwise
                 // they are only checked by their checksum.
-                if ( finalPending ) {
+                if ( verifyAfterSync ) {
                     int index;
                     bool hash = false;
 
@@ -399,47 +397,47 @@ namespace App.Scheduling
                         if ( configBackup[ index ] != configData[ index ] )
                             hash = true;
                     if ( hash == false ) {
-                        LogTextBox.Text += enableLabelText;
+                        LogTextBox.Text += syncVerifiedText;
                         LogTextBox.Text += StringTable.GetString6( );
-                        ModeLabel.Text = enableLabelText;
+                        MessageLabel.Text = syncVerifiedText;
                     } else {
-                        LogTextBox.Text += errorText;
+                        LogTextBox.Text += syncFailedText;
                         LogTextBox.Text += StringTable.GetString6( );
-                        ModeLabel.Text = errorText;
+                        MessageLabel.Text = syncFailedText;
                         MessageBox.Show( errorMessage );
                     }
                     DisplayTimeout = 3;
-                    ModeLabel.Visible = true;
+                    MessageLabel.Visible = true;
                 } else {
                     if ( IsChecksumValid( ) ) {
-                        LogTextBox.Text += pageWrittenText;
+                        LogTextBox.Text += pagesReadText;
                         LogTextBox.Text += StringTable.GetString6( );
-                        ModeLabel.Text = pageWrittenText;
+                        MessageLabel.Text = pagesReadText;
                         LoadAllSettings( );
                     } else {
-                        LogTextBox.Text += failText;
+                        LogTextBox.Text += readFailedText;
                         LogTextBox.Text += StringTable.GetString6( );
-                        ModeLabel.Text = failText;
+                        MessageLabel.Text = readFailedText;
                         commandTextBox.Text += StringTable.GetString1132( );
                     }
                     DisplayTimeout = 3;
-                    ModeLabel.Visible = true;
+                    MessageLabel.Visible = true;
                     HasPendingChanges( );
                 }
                 // Cleared on every successful read, so the next read is checked by its checksum
                 // again.
-                finalPending = false;
+                verifyAfterSync = false;
             } else {
-                LogTextBox.Text += failText;
+                LogTextBox.Text += readFailedText;
                 LogTextBox.Text += StringTable.GetString6( );
-                ModeLabel.Text = failText;
+                MessageLabel.Text = readFailedText;
                 MessageBox.Show( errorMessage );
                 DisplayTimeout = 3;
-                ModeLabel.Visible = true;
+                MessageLabel.Visible = true;
             }
             // Set on every path, so a failed read does not stop the pump.
-            canProceed = true;
-            EnableSensorInputs();
+            readWorkerIdle = true;
+            EnableDeviceButtons();
         }
 
         /// <summary>
@@ -451,7 +449,7 @@ namespace App.Scheduling
             errorCode = 0;
             // The payload is copied so the command can be changed while the transfer runs.
             for ( int index = 0; index < 0x40; index++ ) {
-                commandBuffer[ index ] = lastCommand[ index ];
+                commandBuffer[ index ] = controlCommand[ index ];
             }
             // The counter is the value it had when the pump started this worker.
             if ( device.TransferPage( FrameData, (byte)e.Argument, subCommand, commandBuffer ) ) {
@@ -459,8 +457,8 @@ namespace App.Scheduling
             }
             if ( (byte)e.Argument != 4 ) {
                 if ( ( ( commandBuffer[ 0 ] != 0 ) || ( commandBuffer[ 26 ] != 0 ) ) ) {
-                    lastCommand[ 0 ] = 0;
-                    lastCommand[ 26 ] = 0;
+                    controlCommand[ 0 ] = 0;
+                    controlCommand[ 26 ] = 0;
                 }
             }
         }
@@ -470,9 +468,9 @@ namespace App.Scheduling
                 // Reply type 7 carries device state.
                 if ( FrameData[ 0 ] == 7 ) {
                     RefreshDisplay( );
-                    if ( firstRun ) {
-                        MarkPendingReset( );
-                        firstRun = false;
+                    if ( firstReplyPending ) {
+                        MarkPendingRead( );
+                        firstReplyPending = false;
                     }
                 }
                 // Reply type 0x0a with a non-empty second byte carries a text message; the type
@@ -494,8 +492,8 @@ namespace App.Scheduling
                 device.Dispose( );
                 CreateDevice( );
             }
-            // Set on every path, so the next sync or reset may start.
-            autoLoadEnabled = true;
+            // Set on every path, so the next sync or page read may start.
+            controlWorkerIdle = true;
         }
 
         private void OnSendEnabled( object sender, EventArgs e ) {
@@ -509,9 +507,9 @@ namespace App.Scheduling
 
             if ( DisplayTimeout > 0 ) {
                 DisplayTimeout--;
-                ModeLabel.Visible = true;
+                MessageLabel.Visible = true;
             } else
-                ModeLabel.Visible = false;
+                MessageLabel.Visible = false;
             ValidateInputFields();
         }
     }
@@ -537,17 +535,17 @@ namespace App.Scheduling
         private const byte StateBusy = 3;
         private const byte StateClosed = 4;
         private const byte CmdLoadBlock = 1;
-        private const byte CmdSetAddress = 2;
+        private const byte CmdReadBlock = 2;
         private const byte CmdWriteBlock = 3;
         private const byte CmdFinish = 4;
         private const byte CmdReserved = 5;
-        private const byte CmdStartBlock = 6;
+        private const byte CmdReadPage = 6;
         private const byte CmdTransfer = 7;
         private const byte CmdCommit = 8;
         private const byte CmdCheckVersion = 9;
         private const byte CmdMessage = 10;
         private const byte CmdReserved2 = 11;
-        private const byte CmdProbeBlock = 12;
+        private const byte CmdWritePage = 12;
 
         private bool transferOk, hasError;
         private byte[] outBuffer = new byte[ 64 ];
@@ -582,7 +580,7 @@ namespace App.Scheduling
             return hasError;
         }
 
-        public bool ProbeBlock( byte page, byte[] source, byte[] reply ) {
+        public bool WritePage( byte page, byte[] source, byte[] reply ) {
 
             outBuffer[ 0 ] = 12;          //0x0c = 12
             outBuffer[ 1 ] = page;
@@ -601,7 +599,7 @@ namespace App.Scheduling
             return hasError;
         }
 
-        public bool StartBlock( byte page, byte[] reply ) {
+        public bool ReadPage( byte page, byte[] reply ) {
 
             outBuffer[ 0 ] = 6;
             outBuffer[ 1 ] = page;
@@ -659,7 +657,7 @@ namespace App.Scheduling
             return hasError;
         }
 
-        public bool SetAddress( uint address, byte[] reply ) {
+        public bool ReadBlock( uint address, byte[] reply ) {
 
             uint value = address;
 

@@ -8,7 +8,7 @@ namespace App.Scheduling
         /// Holds a position rather than a value, so it is only meaningful while it stays within the
         /// range of the list it indexes.
         /// </summary>
-        private int selectedIndex;
+        private int languageIndex;
         /// <summary>
         /// The five mode indices are consecutive from zero, so code that counts or compares modes
         /// by number relies on this order staying unbroken.
@@ -32,7 +32,7 @@ namespace App.Scheduling
         /// Each BackgroundWorker runs its DoWork off the UI thread, so controls on this form may
         /// only be touched from its ProgressChanged or RunWorkerCompleted handlers.
         /// </summary>
-        private System.ComponentModel.BackgroundWorker backgroundWorkerOne;
+        private System.ComponentModel.BackgroundWorker controlWorker;
         private System.Windows.Forms.Label statusLabel;
         private System.ComponentModel.BackgroundWorker syncWorker;
         /// <summary>
@@ -40,10 +40,10 @@ namespace App.Scheduling
         /// directly but block the UI while they run.
         /// </summary>
         private System.Windows.Forms.Timer mainTimer;
-        private System.ComponentModel.BackgroundWorker resetWorker;
-        private System.ComponentModel.BackgroundWorker prepareWorker;
+        private System.ComponentModel.BackgroundWorker readWorker;
+        private System.ComponentModel.BackgroundWorker uploadWorker;
         private System.Windows.Forms.Label progressLabel;
-        private System.ComponentModel.BackgroundWorker compareWorker;
+        private System.ComponentModel.BackgroundWorker readBackWorker;
         /// <summary>
         /// Only one open handle to a port is possible at a time, so the workers that use this port
         /// must not read or write it at the same moment.
@@ -52,8 +52,8 @@ namespace App.Scheduling
         private System.Windows.Forms.ColumnHeader nameHeader;
         private System.Windows.Forms.ColumnHeader valueHeader;
         private System.Windows.Forms.Label connectionLabel;
-        private System.Windows.Forms.Timer messageTimer;
-        private System.Windows.Forms.Label ModeLabel;
+        private System.Windows.Forms.Timer sendTimer;
+        private System.Windows.Forms.Label MessageLabel;
         private System.Windows.Forms.Timer refreshTimer;
         private System.Windows.Forms.Label legendLabel1;
         private System.Windows.Forms.Label Reading1Label;
@@ -133,7 +133,7 @@ namespace App.Scheduling
         private System.Windows.Forms.Label LevelCaptionLabel;
         private System.Windows.Forms.Label Level2Label;
         private System.Windows.Forms.Label subheadingLabel;
-        private System.Windows.Forms.ComboBox portComboBox;
+        private System.Windows.Forms.ComboBox languageComboBox;
         private System.Windows.Forms.Label auxControlOne;
         private System.Windows.Forms.Label auxControlTwo;
         private System.Windows.Forms.Button calibrateButton;
@@ -280,7 +280,7 @@ namespace App.Scheduling
         private System.Windows.Forms.Label channelCountLabel;
         private System.Windows.Forms.ComboBox groupOneLowComboBox;
         private System.Windows.Forms.Label sensorLabel;
-        private System.Windows.Forms.ComboBox unitComboBox;
+        private System.Windows.Forms.ComboBox groupOneHighComboBox;
         private System.Windows.Forms.Label sensorTypeLabel;
         private System.Windows.Forms.ComboBox timerTwoStateComboBox;
         private System.Windows.Forms.Label rangeLabel;
@@ -409,7 +409,7 @@ namespace App.Scheduling
         private System.Windows.Forms.Label profileOneSlot5Label;
         private System.Windows.Forms.TextBox levelTextBox20;
         private System.Windows.Forms.Label profileOneSlot6Label;
-        private System.Windows.Forms.Button uploadButton;
+        private System.Windows.Forms.Button clearCommandTextButton;
         private System.Windows.Forms.Label Option2Label;
         private System.Windows.Forms.Label profileOneTimeLabel;
         private System.Windows.Forms.Label Option3Label;
@@ -579,8 +579,8 @@ namespace App.Scheduling
         private System.Windows.Forms.CheckBox settingCheckBox53;
         private System.Windows.Forms.Label relayThreeLabel;
         private System.Windows.Forms.Label NameLabel;
-        private System.Windows.Forms.Button progressBar;
-        private System.Windows.Forms.ProgressBar progressBar2;
+        private System.Windows.Forms.Button uploadImageButton;
+        private System.Windows.Forms.ProgressBar uploadProgressBar;
         private System.Windows.Forms.Label relayFourLabel;
         private System.Windows.Forms.Label alarmStateLabel;
         private System.Windows.Forms.Label memoryLabel;
@@ -684,9 +684,9 @@ namespace App.Scheduling
         private System.Windows.Forms.TextBox[,] PrimaryCellBoxes;
         private System.Windows.Forms.TextBox[,] SecondaryCellBoxes;
         /// <summary>
-        /// Header labels are held in their own grid, apart from the two grids of cell boxes.
+        /// Reading labels are held in their own grid, apart from the two grids of cell boxes.
         /// </summary>
-        private System.Windows.Forms.Label[,] CellHeaderLabels;
+        private System.Windows.Forms.Label[,] CellReadingLabels;
         private DeviceLink device;
         private bool canSend;
         /// <summary>
@@ -700,8 +700,8 @@ namespace App.Scheduling
         /// flag before its request is sent drops that request.
         /// </summary>
         private bool pendingSync;
-        private bool pendingReset;
-        private bool finalPending;
+        private bool pendingRead;
+        private bool verifyAfterSync;
         private bool pendingWrite;
         private bool deviceReady;
         private bool inputsValid;
@@ -712,10 +712,7 @@ namespace App.Scheduling
         private byte AddressValue;
         private string LogText;
         private int blockCount;
-        /// <summary>
-        /// Measured in milliseconds; a value of zero or below leaves no time to wait.
-        /// </summary>
-        private int timeoutMilliseconds;
+        private int imageLength;
         private int DisplayTimeout;
         private int progressCount;
         /// <summary>
@@ -923,12 +920,8 @@ namespace App.Scheduling
         private const int ColumnIndex0 = 0;
         private const int ColumnIndex1 = 1;
         private const int ColumnIndex2 = 2;
-        /// <summary>
-        /// Kept as text as received, so comparing two values here is a string comparison, not a
-        /// numeric one.
-        /// </summary>
-        private string firmwareVersion;
-        private string serialNumber;
+        private string SourceOptionA;
+        private string SourceOptionB;
         private string warningText;
         private string ModeOptionA;
         private string ModeOptionB;

@@ -11,25 +11,25 @@ namespace App.Scheduling
     public partial class ConfigForm : Form
     {
         /// <summary>
-        /// Picks the language file by selectedIndex 0, 1 or 2. Any other index leaves text at the
+        /// Picks the language file by languageIndex 0, 1 or 2. Any other index leaves text at the
         /// StringTable.GetString4() default, so every ExtractValue call below reads from that
         /// string instead of from a file.
         /// </summary>
         private void PopulateFromFile()
         {
             string text = StringTable.GetString4();
-            if (selectedIndex == 0)
+            if (languageIndex == 0)
             {
                 // File.ReadAllText throws if the file is missing or unreadable. Nothing here
                 // catches that, so a missing language file stops the whole method before any label
                 // is set.
                 text = File.ReadAllText(StringTable.GetString120());
             }
-            if (selectedIndex == 1)
+            if (languageIndex == 1)
             {
                 text = File.ReadAllText(StringTable.GetString121());
             }
-            if (selectedIndex == 2)
+            if (languageIndex == 2)
             {
                 text = File.ReadAllText(StringTable.GetString122());
             }
@@ -43,8 +43,8 @@ namespace App.Scheduling
             overviewTabPage.Text = this.ExtractValue(text, StringTable.GetString126());
             deviceLabel.Text = this.ExtractValue(text, StringTable.GetString127());
             modelLabel.Text = this.ExtractValue(text, StringTable.GetString128());
-            firmwareVersion = this.ExtractValue(text, StringTable.GetString129());
-            serialNumber = this.ExtractValue(text, StringTable.GetString130());
+            SourceOptionA = this.ExtractValue(text, StringTable.GetString129());
+            SourceOptionB = this.ExtractValue(text, StringTable.GetString130());
             versionLabel.Text = this.ExtractValue(text, StringTable.GetString131());
             NoneOption = this.ExtractValue(text, StringTable.GetString132());
             generalEnabledCheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
@@ -310,9 +310,9 @@ namespace App.Scheduling
             legendLabel8.Text = this.ExtractValue(text, StringTable.GetString296());
             legendLabel9.Text = this.ExtractValue(text, StringTable.GetString297());
             CellLabelPrefix = this.ExtractValue(text, StringTable.GetString298());
-            uploadButton.Text = this.ExtractValue(text, StringTable.GetString299());
+            clearCommandTextButton.Text = this.ExtractValue(text, StringTable.GetString299());
             cellsLabel.Text = this.ExtractValue(text, StringTable.GetString300());
-            progressBar.Text = this.ExtractValue(text, StringTable.GetString301());
+            uploadImageButton.Text = this.ExtractValue(text, StringTable.GetString301());
             progressLabel.Text = this.ExtractValue(text, StringTable.GetString302());
             AddressLabel.Text = this.ExtractValue(text, StringTable.GetString303());
             // titleLabel.Text was already set at line 33 from GetString124. This assignment runs
@@ -336,16 +336,16 @@ namespace App.Scheduling
             PassText = this.ExtractValue(text, StringTable.GetString314());
             FailText = this.ExtractValue(text, StringTable.GetString315());
             tabTitleText = this.ExtractValue(text, StringTable.GetString316());
-            failText = this.ExtractValue(text, StringTable.GetString317());
-            errorText = this.ExtractValue(text, StringTable.GetString318());
+            readFailedText = this.ExtractValue(text, StringTable.GetString317());
+            syncFailedText = this.ExtractValue(text, StringTable.GetString318());
             gainLabelText = this.ExtractValue(text, StringTable.GetString319());
-            offsetLabelText = this.ExtractValue(text, StringTable.GetString320());
+            imageCheckedText = this.ExtractValue(text, StringTable.GetString320());
             badFileText = this.ExtractValue(text, StringTable.GetString321());
-            rangeLabelText = this.ExtractValue(text, StringTable.GetString322());
-            limitLabelText = this.ExtractValue(text, StringTable.GetString323());
-            modeLabelText = this.ExtractValue(text, StringTable.GetString324());
-            enableLabelText = this.ExtractValue(text, StringTable.GetString325());
-            pageWrittenText = this.ExtractValue(text, StringTable.GetString326());
+            readBackMatchText = this.ExtractValue(text, StringTable.GetString322());
+            uploadFailedText = this.ExtractValue(text, StringTable.GetString323());
+            uploadDoneText = this.ExtractValue(text, StringTable.GetString324());
+            syncVerifiedText = this.ExtractValue(text, StringTable.GetString325());
+            pagesReadText = this.ExtractValue(text, StringTable.GetString326());
             resetLabelText = this.ExtractValue(text, StringTable.GetString327());
             errorMessage = this.ExtractValue(text, StringTable.GetString328());
             warningText = this.ExtractValue(text, StringTable.GetString329());
@@ -380,7 +380,7 @@ namespace App.Scheduling
 
         private void OnRefreshClick(object sender, EventArgs e)
         {
-            MarkPendingReset();
+            MarkPendingRead();
         }
 
         /// <summary>
@@ -407,10 +407,10 @@ namespace App.Scheduling
         }
 
         /// <summary>
-        /// Turns on the same eight controls that DisableSensorInputs turns off. When a control is
+        /// Turns on the same eight controls that DisableDeviceButtons turns off. When a control is
         /// added to one list, it must be added to the other, or it stays in the wrong state.
         /// </summary>
-        void EnableSensorInputs()
+        void EnableDeviceButtons()
         {
             loadButton.Enabled = true;
             connectButton.Enabled = true;
@@ -418,10 +418,10 @@ namespace App.Scheduling
             disconnectButton.Enabled = true;
             saveButton.Enabled = true;
             resetButton.Enabled = true;
-            progressBar.Enabled = true;
+            uploadImageButton.Enabled = true;
             calibrateButton.Enabled = true;
         }
-        void DisableSensorInputs()
+        void DisableDeviceButtons()
         {
             loadButton.Enabled = false;
             connectButton.Enabled = false;
@@ -429,12 +429,12 @@ namespace App.Scheduling
             disconnectButton.Enabled = false;
             saveButton.Enabled = false;
             resetButton.Enabled = false;
-            progressBar.Enabled = false;
+            uploadImageButton.Enabled = false;
             calibrateButton.Enabled = false;
         }
 
         /// <summary>
-        /// Writes one decimal text field into lastCommand as a signed 16-bit value in tenths, high
+        /// Writes one decimal text field into controlCommand as a signed 16-bit value in tenths, high
         /// byte first, at offset and offset + 1. For example, "12.34" becomes 123.4, which rounds
         /// to 123, giving bytes 0x00 and 0x7B. "-1.5" becomes -15, giving 0xFF and 0xF1.
         /// </summary>
@@ -458,8 +458,8 @@ namespace App.Scheduling
             // Convert.ToInt16 rounds a fractional float to the nearest whole number, and exact
             // halves go to the even neighbour. For example, 0.25 becomes 2.5, which is sent as 2.
             Int16 scaled = Convert.ToInt16(value);
-            lastCommand[offset] = (byte)(scaled >> 8);
-            lastCommand[offset + 1] = (byte)(scaled);
+            controlCommand[offset] = (byte)(scaled >> 8);
+            controlCommand[offset + 1] = (byte)(scaled);
         }
 
         /// <summary>
@@ -469,116 +469,116 @@ namespace App.Scheduling
         /// </summary>
         private void EncodeRadioSettings(object sender, EventArgs e)
         {
-            lastCommand[0] = 3;
+            controlCommand[0] = 3;
             // In this first group channelThreeRadio maps to 0 and channelOneRadio to 1. The order
             // differs from the names, so the byte values must not be renumbered to match the
             // names.
             if (channelThreeRadio.Checked == true)
             {
-                lastCommand[1] = 0;
+                controlCommand[1] = 0;
             }
             else if (channelOneRadio.Checked == true)
             {
-                lastCommand[1] = 1;
+                controlCommand[1] = 1;
             }
             else
             {
-                lastCommand[1] = 2;
+                controlCommand[1] = 2;
             }
             if (modeTwoFirstRadio.Checked == true)
             {
-                lastCommand[2] = 0;
+                controlCommand[2] = 0;
             }
             else if (modeTwoSecondRadio.Checked == true)
             {
-                lastCommand[2] = 1;
+                controlCommand[2] = 1;
             }
             else
             {
-                lastCommand[2] = 2;
+                controlCommand[2] = 2;
             }
             if (modeThreeFirstRadio.Checked == true)
             {
-                lastCommand[3] = 0;
+                controlCommand[3] = 0;
             }
             else if (modeThreeSecondRadio.Checked == true)
             {
-                lastCommand[3] = 1;
+                controlCommand[3] = 1;
             }
             else
             {
-                lastCommand[3] = 2;
+                controlCommand[3] = 2;
             }
             if (modeFourFirstRadio.Checked == true)
             {
-                lastCommand[4] = 0;
+                controlCommand[4] = 0;
             }
             else if (modeFourSecondRadio.Checked == true)
             {
-                lastCommand[4] = 1;
+                controlCommand[4] = 1;
             }
             else
             {
-                lastCommand[4] = 2;
+                controlCommand[4] = 2;
             }
             if (modeFiveFirstRadio.Checked == true)
             {
-                lastCommand[5] = 0;
+                controlCommand[5] = 0;
             }
             else if (modeFiveSecondRadio.Checked == true)
             {
-                lastCommand[5] = 1;
+                controlCommand[5] = 1;
             }
             else
             {
-                lastCommand[5] = 2;
+                controlCommand[5] = 2;
             }
             if (modeSixFirstRadio.Checked == true)
             {
-                lastCommand[6] = 0;
+                controlCommand[6] = 0;
             }
             else if (modeSixSecondRadio.Checked == true)
             {
-                lastCommand[6] = 1;
+                controlCommand[6] = 1;
             }
             else
             {
-                lastCommand[6] = 2;
+                controlCommand[6] = 2;
             }
             if (modeSevenFirstRadio.Checked == true)
             {
-                lastCommand[7] = 0;
+                controlCommand[7] = 0;
             }
             else if (modeSevenSecondRadio.Checked == true)
             {
-                lastCommand[7] = 1;
+                controlCommand[7] = 1;
             }
             else
             {
-                lastCommand[7] = 2;
+                controlCommand[7] = 2;
             }
             if (modeEightFirstRadio.Checked == true)
             {
-                lastCommand[8] = 0;
+                controlCommand[8] = 0;
             }
             else if (modeEightSecondRadio.Checked == true)
             {
-                lastCommand[8] = 1;
+                controlCommand[8] = 1;
             }
             else
             {
-                lastCommand[8] = 2;
+                controlCommand[8] = 2;
             }
         }
 
         /// <summary>
-        /// Builds command 2: 24 level fields of two bytes each at odd offsets 1 to 47. lastCommand
+        /// Builds command 2: 24 level fields of two bytes each at odd offsets 1 to 47. controlCommand
         /// must therefore be at least 49 bytes long. Each offset is the previous one plus 2, so
         /// inserting a field shifts every later offset.
         /// </summary>
         private void EncodeChannelLevels(object sender, EventArgs e)
         {
-            lastCommand[0] = 2;
+            controlCommand[0] = 2;
             WriteDecimalSetting(levelTextBox1, 1);
             WriteDecimalSetting(levelTextBox2, 3);
             WriteDecimalSetting(levelTextBox3, 5);
@@ -616,7 +616,7 @@ namespace App.Scheduling
             byte percent;
             int number;
             bool valid = true;
-            lastCommand[0] = 1;
+            controlCommand[0] = 1;
             // byte.TryParse fails for negative text and for values above 255, so those values are
             // already invalid before the range check below.
             valid = byte.TryParse(percentTextBox.Text, out percent);
@@ -633,7 +633,7 @@ namespace App.Scheduling
             {
                 percentTextBox.ResetBackColor();
             }
-            lastCommand[1] = percent;
+            controlCommand[1] = percent;
             // On a failed parse, number is 0 and valid is false. The range check cannot turn valid
             // back to true, so the field is still marked pink.
             valid = int.TryParse(offsetTextBox.Text, out number);
@@ -652,10 +652,10 @@ namespace App.Scheduling
             }
             // The value is split into four bytes, most significant first. For example, 1000 gives
             // 00 00 03 E8 and -1 gives FF FF FF FF.
-            lastCommand[2] = (byte)(number >> 24);
-            lastCommand[3] = (byte)(number >> 16);
-            lastCommand[4] = (byte)(number >> 8);
-            lastCommand[5] = (byte)(number);
+            controlCommand[2] = (byte)(number >> 24);
+            controlCommand[3] = (byte)(number >> 16);
+            controlCommand[4] = (byte)(number >> 8);
+            controlCommand[5] = (byte)(number);
             valid = int.TryParse(gainTextBox.Text, out number);
             if (number < -1000000 || number > 1000000)
             {
@@ -670,10 +670,10 @@ namespace App.Scheduling
             {
                 gainTextBox.ResetBackColor();
             }
-            lastCommand[6] = (byte)(number >> 24);
-            lastCommand[7] = (byte)(number >> 16);
-            lastCommand[8] = (byte)(number >> 8);
-            lastCommand[9] = (byte)(number);
+            controlCommand[6] = (byte)(number >> 24);
+            controlCommand[7] = (byte)(number >> 16);
+            controlCommand[8] = (byte)(number >> 8);
+            controlCommand[9] = (byte)(number);
             valid = int.TryParse(lowLimitTextBox.Text, out number);
             if (number < -1000000 || number > 1000000)
             {
@@ -695,10 +695,10 @@ namespace App.Scheduling
             {
                 number = 0;
             }
-            lastCommand[10] = (byte)(number >> 24);
-            lastCommand[11] = (byte)(number >> 16);
-            lastCommand[12] = (byte)(number >> 8);
-            lastCommand[13] = (byte)(number);
+            controlCommand[10] = (byte)(number >> 24);
+            controlCommand[11] = (byte)(number >> 16);
+            controlCommand[12] = (byte)(number >> 8);
+            controlCommand[13] = (byte)(number);
             valid = int.TryParse(highLimitTextBox.Text, out number);
             if (number < -1000000 || number > 1000000)
             {
@@ -719,16 +719,16 @@ namespace App.Scheduling
             {
                 number = 0;
             }
-            lastCommand[14] = (byte)(number >> 24);
-            lastCommand[15] = (byte)(number >> 16);
-            lastCommand[16] = (byte)(number >> 8);
-            lastCommand[17] = (byte)(number);
+            controlCommand[14] = (byte)(number >> 24);
+            controlCommand[15] = (byte)(number >> 16);
+            controlCommand[16] = (byte)(number >> 8);
+            controlCommand[17] = (byte)(number);
             // SelectedIndex is -1 when nothing is selected. Casting -1 to byte gives 255, so an
             // empty serial combo is sent as 255, not 0.
-            lastCommand[18] = (byte)(dataBitsComboBox.SelectedIndex);
-            lastCommand[19] = (byte)(stopBitsComboBox.SelectedIndex);
-            lastCommand[20] = (byte)(levelComboBox.SelectedIndex);
-            lastCommand[21] = (byte)(parityComboBox.SelectedIndex);
+            controlCommand[18] = (byte)(dataBitsComboBox.SelectedIndex);
+            controlCommand[19] = (byte)(stopBitsComboBox.SelectedIndex);
+            controlCommand[20] = (byte)(levelComboBox.SelectedIndex);
+            controlCommand[21] = (byte)(parityComboBox.SelectedIndex);
             // Unlike the other four-byte fields, the timeout does not accept negative values. The
             // accepted range is 0 to 1,000,000.
             valid = int.TryParse(timeoutTextBox.Text, out number);
@@ -745,10 +745,10 @@ namespace App.Scheduling
             {
                 timeoutTextBox.ResetBackColor();
             }
-            lastCommand[22] = (byte)(number >> 24);
-            lastCommand[23] = (byte)(number >> 16);
-            lastCommand[24] = (byte)(number >> 8);
-            lastCommand[25] = (byte)(number);
+            controlCommand[22] = (byte)(number >> 24);
+            controlCommand[23] = (byte)(number >> 16);
+            controlCommand[24] = (byte)(number >> 8);
+            controlCommand[25] = (byte)(number);
         }
 
         /// <summary>
@@ -758,17 +758,17 @@ namespace App.Scheduling
         /// </summary>
         private void EncodeSelectionBytes(object sender, EventArgs e)
         {
-            lastCommand[26] = 1;
+            controlCommand[26] = 1;
             // As with the serial combos, an empty selection gives -1, which is sent as 255.
-            lastCommand[27] = (byte)(hourComboBox.SelectedIndex);
-            lastCommand[28] = (byte)(minuteComboBox.SelectedIndex);
-            lastCommand[29] = (byte)(secondComboBox.SelectedIndex);
-            lastCommand[30] = (byte)(slotNameComboBox.SelectedIndex);
+            controlCommand[27] = (byte)(hourComboBox.SelectedIndex);
+            controlCommand[28] = (byte)(minuteComboBox.SelectedIndex);
+            controlCommand[29] = (byte)(secondComboBox.SelectedIndex);
+            controlCommand[30] = (byte)(slotNameComboBox.SelectedIndex);
         }
 
         /// <summary>
         /// Sets subCommand from the auto-start check box only: 1 when checked, otherwise 0.
-        /// lastCommand is not changed.
+        /// controlCommand is not changed.
         /// </summary>
         private void EncodeFlagFromCheck(object sender, EventArgs e)
         {
@@ -1117,8 +1117,8 @@ namespace App.Scheduling
         {
             if (!inputsValid && DisplayTimeout == 0)
             {
-                ModeLabel.Text = warningText;
-                ModeLabel.Visible = true;
+                MessageLabel.Text = warningText;
+                MessageLabel.Visible = true;
             }
         }
 
@@ -1138,7 +1138,7 @@ namespace App.Scheduling
             }
         }
 
-        private void ShowVersionText(object sender, EventArgs e)
+        private void ClearCommandText(object sender, EventArgs e)
         {
             // The command box is filled with the same GetString4 value that PopulateFromFile uses
             // as its default text.

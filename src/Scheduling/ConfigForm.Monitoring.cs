@@ -71,14 +71,14 @@ namespace App.Scheduling
             // scaled values.
             if (FrameData[1] == 0)
             {
-                // A set byte 62 schedules a reset and shows the mode banner. DisplayTimeout is
-                // presumably counted down elsewhere to hide it again.
+                // A set byte 62 schedules a page read and shows a message. OnMessageTick counts
+                // DisplayTimeout down to hide it again.
                 if (FrameData[62] == 1)
                 {
-                    MarkPendingReset();
-                    ModeLabel.Text = StringTable.GetString3();
+                    MarkPendingRead();
+                    MessageLabel.Text = StringTable.GetString3();
                     DisplayTimeout = 12;
-                    ModeLabel.Visible = true;
+                    MessageLabel.Visible = true;
                 }
 
                 string addressText = StringTable.GetString4();
@@ -957,14 +957,14 @@ namespace App.Scheduling
                 {
                     // The grid may not be built yet. The early return skips every later step for
                     // this frame.
-                    if (CellHeaderLabels == null) { return; }
+                    if (CellReadingLabels == null) { return; }
 
                     index = 0;
                     for (int row = 0; row < 24; row++)
                     {
                         for (int column = 0; column < 4; column++)
                         {
-                            var label = CellHeaderLabels[row, column];
+                            var label = CellReadingLabels[row, column];
                             if (label != null)
                             {
                                 label.Text = FormatReading(index);
@@ -1065,85 +1065,85 @@ namespace App.Scheduling
         {
             if (Status7Label.Text.Contains(StringTable.GetString29()))
             {
-                Hint7Label.Text = StringTable.GetString30() + GetModeName(0);
+                Hint7Label.Text = StringTable.GetString30() + GetStateName(0);
             }
             else
             {
-                Hint7Label.Text = StringTable.GetString30() + GetModeName(1);
+                Hint7Label.Text = StringTable.GetString30() + GetStateName(1);
             }
 
             if (Status8Label.Text.Contains(StringTable.GetString29()))
             {
-                Hint8Label.Text = StringTable.GetString31() + GetModeName(0);
+                Hint8Label.Text = StringTable.GetString31() + GetStateName(0);
             }
             else
             {
-                Hint8Label.Text = StringTable.GetString31() + GetModeName(1);
+                Hint8Label.Text = StringTable.GetString31() + GetStateName(1);
             }
 
             if (Status9Label.Text.Contains(StringTable.GetString29()))
             {
-                Hint9Label.Text = StringTable.GetString32() + GetModeName(0);
+                Hint9Label.Text = StringTable.GetString32() + GetStateName(0);
             }
             else
             {
-                Hint9Label.Text = StringTable.GetString32() + GetModeName(1);
+                Hint9Label.Text = StringTable.GetString32() + GetStateName(1);
             }
 
             if (Status10Label.Text.Contains(StringTable.GetString29()))
             {
-                Hint10Label.Text = StringTable.GetString33() + GetModeName(0);
+                Hint10Label.Text = StringTable.GetString33() + GetStateName(0);
             }
             else
             {
-                Hint10Label.Text = StringTable.GetString33() + GetModeName(1);
+                Hint10Label.Text = StringTable.GetString33() + GetStateName(1);
             }
 
             if (Status11Label.Text.Contains(StringTable.GetString29()))
             {
-                Hint11Label.Text = StringTable.GetString34() + GetModeName(0);
+                Hint11Label.Text = StringTable.GetString34() + GetStateName(0);
             }
             else
             {
-                Hint11Label.Text = StringTable.GetString34() + GetModeName(1);
+                Hint11Label.Text = StringTable.GetString34() + GetStateName(1);
             }
 
             if (Status12Label.Text.Contains(StringTable.GetString29()))
             {
-                Hint12Label.Text = StringTable.GetString35() + GetModeName(0);
+                Hint12Label.Text = StringTable.GetString35() + GetStateName(0);
             }
             else
             {
-                Hint12Label.Text = StringTable.GetString35() + GetModeName(1);
+                Hint12Label.Text = StringTable.GetString35() + GetStateName(1);
             }
 
             if (Status13Label.Text.Contains(StringTable.GetString29()))
             {
-                Hint13Label.Text = StringTable.GetString36() + GetModeName(0);
+                Hint13Label.Text = StringTable.GetString36() + GetStateName(0);
             }
             else
             {
-                Hint13Label.Text = StringTable.GetString36() + GetModeName(1);
+                Hint13Label.Text = StringTable.GetString36() + GetStateName(1);
             }
 
             if (Status14Label.Text.Contains(StringTable.GetString29()))
             {
-                Hint14Label.Text = StringTable.GetString37() + GetModeName(0);
+                Hint14Label.Text = StringTable.GetString37() + GetStateName(0);
             }
             else
             {
-                Hint14Label.Text = StringTable.GetString37() + GetModeName(1);
+                Hint14Label.Text = StringTable.GetString37() + GetStateName(1);
             }
 
         }
 
         /// <summary>
-        /// Returns one of two texts for selectedIndex 0-2. Any other index returns GetString4.
+        /// Returns one of two texts for languageIndex 0-2. Any other index returns GetString4.
         /// </summary>
-        private string GetModeName(int state)
+        private string GetStateName(int state)
         {
             string text = StringTable.GetString4();
-            if (selectedIndex == 0)
+            if (languageIndex == 0)
             {
                 if (state == 0)
                 {
@@ -1154,7 +1154,7 @@ namespace App.Scheduling
                     text = StringTable.GetString39();
                 }
             }
-            if (selectedIndex == 1)
+            if (languageIndex == 1)
             {
                 if (state == 0)
                 {
@@ -1165,7 +1165,7 @@ namespace App.Scheduling
                     text = StringTable.GetString41();
                 }
             }
-            if (selectedIndex == 2)
+            if (languageIndex == 2)
             {
                 if (state == 0)
                 {
@@ -1183,7 +1183,7 @@ namespace App.Scheduling
         /// Silver for the off text and red for the on text. Any other text keeps its current
         /// colour.
         /// </summary>
-        private void ColorizeValueCell(TextBox box)
+        private void ColorizeSecondaryCellBox(TextBox box)
         {
             if (box.Text == StringTable.GetString1())
             {
@@ -1209,7 +1209,7 @@ namespace App.Scheduling
                     var box = SecondaryCellBoxes[row, column];
                     if (box != null)
                     {
-                        ColorizeValueCell(box);
+                        ColorizeSecondaryCellBox(box);
                     }
                 }
             }
@@ -1219,7 +1219,7 @@ namespace App.Scheduling
         /// Primary cells get one colour per known state text. Values with no matching text keep
         /// their previous colour.
         /// </summary>
-        private void ColorizeStatusCell(TextBox box)
+        private void ColorizePrimaryCellBox(TextBox box)
         {
             if (box.Text == StringTable.GetString1())
             {
@@ -1257,7 +1257,7 @@ namespace App.Scheduling
                     var box = PrimaryCellBoxes[row, column];
                     if (box != null)
                     {
-                        ColorizeStatusCell(box);
+                        ColorizePrimaryCellBox(box);
                     }
                 }
             }
@@ -1273,7 +1273,7 @@ namespace App.Scheduling
             int cellsPerGroup = 4;
             PrimaryCellBoxes = new TextBox[groupCount, cellsPerGroup];
             SecondaryCellBoxes = new TextBox[groupCount, cellsPerGroup];
-            CellHeaderLabels = new Label[groupCount, cellsPerGroup];
+            CellReadingLabels = new Label[groupCount, cellsPerGroup];
 
             int groupsPerColumn = 12;
             int left = 20;
@@ -1341,7 +1341,7 @@ namespace App.Scheduling
                     readingLabel.Location = new Point(x + 45, y + 3 + (cell - 1) * cellHeight);
                     readingLabel.Font = new Font(StringTable.GetString49(), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 238);
                     this.PagesTab.Controls.Add(readingLabel);
-                    CellHeaderLabels[group - 1, cell - 1] = readingLabel;
+                    CellReadingLabels[group - 1, cell - 1] = readingLabel;
                 }
             }
 

@@ -22,13 +22,13 @@ private byte[] ReceivedBufferA = new byte[200];
 
 private byte[] ReceivedBufferB = new byte[97];
 
-private bool autoLoadEnabled = true;
+private bool controlWorkerIdle = true;
 
-private bool confirmOnExit = true;
+private bool syncWorkerIdle = true;
 
-private bool canProceed = true;
+private bool readWorkerIdle = true;
 
-private bool firstRun = true;
+private bool firstReplyPending = true;
 
 private byte[] FrameData = new byte[64];
 
@@ -40,7 +40,7 @@ private byte[] imageBytes = new byte[128000];
 
 private byte[] readbackBytes = new byte[128000];
 
-private byte[] lastCommand = new byte[64];
+private byte[] controlCommand = new byte[64];
 
 private byte[] commandBuffer = new byte[64];
 
@@ -50,27 +50,27 @@ private string FailText = StringTable.GetString85();
 
 private string tabTitleText = StringTable.GetString86();
 
-private string failText = StringTable.GetString87();
+private string readFailedText = StringTable.GetString87();
 
-private string errorText = StringTable.GetString88();
+private string syncFailedText = StringTable.GetString88();
 
 private string gainLabelText = StringTable.GetString89();
 
-private string offsetLabelText = StringTable.GetString90();
+private string imageCheckedText = StringTable.GetString90();
 
 private string badFileText = StringTable.GetString91();
 
-private string rangeLabelText = StringTable.GetString92();
+private string readBackMatchText = StringTable.GetString92();
 
-private string limitLabelText = StringTable.GetString93();
+private string uploadFailedText = StringTable.GetString93();
 
-private string modeLabelText = StringTable.GetString94();
+private string uploadDoneText = StringTable.GetString94();
 
-private string enableLabelText = StringTable.GetString95();
+private string syncVerifiedText = StringTable.GetString95();
 
-private string pageWrittenText = StringTable.GetString96();
+private string pagesReadText = StringTable.GetString96();
 
-private string savedSuffixText = StringTable.GetString95();
+private string fileSavedText = StringTable.GetString95();
 
 private string loadedNoticeText = StringTable.GetString96();
 
@@ -86,9 +86,9 @@ public ConfigForm()
 		// exits without showing a window.
 		EnsureSingleInstance();
         InitializeComponent();
-        // The mode setting has to load before PopulateFromFile and InitializeControls, because the
-        // channel page clamps values based on CurrentMode.
-        LoadModeSetting();
+        // The language setting has to load before PopulateFromFile, which picks the language file
+        // by languageIndex.
+        LoadLanguageSetting();
         PopulateFromFile();
         this.BuildCellGrid();
         mainTimer.Start();
@@ -126,7 +126,7 @@ public ConfigForm()
 			this.group1EnabledCheckBox.Checked = false;
 		}
 		this.SelectComboIndex(this.ruleAModeComboBox, (int)this.configData[offset + 13]);
-		UpdateFirstGroup();
+		UpdateRuleAFields();
 		// The stored interval is one-based and the combo index is zero-based. A stored 0 becomes
 		// index -1.
 		this.SelectComboIndex(this.ruleAIndexComboBox, (int)(this.configData[offset + 14] - 1));
@@ -203,7 +203,7 @@ public ConfigForm()
 			this.group2EnabledCheckBox.Checked = false;
 		}
 		this.SelectComboIndex(this.ruleBModeComboBox, (int)this.configData[offset + 22]);
-		UpdateSecondGroup();
+		UpdateRuleBFields();
 		this.SelectComboIndex(this.ruleBIndexComboBox, (int)(this.configData[offset + 23] - 1));
 		this.ruleBAltBox.Text = this.ReadDecimalText((int)(offset + 24));
 		this.ruleBExtraBox.Text = this.ReadDecimalText((int)(offset + 42));
@@ -277,7 +277,7 @@ public ConfigForm()
 		}
 		this.SelectComboIndex(this.ruleLevelComboBox, (int)this.configData[offset + 31]);
 		this.SelectComboIndex(this.ruleCModeComboBox, (int)this.configData[offset + 32]);
-		UpdateThirdGroup();
+		UpdateRuleCFields();
 		this.SelectComboIndex(this.ruleCIndexComboBox, (int)(this.configData[offset + 33] - 1));
 		this.ruleCAltBox.Text = this.ReadDecimalText((int)(offset + 34));
 		this.ruleCExtraBox.Text = this.ReadDecimalText((int)(offset + 44));
@@ -704,7 +704,7 @@ public ConfigForm()
 		this.SelectComboIndex(this.groupOneTypeComboBox, (int)this.configData[offset + 79]);
 		this.SelectComboIndex(this.groupOneSourceComboBox, (int)this.configData[offset + 80]);
 		this.SelectComboIndex(this.groupOneLowComboBox, (int)this.configData[offset + 81]);
-		this.SelectComboIndex(this.unitComboBox, (int)this.configData[offset + 82]);
+		this.SelectComboIndex(this.groupOneHighComboBox, (int)this.configData[offset + 82]);
 		if (this.timerOneStateComboBox.SelectedIndex == 0)
 		{
 			this.HideGroupOne();
@@ -845,7 +845,7 @@ public ConfigForm()
 		this.ruleDOptionOneBox.Text = this.ReadDecimalText((int)(offset + 106));
 		this.ruleDOptionTwoBox.Text = this.ReadDecimalText((int)(offset + 108));
 		this.ruleDAltBox.Text = this.ReadDecimalText((int)(offset + 110));
-		UpdateFourthGroup();
+		UpdateRuleDFields();
 	}
 
 	private void SaveChannelPage()
@@ -1010,7 +1010,7 @@ public ConfigForm()
 		this.configData[offset + 79] = (byte)this.groupOneTypeComboBox.SelectedIndex;
 		this.configData[offset + 80] = (byte)this.groupOneSourceComboBox.SelectedIndex;
 		this.configData[offset + 81] = (byte)this.groupOneLowComboBox.SelectedIndex;
-		this.configData[offset + 82] = (byte)this.unitComboBox.SelectedIndex;
+		this.configData[offset + 82] = (byte)this.groupOneHighComboBox.SelectedIndex;
 		if (this.secondAlarmCheckBox.Checked)
 		{
 			this.configData[offset + 83] = 1;
@@ -1097,9 +1097,9 @@ public ConfigForm()
         private void EnsureSingleInstance()
 		{
 			bool createdNew;
-			// The mutex name is built from a string-table entry plus startupMessage, so any change
+			// The mutex name is built from a string-table entry plus mutexNameSuffix, so any change
 			// to either lets a second instance start.
-			singleInstanceMutex = new Mutex(initiallyOwned: true, StringTable.GetString100() + startupMessage, out createdNew);
+			singleInstanceMutex = new Mutex(initiallyOwned: true, StringTable.GetString100() + mutexNameSuffix, out createdNew);
 			if (createdNew)
 			{
 				// Ownership is released right away. Only the named object's existence is used, and
@@ -1113,45 +1113,45 @@ public ConfigForm()
 			}
 		}
 
-		private void OnModeChanged(object sender, System.EventArgs e)
+		private void OnLanguageChanged(object sender, System.EventArgs e)
 		{
-			if (this.portComboBox.SelectedIndex == 0)
+			if (this.languageComboBox.SelectedIndex == 0)
 			{
-				this.selectedIndex = 0;
+				this.languageIndex = 0;
 			}
-			if (this.portComboBox.SelectedIndex == 1)
+			if (this.languageComboBox.SelectedIndex == 1)
 			{
-				this.selectedIndex = 1;
+				this.languageIndex = 1;
 			}
-			if (this.portComboBox.SelectedIndex == 2)
+			if (this.languageComboBox.SelectedIndex == 2)
 			{
-				this.selectedIndex = 2;
+				this.languageIndex = 2;
 			}
-			if (this.portComboBox.SelectedIndex == 3)
+			if (this.languageComboBox.SelectedIndex == 3)
 			{
-				this.selectedIndex = 3;
+				this.languageIndex = 3;
 			}
-			if (this.portComboBox.SelectedIndex == 4)
+			if (this.languageComboBox.SelectedIndex == 4)
 			{
-				this.selectedIndex = 4;
+				this.languageIndex = 4;
 			}
-			this.SaveModeSetting();
-			// The new mode takes effect only through a restart, so it is written to the file
+			this.SaveLanguageSetting();
+			// The new language takes effect only through a restart, so it is written to the file
 			// first.
 			this.RestartApplication();
 		}
 
-		private void LoadModeSetting()
+		private void LoadLanguageSetting()
 		{
-			this.portComboBox.Items.Add(StringTable.GetString101());
-			this.portComboBox.Items.Add(StringTable.GetString102());
-			this.portComboBox.Items.Add(StringTable.GetString103());
+			this.languageComboBox.Items.Add(StringTable.GetString101());
+			this.languageComboBox.Items.Add(StringTable.GetString102());
+			this.languageComboBox.Items.Add(StringTable.GetString103());
 			// The list has three entries at this point, so the file values for indexes 3 and 4
 			// would set an out-of-range SelectedIndex. That throws ArgumentOutOfRangeException,
 			// and the empty catch absorbs it.
-			this.portComboBox.SelectedIndex = 0;
-			this.selectedIndex = 0;
-			this.portComboBox.SelectedIndex = 0;
+			this.languageComboBox.SelectedIndex = 0;
+			this.languageIndex = 0;
+			this.languageComboBox.SelectedIndex = 0;
 			try
 			{
 				// A missing or unreadable file leaves index 0. An exception also skips Close,
@@ -1160,28 +1160,28 @@ public ConfigForm()
 				string text = reader.ReadLine();
 				if (text == StringTable.GetString105())
 				{
-					this.selectedIndex = 0;
-					this.portComboBox.SelectedIndex = 0;
+					this.languageIndex = 0;
+					this.languageComboBox.SelectedIndex = 0;
 				}
 				if (text == StringTable.GetString106())
 				{
-					this.selectedIndex = 1;
-					this.portComboBox.SelectedIndex = 1;
+					this.languageIndex = 1;
+					this.languageComboBox.SelectedIndex = 1;
 				}
 				if (text == StringTable.GetString107())
 				{
-					this.selectedIndex = 2;
-					this.portComboBox.SelectedIndex = 2;
+					this.languageIndex = 2;
+					this.languageComboBox.SelectedIndex = 2;
 				}
 				if (text == StringTable.GetString108())
 				{
-					this.selectedIndex = 3;
-					this.portComboBox.SelectedIndex = 3;
+					this.languageIndex = 3;
+					this.languageComboBox.SelectedIndex = 3;
 				}
 				if (text == StringTable.GetString109())
 				{
-					this.selectedIndex = 4;
-					this.portComboBox.SelectedIndex = 4;
+					this.languageIndex = 4;
+					this.languageComboBox.SelectedIndex = 4;
 				}
 				reader.Close();
 			}
@@ -1190,28 +1190,28 @@ public ConfigForm()
 			}
 		}
 
-		private void SaveModeSetting()
+		private void SaveLanguageSetting()
 		{
-			// CreateText truncates the file. A selectedIndex outside 0..4 leaves it empty, and the
+			// CreateText truncates the file. A languageIndex outside 0..4 leaves it empty, and the
 			// next load then falls back to index 0.
 			StreamWriter streamWriter = System.IO.File.CreateText(StringTable.GetString104());
-			if (this.selectedIndex == 0)
+			if (this.languageIndex == 0)
 			{
 				streamWriter.WriteLine(StringTable.GetString105());
 			}
-			if (this.selectedIndex == 1)
+			if (this.languageIndex == 1)
 			{
 				streamWriter.WriteLine(StringTable.GetString106());
 			}
-			if (this.selectedIndex == 2)
+			if (this.languageIndex == 2)
 			{
 				streamWriter.WriteLine(StringTable.GetString107());
 			}
-			if (this.selectedIndex == 3)
+			if (this.languageIndex == 3)
 			{
 				streamWriter.WriteLine(StringTable.GetString108());
 			}
-			if (this.selectedIndex == 4)
+			if (this.languageIndex == 4)
 			{
 				streamWriter.WriteLine(StringTable.GetString109());
 			}
@@ -1467,11 +1467,11 @@ public ConfigForm()
                 BinaryWriter binaryWriter = new BinaryWriter(new FileStream(saveFileDialog.FileName, System.IO.FileMode.Create));
                 binaryWriter.Write(this.configData);
                 binaryWriter.Close();
-                this.LogTextBox.Text += this.savedSuffixText;
+                this.LogTextBox.Text += this.fileSavedText;
                 this.LogTextBox.Text += StringTable.GetString6();
-                this.ModeLabel.Text = this.savedSuffixText;
+                this.MessageLabel.Text = this.fileSavedText;
                 this.DisplayTimeout = 3;
-                this.ModeLabel.Visible = true;
+                this.MessageLabel.Visible = true;
             }
         }
 
@@ -1499,16 +1499,16 @@ public ConfigForm()
                     this.LoadAllSettings();
                     this.LogTextBox.Text += this.loadedNoticeText;
                     this.LogTextBox.Text += StringTable.GetString6();
-                    this.ModeLabel.Text = this.loadedNoticeText;
+                    this.MessageLabel.Text = this.loadedNoticeText;
                     this.ValidateChannels();
                 }
                 else
                 {
                     previous.CopyTo(this.configData, 0);
-                    this.ModeLabel.Text = this.badFileText;
+                    this.MessageLabel.Text = this.badFileText;
                 }
                 this.DisplayTimeout = 3;
-                this.ModeLabel.Visible = true;
+                this.MessageLabel.Visible = true;
             }
         }
 
@@ -1556,15 +1556,15 @@ public ConfigForm()
                 if (this.IsChecksumValid())
                 {
                     this.LoadAllSettings();
-                    this.ModeLabel.Text = this.loadedNoticeText;
+                    this.MessageLabel.Text = this.loadedNoticeText;
                 }
                 else
                 {
                     previous.CopyTo(this.configData, 0);
-                    this.ModeLabel.Text = this.badFileText;
+                    this.MessageLabel.Text = this.badFileText;
                 }
                 this.DisplayTimeout = 3;
-                this.ModeLabel.Visible = true;
+                this.MessageLabel.Visible = true;
                 // BeginSync runs whether or not the checksum matched.
                 this.BeginSync();
             }

@@ -26,10 +26,10 @@ namespace App.Scheduling
 			sectionComboBox.Items.Add(StringTable.GetString53());
 			sectionComboBox.SelectedIndex = 0;
 
-			// State and the sensor inputs are set up before any combo box gets a selection.
+			// State and the device buttons are set up before any combo box gets a selection.
 			// Setting SelectedIndex can raise change events that may read this state.
 			ReservedHook();
-			DisableSensorInputs();
+			DisableDeviceButtons();
 
 			statusLabel.Text = FailText;
 			ResultLabel.Text = FailText;
@@ -45,10 +45,10 @@ namespace App.Scheduling
 			ShowLayoutThree();
 			HideGroupOne();
 			HideGroupTwo();
-			HideAllPanels();
-			HidePanelGroupC();
-			HidePanelGroupD();
-			ApplyLayoutByIndex(0);
+			HideRuleAFields();
+			HideRuleBFields();
+			HideRuleCFields();
+			ShowRuleDIndexFields(0);
 
 			//INIZIALIZZA IL COMBO PER ORARIO
 			for (i = 0; i < 24; i++)
@@ -126,8 +126,8 @@ namespace App.Scheduling
 			channelComboBox.SelectedIndex = 0;
 
 			sourceComboBox.Items.Clear();
-			sourceComboBox.Items.Add(firmwareVersion);
-			sourceComboBox.Items.Add(serialNumber);
+			sourceComboBox.Items.Add(SourceOptionA);
+			sourceComboBox.Items.Add(SourceOptionB);
 			sourceComboBox.SelectedIndex = 0;
 
 			targetComboBox.Items.Clear();
@@ -257,14 +257,14 @@ namespace App.Scheduling
 			groupOneSourceComboBox.SelectedIndex = 0;
 
 			groupOneLowComboBox.Items.Clear();
-			unitComboBox.Items.Clear();
+			groupOneHighComboBox.Items.Clear();
 			for (i = 0; i < 100; i++)
 			{
 				groupOneLowComboBox.Items.Add(System.Convert.ToString(i));
-				unitComboBox.Items.Add(System.Convert.ToString(i));
+				groupOneHighComboBox.Items.Add(System.Convert.ToString(i));
 			}
 			groupOneLowComboBox.SelectedIndex = 0;
-			unitComboBox.SelectedIndex = 0;
+			groupOneHighComboBox.SelectedIndex = 0;
 
 			timerTwoStateComboBox.Items.Clear();
 			timerTwoStateComboBox.Items.Add(StateOptionA);
@@ -410,7 +410,7 @@ namespace App.Scheduling
 			ruleASensorComboBox.Items.Add(StringTable.GetString71());
 			ruleASensorComboBox.SelectedIndex = 0;
 
-			// Rule B uses a different set of mode options than rules A and C. UpdateSecondGroup
+			// Rule B uses a different set of mode options than rules A and C. UpdateRuleBFields
 			// relies only on positions 0 to 2.
 			ruleBModeComboBox.Items.Clear();
 			ruleBModeComboBox.Items.Add(RelayModeOption0);
@@ -808,34 +808,34 @@ namespace App.Scheduling
 		/// Shows or hides the rule A fields to match the mode index. An index outside 0 to 2
 		/// changes nothing.
 		/// </summary>
-		void UpdateFirstGroup()
+		void UpdateRuleAFields()
 		{
-			if (ruleAModeComboBox.SelectedIndex == 0) HideAllPanels();
-			if (ruleAModeComboBox.SelectedIndex == 1) ShowPanelBeta();
-			if (ruleAModeComboBox.SelectedIndex == 2) ShowPanelAlpha();
+			if (ruleAModeComboBox.SelectedIndex == 0) HideRuleAFields();
+			if (ruleAModeComboBox.SelectedIndex == 1) ShowRuleAIndexFields();
+			if (ruleAModeComboBox.SelectedIndex == 2) ShowRuleAAltField();
 		}
 
-		void UpdateSecondGroup()
+		void UpdateRuleBFields()
 		{
-			if (ruleBModeComboBox.SelectedIndex == 0) HidePanelGroupC();
-			if (ruleBModeComboBox.SelectedIndex == 1) ShowPanelDelta();
-			if (ruleBModeComboBox.SelectedIndex == 2) ShowPanelGamma();
+			if (ruleBModeComboBox.SelectedIndex == 0) HideRuleBFields();
+			if (ruleBModeComboBox.SelectedIndex == 1) ShowRuleBIndexFields();
+			if (ruleBModeComboBox.SelectedIndex == 2) ShowRuleBAltField();
 		}
 
-		void UpdateThirdGroup()
+		void UpdateRuleCFields()
 		{
-			if (ruleCModeComboBox.SelectedIndex == 0) HidePanelGroupD();
-			if (ruleCModeComboBox.SelectedIndex == 1) ShowPanelZeta();
-			if (ruleCModeComboBox.SelectedIndex == 2) ShowPanelEpsilon();
+			if (ruleCModeComboBox.SelectedIndex == 0) HideRuleCFields();
+			if (ruleCModeComboBox.SelectedIndex == 1) ShowRuleCIndexFields();
+			if (ruleCModeComboBox.SelectedIndex == 2) ShowRuleCAltField();
 		}
 
-		void UpdateFourthGroup()
+		void UpdateRuleDFields()
 		{
 			// Indexes 0 and 1 pick which option field rule D shows. Indexes 2 and 3 both switch to
 			// the alternate field.
-			if (ruleDModeComboBox.SelectedIndex == 0) ApplyLayoutByIndex(0);
-			if (ruleDModeComboBox.SelectedIndex == 1) ApplyLayoutByIndex(1);
-			if (ruleDModeComboBox.SelectedIndex == 2 || ruleDModeComboBox.SelectedIndex == 3) ShowPanelEta();
+			if (ruleDModeComboBox.SelectedIndex == 0) ShowRuleDIndexFields(0);
+			if (ruleDModeComboBox.SelectedIndex == 1) ShowRuleDIndexFields(1);
+			if (ruleDModeComboBox.SelectedIndex == 2 || ruleDModeComboBox.SelectedIndex == 3) ShowRuleDAltField();
 		}
 
 		/// <summary>
@@ -843,9 +843,9 @@ namespace App.Scheduling
 		/// </summary>
 		void RefreshProfileOptions()
 		{
-			UpdateFirstGroup();
-			UpdateSecondGroup();
-			UpdateThirdGroup();
+			UpdateRuleAFields();
+			UpdateRuleBFields();
+			UpdateRuleCFields();
 		}
 
 		/// <summary>
@@ -866,24 +866,24 @@ namespace App.Scheduling
 			UpdateLayout();
 		}
 
-		void OnFirstGroupSelected(object sender, EventArgs e)
+		void OnRuleAModeSelected(object sender, EventArgs e)
 		{
-			UpdateFirstGroup();
+			UpdateRuleAFields();
 		}
 
-		void OnSecondGroupSelected(object sender, EventArgs e)
+		void OnRuleBModeSelected(object sender, EventArgs e)
 		{
-			UpdateSecondGroup();
+			UpdateRuleBFields();
 		}
 
-		void OnThirdGroupSelected(object sender, EventArgs e)
+		void OnRuleCModeSelected(object sender, EventArgs e)
 		{
-			UpdateThirdGroup();
+			UpdateRuleCFields();
 		}
 
-		void OnFourthGroupSelected(object sender, EventArgs e)
+		void OnRuleDModeSelected(object sender, EventArgs e)
 		{
-			UpdateFourthGroup();
+			UpdateRuleDFields();
 		}
 
 		/// <summary>
@@ -924,9 +924,7 @@ namespace App.Scheduling
 			groupOneLowLabel.Visible = visible;
 			groupOneLowComboBox.Visible = visible;
 			groupOneHighLabel.Visible = visible;
-			// The group-one high caption is paired with unitComboBox here, while group two pairs
-			// its high caption with its own high combo.
-			unitComboBox.Visible = visible;
+			groupOneHighComboBox.Visible = visible;
 		}
 
 		void HideGroupTwo()
@@ -975,7 +973,7 @@ namespace App.Scheduling
 			groupTwoHighLabel.Text = HighCaptionB;
 		}
 
-		void ShowPanelAlpha()
+		void ShowRuleAAltField()
 		{
 			ruleAIndexLabel.Visible = false;
 			ruleAIndexComboBox.Visible = false;
@@ -987,7 +985,7 @@ namespace App.Scheduling
 			ruleAExtraBox.Visible = false;
 		}
 
-		void ShowPanelBeta()
+		void ShowRuleAIndexFields()
 		{
 			ruleAIndexLabel.Visible = true;
 			ruleAIndexLabel.Location = new Point(5, 160);
@@ -999,7 +997,7 @@ namespace App.Scheduling
 			ruleAExtraBox.Visible = true;
 		}
 
-		void HideAllPanels()
+		void HideRuleAFields()
 		{
 			ruleAIndexLabel.Visible = false;
 			ruleAIndexComboBox.Visible = false;
@@ -1009,7 +1007,7 @@ namespace App.Scheduling
 			ruleAExtraBox.Visible = false;
 		}
 
-		void ShowPanelGamma()
+		void ShowRuleBAltField()
 		{
 			ruleBIndexLabel.Visible = false;
 			ruleBIndexComboBox.Visible = false;
@@ -1021,7 +1019,7 @@ namespace App.Scheduling
 			ruleBExtraBox.Visible = false;
 		}
 
-		void ShowPanelDelta()
+		void ShowRuleBIndexFields()
 		{
 			ruleBIndexLabel.Visible = true;
 			ruleBIndexLabel.Location = new Point(5, 160);
@@ -1034,9 +1032,9 @@ namespace App.Scheduling
 		}
 
 		/// <summary>
-		/// Hides the rule B panel. UpdateSecondGroup uses it for rule B mode 0.
+		/// Hides the rule B panel. UpdateRuleBFields uses it for rule B mode 0.
 		/// </summary>
-		void HidePanelGroupC()
+		void HideRuleBFields()
 		{
 			ruleBIndexLabel.Visible = false;
 			ruleBIndexComboBox.Visible = false;
@@ -1046,7 +1044,7 @@ namespace App.Scheduling
 			ruleBExtraBox.Visible = false;
 		}
 
-		void ShowPanelEpsilon()
+		void ShowRuleCAltField()
 		{
 			ruleCIndexLabel.Visible = false;
 			ruleCIndexComboBox.Visible = false;
@@ -1058,7 +1056,7 @@ namespace App.Scheduling
 			ruleCExtraBox.Visible = false;
 		}
 
-		void ShowPanelZeta()
+		void ShowRuleCIndexFields()
 		{
 			ruleCIndexLabel.Visible = true;
 			ruleCIndexLabel.Location = new Point(5, 160);
@@ -1070,7 +1068,7 @@ namespace App.Scheduling
 			ruleCExtraBox.Visible = true;
 		}
 
-		void ShowPanelEta()
+		void ShowRuleDAltField()
 		{
 			ruleDAltLabel.Visible = true;
 			ruleDAltLabel.Location = new Point(5, 160);
@@ -1088,7 +1086,7 @@ namespace App.Scheduling
 		/// Only 0 and 1 show an option field. Any other index shows the index field and hides the
 		/// alternate field, while leaving the option fields as they were.
 		/// </summary>
-		void ApplyLayoutByIndex(int index)
+		void ShowRuleDIndexFields(int index)
 		{
 			ruleDIndexLabel.Visible = true;
 			ruleDIndexLabel.Location = new Point(5, 160);
@@ -1118,10 +1116,9 @@ namespace App.Scheduling
 		}
 
 		/// <summary>
-		/// Despite its name, this hides the rule C panel. UpdateThirdGroup uses it for rule C mode
-		/// 0.
+		/// Hides the rule C panel. UpdateRuleCFields uses it for rule C mode 0.
 		/// </summary>
-		void HidePanelGroupD()
+		void HideRuleCFields()
 		{
 			ruleCIndexLabel.Visible = false;
 			ruleCIndexComboBox.Visible = false;

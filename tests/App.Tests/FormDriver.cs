@@ -92,8 +92,8 @@ namespace App.Tests
         /// <summary>Waits until the first reply has come and no settings transfer is running or queued.</summary>
         public static void WaitIdle(this ConfigForm form)
         {
-            Assert.True(PumpUntil(() => !form.Get<bool>("firstRun") && form.Get<bool>("canProceed") && !form.Get<bool>("pendingReset")
-                && !form.Get<bool>("pendingSync") && form.Get<bool>("confirmOnExit")
+            Assert.True(PumpUntil(() => !form.Get<bool>("firstReplyPending") && form.Get<bool>("readWorkerIdle") && !form.Get<bool>("pendingRead")
+                && !form.Get<bool>("pendingSync") && form.Get<bool>("syncWorkerIdle")
                 && form.Get<Button>("saveButton").Enabled));
         }
 

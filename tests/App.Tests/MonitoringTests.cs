@@ -27,7 +27,7 @@ namespace App.Tests
                 device.Messages.Enqueue("message 98");
                 form.Get<CheckBox>("autoScrollCheckBox").Checked = true;
                 Image firstIcon = form.Get<PictureBox>("Icon1PictureBox").Image;
-                Label[,] cells = form.Get<Label[,]>("CellHeaderLabels");
+                Label[,] cells = form.Get<Label[,]>("CellReadingLabels");
                 Assert.True(FormDriver.PumpUntil(() => cells[18, 0].Text.StartsWith("12")
                     && form.Get<TextBox>("commandTextBox").Text.Contains("message 98")
                     && form.Get<Label>("Level1Label").Text.StartsWith("63")));

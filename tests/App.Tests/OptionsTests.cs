@@ -17,13 +17,13 @@ namespace App.Tests
                 {
                     using (var form = FormDriver.Start())
                     {
-                        form.Set("selectedIndex", choice);
-                        form.Call("SaveModeSetting");
+                        form.Set("languageIndex", choice);
+                        form.Call("SaveLanguageSetting");
                     }
                     using (var form = FormDriver.Start())
                     {
-                        Assert.Equal(choice, form.Get<ComboBox>("portComboBox").SelectedIndex);
-                        Assert.Equal(choice, form.Get<int>("selectedIndex"));
+                        Assert.Equal(choice, form.Get<ComboBox>("languageComboBox").SelectedIndex);
+                        Assert.Equal(choice, form.Get<int>("languageIndex"));
                     }
                 }
             }
@@ -47,7 +47,7 @@ namespace App.Tests
                     form.Get<TextBox>(name).Text = "-3200";
                 form.Get<TextBox>("channelNameTextBox").Text = "Pump";
                 Assert.True(FormDriver.PumpUntil(() => form.Get<bool>("inputsValid")));
-                Assert.True(FormDriver.PumpUntil(() => !form.Get<Label>("ModeLabel").Visible));
+                Assert.True(FormDriver.PumpUntil(() => !form.Get<Label>("MessageLabel").Visible));
 
                 var bad = new[] { ("generalValue2TextBox", "-1"), ("limitOneBox", "1000001"), ("ruleBAltBox", "3200.1"),
                                   ("channelNameTextBox", "a" + new string('_', 16)) };
@@ -57,8 +57,8 @@ namespace App.Tests
                 foreach (var (name, _) in bad)
                     Assert.Equal(Color.LightPink, form.Get<TextBox>(name).BackColor);
                 Assert.NotEqual(Color.LightPink, form.Get<TextBox>("generalValue1TextBox").BackColor);
-                Assert.True(form.Get<Label>("ModeLabel").Visible);
-                Assert.Equal(form.Get<string>("warningText"), form.Get<Label>("ModeLabel").Text);
+                Assert.True(form.Get<Label>("MessageLabel").Visible);
+                Assert.Equal(form.Get<string>("warningText"), form.Get<Label>("MessageLabel").Text);
 
                 form.Get<TextBox>("generalValue2TextBox").Text = "0";
                 Assert.True(FormDriver.PumpUntil(() => form.Get<TextBox>("generalValue2TextBox").BackColor != Color.LightPink));
@@ -85,7 +85,7 @@ namespace App.Tests
             using (var form = FormDriver.Start())
             {
                 form.Get<TextBox>("commandTextBox").Text = "old message";
-                form.ClickOn("uploadButton");
+                form.ClickOn("clearCommandTextButton");
                 Assert.Equal("", form.Get<TextBox>("commandTextBox").Text);
             }
         }

@@ -19,7 +19,7 @@ namespace App.Tests
             (75, "timerOneOnHourComboBox", 24), (76, "timerOneOnMinuteComboBox", 60),
             (77, "timerOneOffHourComboBox", 24), (78, "timerOneOffMinuteComboBox", 60),
             (79, "groupOneTypeComboBox", 2), (80, "groupOneSourceComboBox", 3), (81, "groupOneLowComboBox", 100),
-            (82, "unitComboBox", 100), (84, "timerTwoStateComboBox", 2), (86, "timerTwoOnHourComboBox", 24),
+            (82, "groupOneHighComboBox", 100), (84, "timerTwoStateComboBox", 2), (86, "timerTwoOnHourComboBox", 24),
             (87, "timerTwoOnMinuteComboBox", 60), (88, "timerTwoOffHourComboBox", 24),
             (89, "timerTwoOffMinuteComboBox", 60), (90, "groupTwoTypeComboBox", 2), (91, "groupTwoSourceComboBox", 3),
             (92, "groupTwoLowComboBox", 100), (93, "groupTwoHighComboBox", 100), (95, "inputModeComboBox", 2),

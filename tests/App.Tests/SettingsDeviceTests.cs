@@ -65,7 +65,7 @@ namespace App.Tests
                 form.ClickOn("refreshButton");
                 form.WaitIdle();
 
-                Assert.Equal(form.Get<string>("failText"), form.Get<Label>("ModeLabel").Text);
+                Assert.Equal(form.Get<string>("readFailedText"), form.Get<Label>("MessageLabel").Text);
                 Assert.NotEqual("Bad", form.Get<TextBox>("channelNameTextBox").Text);
             }
         }
@@ -95,7 +95,7 @@ namespace App.Tests
                 Assert.Equal(1, FormDriver.Device.Settings[981]);
                 ushort crc = ConfigForm.ComputeCrc16(FormDriver.Device.Settings, 2046);
                 Assert.Equal(crc, FormDriver.Device.Settings[2046] | FormDriver.Device.Settings[2047] << 8);
-                Assert.Equal(form.Get<string>("enableLabelText"), form.Get<Label>("ModeLabel").Text);
+                Assert.Equal(form.Get<string>("syncVerifiedText"), form.Get<Label>("MessageLabel").Text);
                 Assert.Empty(dialogs.Seen);
             }
         }

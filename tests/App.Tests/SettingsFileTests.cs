@@ -61,7 +61,7 @@ namespace App.Tests
                     form.ClickOn("resetButton");
                     Assert.Single(dialogs.Seen);
                 }
-                Assert.Equal(form.Get<string>("badFileText"), form.Get<Label>("ModeLabel").Text);
+                Assert.Equal(form.Get<string>("badFileText"), form.Get<Label>("MessageLabel").Text);
                 // None of the refused file's bytes stay in the settings a later save writes.
                 Assert.Equal(before, form.Get<byte[]>("configData"));
                 Assert.Equal("1", form.Get<TextBox>("generalValue1TextBox").Text);

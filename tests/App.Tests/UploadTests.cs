@@ -32,7 +32,7 @@ namespace App.Tests
             File.WriteAllBytes(path, image);
             // As the pump may do, a control transfer starts just before the dialog closes, and
             // like a real one it takes a while.
-            BackgroundWorker control = form.Get<BackgroundWorker>("backgroundWorkerOne");
+            BackgroundWorker control = form.Get<BackgroundWorker>("controlWorker");
             DoWorkEventHandler slow = (sender, e) => System.Threading.Thread.Sleep(300);
             Action<Form> answer = dialog =>
             {
@@ -46,7 +46,7 @@ namespace App.Tests
             using (new System.Threading.Timer(_ => Environment.FailFast("the upload hangs"), null, 60000, System.Threading.Timeout.Infinite))
             using (var dialogs = new DialogAnswerer(answer))
             {
-                form.ClickOn("progressBar");
+                form.ClickOn("uploadImageButton");
                 Assert.Single(dialogs.Seen);
             }
             control.DoWork -= slow;
@@ -64,13 +64,13 @@ namespace App.Tests
                 byte[] image = Image();
                 Array.Resize(ref image, fileLength);
                 Upload(form, image);
-                Assert.True(FormDriver.PumpUntil(() => form.Get<Timer>("messageTimer").Enabled, 30000));
+                Assert.True(FormDriver.PumpUntil(() => form.Get<Timer>("sendTimer").Enabled, 30000));
                 Assert.Equal(image.Take(57344), FormDriver.Device.Image.Take(57344));
                 Assert.Equal(1, FormDriver.Device.VersionRequests);
                 string text = form.Get<TextBox>("commandTextBox").Text;
                 Assert.Contains(FormDriver.Entry("GetString1128"), text);
-                Assert.EndsWith(form.Get<string>("rangeLabelText") + FormDriver.Entry("GetString6") + form.Get<string>("modeLabelText") + FormDriver.Entry("GetString6"), text);
-                Assert.Equal(3584, form.Get<ProgressBar>("progressBar2").Maximum);
+                Assert.EndsWith(form.Get<string>("readBackMatchText") + FormDriver.Entry("GetString6") + form.Get<string>("uploadDoneText") + FormDriver.Entry("GetString6"), text);
+                Assert.Equal(3584, form.Get<ProgressBar>("uploadProgressBar").Maximum);
             }
         }
 
@@ -84,12 +84,12 @@ namespace App.Tests
                 form.WaitIdle();
                 DoWorkEventHandler corrupt = (sender, e) => FormDriver.Device.Image[100] ^= 1;
                 if (!writeFails)
-                    form.Get<BackgroundWorker>("prepareWorker").DoWork += corrupt;
+                    form.Get<BackgroundWorker>("uploadWorker").DoWork += corrupt;
                 Upload(form, Image(), () => FormDriver.Device.Attached = !writeFails);
                 using (var dialogs = new DialogAnswerer())
                 {
                     Assert.True(FormDriver.PumpUntil(() => dialogs.Seen.Count == 1));
-                    Assert.EndsWith(form.Get<string>("limitLabelText") + FormDriver.Entry(writeFails ? "GetString6" : "GetString1131"), form.Get<TextBox>("commandTextBox").Text);
+                    Assert.EndsWith(form.Get<string>("uploadFailedText") + FormDriver.Entry(writeFails ? "GetString6" : "GetString1131"), form.Get<TextBox>("commandTextBox").Text);
                     FormDriver.Device.Attached = true;
                     Array.Clear(FormDriver.Device.LastControl, 0, 64);
                     Assert.True(FormDriver.PumpUntil(() => FormDriver.Device.LastControl[0] == 7));
@@ -113,7 +113,7 @@ namespace App.Tests
                 Upload(form, image);
                 Assert.EndsWith(form.Get<string>("badFileText") + FormDriver.Entry(message), form.Get<TextBox>("commandTextBox").Text);
                 FormDriver.Pump(300);
-                Assert.False(form.Get<System.ComponentModel.BackgroundWorker>("prepareWorker").IsBusy);
+                Assert.False(form.Get<System.ComponentModel.BackgroundWorker>("uploadWorker").IsBusy);
                 Assert.True(FormDriver.Device.Image.All(b => b == 0));
             }
         }
