@@ -27,21 +27,21 @@ namespace App.Scheduling
             commandTextBox.Text += StringTable.GetString6( );
             uint index;
             string fileToOpen = StringTable.GetString1121( );
-            OpenFileDialog fd = new OpenFileDialog( );
-            if ( fd.ShowDialog( ) == DialogResult.OK ) {
-                fileToOpen = fd.FileName;
+            OpenFileDialog openFileDialog = new OpenFileDialog( );
+            if ( openFileDialog.ShowDialog( ) == DialogResult.OK ) {
+                fileToOpen = openFileDialog.FileName;
                 // Both buffers are filled with 0xff for 128000 bytes, so bytes a short file never
                 // reaches read as 0xff in the checks and the compare below.
                 for ( index = 0; index < 128000; index++ ) {
                     imageBytes[ index ] = 0xff;
                     readbackBytes[ index ] = 0xff;
                 }
-                using ( BinaryReader bnr = new BinaryReader( File.OpenRead( fileToOpen ) ) ) {
+                using ( BinaryReader binaryReader = new BinaryReader( File.OpenRead( fileToOpen ) ) ) {
                     index = 0;
                     // Reads byte by byte until the end of the stream or of the 128000-byte buffer;
                     // the checks below only look at the first 57376 bytes.
-                    while ( bnr.BaseStream.Position < bnr.BaseStream.Length && index < 128000 ) {
-                        imageBytes[ index ] = bnr.ReadByte( );
+                    while ( binaryReader.BaseStream.Position < binaryReader.BaseStream.Length && index < 128000 ) {
+                        imageBytes[ index ] = binaryReader.ReadByte( );
                         index++;
                     }
                 }
@@ -78,11 +78,11 @@ namespace App.Scheduling
                 byte status = 0;
                 if ( crcHigh != storedHigh || crcLow != storedLow )
                     status = 1;
-                byte[] hash = new byte[ 32 ];
+                byte[] hash;
                 // The hash covers bytes 0 to 57343 and is compared with the 32 bytes stored at
                 // 57344 to 57375.
-                using ( SHA256 SHA256 = SHA256.Create( ) ) {
-                    hash = SHA256.ComputeHash( imageBytes, 0, 57344 );
+                using ( SHA256 sha256 = SHA256.Create( ) ) {
+                    hash = sha256.ComputeHash( imageBytes, 0, 57344 );
                 }
                 for ( index = 0; index < 32; index++ ) {
                     // A hash mismatch sets status 2 even when the CRC also failed, so only the
@@ -337,13 +337,13 @@ namespace App.Scheduling
 
         private void OnReadBackCompleted( object sender, RunWorkerCompletedEventArgs e ) {
             int index;
-            bool hash = true;
+            bool imagesMatch = true;
 
             // Compares all 57344 bytes; a single mismatch fails the whole image.
             for ( index = 0; index < imageLength; index++ )
                 if ( imageBytes[ index ] != readbackBytes[ index ] )
-                    hash = false;
-            if ( hash == true ) {
+                    imagesMatch = false;
+            if ( imagesMatch == true ) {
                 commandTextBox.Text += readBackMatchText;
                 commandTextBox.Text += StringTable.GetString6( );
                 if ( device.CheckVersion( ) ) {
@@ -379,8 +379,7 @@ namespace App.Scheduling
                     return;
                 }
                 for ( byte offset = 0; offset < 32; offset++ ) {
-                    int itmp = ( 32 * page ) + offset;
-                    configData[ itmp ] = FrameData[ 4 + offset ];
+                    configData[ ( 32 * page ) + offset ] = FrameData[ 4 + offset ];
                 }
             };
         }
@@ -391,12 +390,12 @@ namespace App.Scheduling
                 // they are only checked by their checksum.
                 if ( verifyAfterSync ) {
                     int index;
-                    bool hash = false;
+                    bool pagesDiffer = false;
 
                     for ( index = 0; index < 0x800; index++ )
                         if ( configBackup[ index ] != configData[ index ] )
-                            hash = true;
-                    if ( hash == false ) {
+                            pagesDiffer = true;
+                    if ( pagesDiffer == false ) {
                         LogTextBox.Text += syncVerifiedText;
                         LogTextBox.Text += StringTable.GetString6( );
                         MessageLabel.Text = syncVerifiedText;
@@ -477,12 +476,12 @@ namespace App.Scheduling
                 // byte is removed before it is shown.
                 if ( ( FrameData[ 0 ] == 0x0a ) && ( FrameData[ 1 ] != 0 ) ) {
                     if ( autoScrollCheckBox.Checked == true ) {
-                        string tmp = Encoding.UTF8.GetString( FrameData );
-                        tmp = tmp.Remove( 0, 1 );
-                        string tmpy = System.DateTime.Now.ToString( StringTable.GetString1133( ) );
-                        commandTextBox.AppendText( tmpy );
+                        string messageText = Encoding.UTF8.GetString( FrameData );
+                        messageText = messageText.Remove( 0, 1 );
+                        string timestamp = System.DateTime.Now.ToString( StringTable.GetString1133( ) );
+                        commandTextBox.AppendText( timestamp );
                         commandTextBox.AppendText( StringTable.GetString6( ) );
-                        commandTextBox.AppendText( tmp );
+                        commandTextBox.AppendText( messageText );
                     }
                 }
             } else {
@@ -551,24 +550,24 @@ namespace App.Scheduling
         private byte[] outBuffer = new byte[ 64 ];
         private byte[] replyBuffer = new byte[ 64 ];
 
-        public DeviceLink( int i, int j ) : base( i, j ) { }
+        public DeviceLink( int vendorId, int productId ) : base( vendorId, productId ) { }
 
         /// <summary>
         /// Returns true on failure. Counter value 4 sends a bare type 10 frame instead of a type 7
         /// control frame.
         /// </summary>
-        public bool TransferPage( byte[] reply, byte command, byte subCommand, byte[] payload ) {
+        public bool TransferPage( byte[] reply, byte pageType, byte subCommand, byte[] payload ) {
 
-            if ( command != 4 ) {
-                outBuffer[ 0 ] = 7;
-                outBuffer[ 1 ] = command;
+            if ( pageType != 4 ) {
+                outBuffer[ 0 ] = CmdTransfer;
+                outBuffer[ 1 ] = pageType;
                 outBuffer[ 2 ] = subCommand;
                 // Only 60 payload bytes fit after the 4-byte header.
                 for ( int m = 0; m < 60; m++ ) {
                     outBuffer[ 4 + m ] = payload[ m ];
                 }
             } else
-                outBuffer[ 0 ] = 10;
+                outBuffer[ 0 ] = CmdMessage;
             hasError = false;
             transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
@@ -582,12 +581,11 @@ namespace App.Scheduling
 
         public bool WritePage( byte page, byte[] source, byte[] reply ) {
 
-            outBuffer[ 0 ] = 12;          //0x0c = 12
+            outBuffer[ 0 ] = CmdWritePage;
             outBuffer[ 1 ] = page;
             for ( byte m = 0; m < 32; m++ ) {
                 // Page p is taken from bytes 32 * p to 32 * p + 31; page 63 ends at byte 2047.
-                int n = 32 * page;
-                outBuffer[ 4 + m ] = source[ m + n ];
+                outBuffer[ 4 + m ] = source[ m + 32 * page ];
             }
             hasError = false;
             transferOk = WriteReport( outBuffer );
@@ -601,7 +599,7 @@ namespace App.Scheduling
 
         public bool ReadPage( byte page, byte[] reply ) {
 
-            outBuffer[ 0 ] = 6;
+            outBuffer[ 0 ] = CmdReadPage;
             outBuffer[ 1 ] = page;
             hasError = false;
             transferOk = WriteReport( outBuffer );
@@ -614,7 +612,7 @@ namespace App.Scheduling
         }
 
         public bool LoadBlock( byte page, byte[] reply ) {
-            outBuffer[ 0 ] = 1;
+            outBuffer[ 0 ] = CmdLoadBlock;
             outBuffer[ 1 ] = page;
             hasError = false;
             transferOk = WriteReport( outBuffer );
@@ -628,17 +626,15 @@ namespace App.Scheduling
 
         public bool WriteBlock( uint address, byte[] source ) {
 
-            uint value = address;
-
             // The address goes out as 24 bits, high byte first; e.g. 57312 (0xDFE0) gives 0x00,
             // 0xDF, 0xE0.
             byte low, middle, high;
-            low = (byte)(value & 0xff);
+            low = (byte)(address & 0xff);
             uint shifted;
-            shifted = value >> 8;
+            shifted = address >> 8;
             middle = (byte)(shifted & 0xff);
             high = (byte)((shifted >> 8) & 0xff);
-            outBuffer[ 0 ] = 3;
+            outBuffer[ 0 ] = CmdWriteBlock;
             outBuffer[ 1 ] = high;
             outBuffer[ 2 ] = middle;
             outBuffer[ 3 ] = low;
@@ -659,15 +655,13 @@ namespace App.Scheduling
 
         public bool ReadBlock( uint address, byte[] reply ) {
 
-            uint value = address;
-
             byte low, middle, high;
-            low = (byte)(value & 0xff);
+            low = (byte)(address & 0xff);
             uint shifted;
-            shifted = value >> 8;
+            shifted = address >> 8;
             middle = (byte)(shifted & 0xff);
             high = (byte)((shifted >> 8) & 0xff);
-            outBuffer[ 0 ] = 2;
+            outBuffer[ 0 ] = CmdReadBlock;
             outBuffer[ 1 ] = high;
             outBuffer[ 2 ] = middle;
             outBuffer[ 3 ] = low;
@@ -683,7 +677,7 @@ namespace App.Scheduling
 
         public bool CommitImage( ) {
 
-            outBuffer[ 0 ] = 8;
+            outBuffer[ 0 ] = CmdCommit;
             hasError = false;
             transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
@@ -696,7 +690,7 @@ namespace App.Scheduling
 
         public bool CheckVersion( ) {
 
-            outBuffer[ 0 ] = 9;
+            outBuffer[ 0 ] = CmdCheckVersion;
             hasError = false;
             transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
@@ -728,9 +722,9 @@ namespace App.Scheduling
 
         public bool FinishSession( ) {
 
-            outBuffer[ 0 ] = 4;
+            outBuffer[ 0 ] = CmdFinish;
             // Byte 1 repeats the command code.
-            outBuffer[ 1 ] = 4;
+            outBuffer[ 1 ] = CmdFinish;
             hasError = false;
             transferOk = WriteReport( outBuffer );
             if ( transferOk == false )
