@@ -774,11 +774,11 @@ namespace App.Scheduling
         {
             if (autoStartCheckBox.Checked == true)
             {
-                subCommand = 1;
+                subCommand = SubCommand1;
             }
             else
             {
-                subCommand = 0;
+                subCommand = SubCommand0;
             }
         }
 

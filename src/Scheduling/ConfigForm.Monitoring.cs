@@ -159,7 +159,7 @@ namespace App.Scheduling
                 {
                     LogTextBox.Text = LogText;
                 }
-                // The argument is passed on to ReadDeviceValue; its meaning there is not shown.
+                // ReadDeviceValue reads the big-endian 32-bit value at byte 4 + the argument.
                 // Positive results get a prefix (GetString15) so signs line up.
                 reading = ReadDeviceValue(3);
                 text = StringTable.GetString4();
@@ -188,7 +188,7 @@ namespace App.Scheduling
 
                 // Bytes 16-18 are three two-digit fields joined by a separator. Byte 19 picks one
                 // of seven slot names. For values above 6, text keeps its previous content, here
-                // the Reading2 string.
+                // the counter string.
                 shortValue = FrameData[16];
                 string firstPart = Convert.ToString(shortValue);
                 firstPart = firstPart.PadLeft(2, '0');
@@ -285,8 +285,7 @@ namespace App.Scheduling
                 text += Convert.ToString(reading);
                 text += StringTable.GetString16();
                 Reading5Label.Text = text;
-                int lowerReading = reading;
-                int difference = upperReading - lowerReading;
+                int difference = upperReading - reading;
                 text = StringTable.GetString4();
                 text += Convert.ToString(difference);
                 text += StringTable.GetString16();
@@ -741,60 +740,60 @@ namespace App.Scheduling
                 TimeCopyLabel.Text = TimeLabel.Text;
                 // Bytes 46 and 47 map the codes 0-5 and 15 to option texts. Any other code leaves
                 // the label unchanged from the previous frame. The copy labels mirror the result.
-                if (FrameData[46] == 15)
+                if (FrameData[46] == OptionIndexFifteen)
                 {
                     Option1Label.Text = OptionTextFifteen;
                 }
-                if (FrameData[46] == 0)
+                if (FrameData[46] == OptionIndex0)
                 {
                     Option1Label.Text = OptionText0;
                 }
-                if (FrameData[46] == 1)
+                if (FrameData[46] == OptionIndex1)
                 {
                     Option1Label.Text = OptionText1;
                 }
-                if (FrameData[46] == 2)
+                if (FrameData[46] == OptionIndex2)
                 {
                     Option1Label.Text = OptionText2;
                 }
-                if (FrameData[46] == 3)
+                if (FrameData[46] == OptionIndex3)
                 {
                     Option1Label.Text = OptionText3;
                 }
-                if (FrameData[46] == 4)
+                if (FrameData[46] == OptionIndex4)
                 {
                     Option1Label.Text = OptionText4;
                 }
-                if (FrameData[46] == 5)
+                if (FrameData[46] == OptionIndex5)
                 {
                     Option1Label.Text = OptionText5;
                 }
                 Option1CopyLabel.Text = Option1Label.Text;
-                if (FrameData[47] == 15)
+                if (FrameData[47] == OptionIndexFifteen)
                 {
                     Option2Label.Text = OptionTextFifteen;
                 }
-                if (FrameData[47] == 0)
+                if (FrameData[47] == OptionIndex0)
                 {
                     Option2Label.Text = OptionText0;
                 }
-                if (FrameData[47] == 1)
+                if (FrameData[47] == OptionIndex1)
                 {
                     Option2Label.Text = OptionText1;
                 }
-                if (FrameData[47] == 2)
+                if (FrameData[47] == OptionIndex2)
                 {
                     Option2Label.Text = OptionText2;
                 }
-                if (FrameData[47] == 3)
+                if (FrameData[47] == OptionIndex3)
                 {
                     Option2Label.Text = OptionText3;
                 }
-                if (FrameData[47] == 4)
+                if (FrameData[47] == OptionIndex4)
                 {
                     Option2Label.Text = OptionText4;
                 }
-                if (FrameData[47] == 5)
+                if (FrameData[47] == OptionIndex5)
                 {
                     Option2Label.Text = OptionText5;
                 }
@@ -838,7 +837,7 @@ namespace App.Scheduling
             if (FrameData[1] == 2)
             {
                 UInt16 flags = (UInt16)((FrameData[28 + PageIndex * 2] << 8) + FrameData[29 + PageIndex * 2]);
-                if ((flags & 1) == 1)
+                if ((flags & WordBit0) == WordBit0)
                 {
                     Flag1Label.Text = StringTable.GetString28();
                 }
@@ -846,7 +845,7 @@ namespace App.Scheduling
                 {
                     Flag1Label.Text = StringTable.GetString1();
                 }
-                if ((flags & 2) == 2)
+                if ((flags & WordBit1) == WordBit1)
                 {
                     Flag2Label.Text = StringTable.GetString28();
                 }
@@ -854,7 +853,7 @@ namespace App.Scheduling
                 {
                     Flag2Label.Text = StringTable.GetString1();
                 }
-                if ((flags & 4) == 4)
+                if ((flags & WordBit2) == WordBit2)
                 {
                     Flag3Label.Text = StringTable.GetString28();
                 }
@@ -862,7 +861,7 @@ namespace App.Scheduling
                 {
                     Flag3Label.Text = StringTable.GetString1();
                 }
-                if ((flags & 8) == 8)
+                if ((flags & WordBit3) == WordBit3)
                 {
                     Flag4Label.Text = StringTable.GetString28();
                 }
@@ -870,7 +869,7 @@ namespace App.Scheduling
                 {
                     Flag4Label.Text = StringTable.GetString1();
                 }
-                if ((flags & 16) == 16)
+                if ((flags & WordBit4) == WordBit4)
                 {
                     Flag5Label.Text = StringTable.GetString28();
                 }
@@ -878,7 +877,7 @@ namespace App.Scheduling
                 {
                     Flag5Label.Text = StringTable.GetString1();
                 }
-                if ((flags & 32) == 32)
+                if ((flags & WordBit5) == WordBit5)
                 {
                     Flag6Label.Text = StringTable.GetString28();
                 }
@@ -886,7 +885,7 @@ namespace App.Scheduling
                 {
                     Flag6Label.Text = StringTable.GetString1();
                 }
-                if ((flags & 64) == 64)
+                if ((flags & WordBit6) == WordBit6)
                 {
                     Flag7Label.Text = StringTable.GetString28();
                 }
@@ -894,7 +893,7 @@ namespace App.Scheduling
                 {
                     Flag7Label.Text = StringTable.GetString1();
                 }
-                if ((flags & 128) == 128)
+                if ((flags & WordBit7) == WordBit7)
                 {
                     Flag8Label.Text = StringTable.GetString28();
                 }
@@ -902,7 +901,7 @@ namespace App.Scheduling
                 {
                     Flag8Label.Text = StringTable.GetString1();
                 }
-                if ((flags & 256) == 256)
+                if ((flags & WordBit8) == WordBit8)
                 {
                     Flag9Label.Text = StringTable.GetString28();
                 }

@@ -102,7 +102,7 @@ public ConfigForm()
 		// The general block starts at 960, immediately after eight 120-byte channel records, and
 		// runs through 960+45. The fields are not in order: durations sit at +40, +42 and +44,
 		// after the group fields.
-		int offset = (int)960;
+		int offset = 960;
 		if (this.configData[offset] == 1)
 		{
 			this.generalEnabledCheckBox.Checked = true;
@@ -115,8 +115,8 @@ public ConfigForm()
 		this.generalValue1TextBox.Text = System.Convert.ToString(value);
 		value = this.ReadUInt32BigEndian(offset + 5);
 		this.generalValue2TextBox.Text = System.Convert.ToString(value);
-		this.generalDecimalTextBox.Text = this.ReadDecimalText((int)(offset + 9));
-		this.SelectComboIndex(this.ruleDSensorComboBox, (int)this.configData[offset + 11]);
+		this.generalDecimalTextBox.Text = this.ReadDecimalText(offset + 9);
+		this.SelectComboIndex(this.ruleDSensorComboBox, this.configData[offset + 11]);
 		if (this.configData[offset + 12] == 1)
 		{
 			this.group1EnabledCheckBox.Checked = true;
@@ -125,17 +125,17 @@ public ConfigForm()
 		{
 			this.group1EnabledCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.ruleAModeComboBox, (int)this.configData[offset + 13]);
+		this.SelectComboIndex(this.ruleAModeComboBox, this.configData[offset + 13]);
 		UpdateRuleAFields();
 		// The stored interval is one-based and the combo index is zero-based. A stored 0 becomes
 		// index -1.
-		this.SelectComboIndex(this.ruleAIndexComboBox, (int)(this.configData[offset + 14] - 1));
-		this.ruleAAltBox.Text = this.ReadDecimalText((int)(offset + 15));
-		this.ruleAExtraBox.Text = this.ReadDecimalText((int)(offset + 40));
+		this.SelectComboIndex(this.ruleAIndexComboBox, this.configData[offset + 14] - 1);
+		this.ruleAAltBox.Text = this.ReadDecimalText(offset + 15);
+		this.ruleAExtraBox.Text = this.ReadDecimalText(offset + 40);
 		// Each group has a two-byte time at +15, +24 or +34 that ends just before its day-mask
 		// byte at +17, +26 or +36.
 		byte group1Days = this.configData[offset + 17];
-		if ((int)(group1Days & 64) == 64)
+		if ((group1Days & ByteBit6) == ByteBit6)
 		{
 			this.group1Day1CheckBox.Checked = true;
 		}
@@ -143,7 +143,7 @@ public ConfigForm()
 		{
 			this.group1Day1CheckBox.Checked = false;
 		}
-		if ((int)(group1Days & 32) == 32)
+		if ((group1Days & ByteBit5) == ByteBit5)
 		{
 			this.group1Day2CheckBox.Checked = true;
 		}
@@ -151,7 +151,7 @@ public ConfigForm()
 		{
 			this.group1Day2CheckBox.Checked = false;
 		}
-		if ((int)(group1Days & 16) == 16)
+		if ((group1Days & ByteBit4) == ByteBit4)
 		{
 			this.group1Day3CheckBox.Checked = true;
 		}
@@ -159,7 +159,7 @@ public ConfigForm()
 		{
 			this.group1Day3CheckBox.Checked = false;
 		}
-		if ((int)(group1Days & 8) == 8)
+		if ((group1Days & ByteBit3) == ByteBit3)
 		{
 			this.group1Day4CheckBox.Checked = true;
 		}
@@ -167,7 +167,7 @@ public ConfigForm()
 		{
 			this.group1Day4CheckBox.Checked = false;
 		}
-		if ((int)(group1Days & 4) == 4)
+		if ((group1Days & ByteBit2) == ByteBit2)
 		{
 			this.group1Day5CheckBox.Checked = true;
 		}
@@ -175,7 +175,7 @@ public ConfigForm()
 		{
 			this.group1Day5CheckBox.Checked = false;
 		}
-		if ((int)(group1Days & 2) == 2)
+		if ((group1Days & ByteBit1) == ByteBit1)
 		{
 			this.group1Day6CheckBox.Checked = true;
 		}
@@ -183,7 +183,7 @@ public ConfigForm()
 		{
 			this.group1Day6CheckBox.Checked = false;
 		}
-		if ((int)(group1Days & 1) == 1)
+		if ((group1Days & ByteBit0) == ByteBit0)
 		{
 			this.group1Day7CheckBox.Checked = true;
 		}
@@ -191,9 +191,9 @@ public ConfigForm()
 		{
 			this.group1Day7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.ruleAOnHourComboBox, (int)this.configData[offset + 18]);
-		this.SelectComboIndex(this.ruleAOffHourComboBox, (int)this.configData[offset + 19]);
-		this.SelectComboIndex(this.ruleASensorComboBox, (int)this.configData[offset + 20]);
+		this.SelectComboIndex(this.ruleAOnHourComboBox, this.configData[offset + 18]);
+		this.SelectComboIndex(this.ruleAOffHourComboBox, this.configData[offset + 19]);
+		this.SelectComboIndex(this.ruleASensorComboBox, this.configData[offset + 20]);
 		if (this.configData[offset + 21] == 1)
 		{
 			this.group2EnabledCheckBox.Checked = true;
@@ -202,13 +202,13 @@ public ConfigForm()
 		{
 			this.group2EnabledCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.ruleBModeComboBox, (int)this.configData[offset + 22]);
+		this.SelectComboIndex(this.ruleBModeComboBox, this.configData[offset + 22]);
 		UpdateRuleBFields();
-		this.SelectComboIndex(this.ruleBIndexComboBox, (int)(this.configData[offset + 23] - 1));
-		this.ruleBAltBox.Text = this.ReadDecimalText((int)(offset + 24));
-		this.ruleBExtraBox.Text = this.ReadDecimalText((int)(offset + 42));
+		this.SelectComboIndex(this.ruleBIndexComboBox, this.configData[offset + 23] - 1);
+		this.ruleBAltBox.Text = this.ReadDecimalText(offset + 24);
+		this.ruleBExtraBox.Text = this.ReadDecimalText(offset + 42);
 		byte group2Days = this.configData[offset + 26];
-		if ((int)(group2Days & 64) == 64)
+		if ((group2Days & ByteBit6) == ByteBit6)
 		{
 			this.group2Day1CheckBox.Checked = true;
 		}
@@ -216,7 +216,7 @@ public ConfigForm()
 		{
 			this.group2Day1CheckBox.Checked = false;
 		}
-		if ((int)(group2Days & 32) == 32)
+		if ((group2Days & ByteBit5) == ByteBit5)
 		{
 			this.group2Day2CheckBox.Checked = true;
 		}
@@ -224,7 +224,7 @@ public ConfigForm()
 		{
 			this.group2Day2CheckBox.Checked = false;
 		}
-		if ((int)(group2Days & 16) == 16)
+		if ((group2Days & ByteBit4) == ByteBit4)
 		{
 			this.group2Day3CheckBox.Checked = true;
 		}
@@ -232,7 +232,7 @@ public ConfigForm()
 		{
 			this.group2Day3CheckBox.Checked = false;
 		}
-		if ((int)(group2Days & 8) == 8)
+		if ((group2Days & ByteBit3) == ByteBit3)
 		{
 			this.group2Day4CheckBox.Checked = true;
 		}
@@ -240,7 +240,7 @@ public ConfigForm()
 		{
 			this.group2Day4CheckBox.Checked = false;
 		}
-		if ((int)(group2Days & 4) == 4)
+		if ((group2Days & ByteBit2) == ByteBit2)
 		{
 			this.group2Day5CheckBox.Checked = true;
 		}
@@ -248,7 +248,7 @@ public ConfigForm()
 		{
 			this.group2Day5CheckBox.Checked = false;
 		}
-		if ((int)(group2Days & 2) == 2)
+		if ((group2Days & ByteBit1) == ByteBit1)
 		{
 			this.group2Day6CheckBox.Checked = true;
 		}
@@ -256,7 +256,7 @@ public ConfigForm()
 		{
 			this.group2Day6CheckBox.Checked = false;
 		}
-		if ((int)(group2Days & 1) == 1)
+		if ((group2Days & ByteBit0) == ByteBit0)
 		{
 			this.group2Day7CheckBox.Checked = true;
 		}
@@ -264,9 +264,9 @@ public ConfigForm()
 		{
 			this.group2Day7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.ruleBOnHourComboBox, (int)this.configData[offset + 27]);
-		this.SelectComboIndex(this.ruleBOffHourComboBox, (int)this.configData[offset + 28]);
-		this.SelectComboIndex(this.ruleBSensorComboBox, (int)this.configData[offset + 29]);
+		this.SelectComboIndex(this.ruleBOnHourComboBox, this.configData[offset + 27]);
+		this.SelectComboIndex(this.ruleBOffHourComboBox, this.configData[offset + 28]);
+		this.SelectComboIndex(this.ruleBSensorComboBox, this.configData[offset + 29]);
 		if (this.configData[offset + 30] == 1)
 		{
 			this.group3EnabledCheckBox.Checked = true;
@@ -275,14 +275,14 @@ public ConfigForm()
 		{
 			this.group3EnabledCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.ruleLevelComboBox, (int)this.configData[offset + 31]);
-		this.SelectComboIndex(this.ruleCModeComboBox, (int)this.configData[offset + 32]);
+		this.SelectComboIndex(this.ruleLevelComboBox, this.configData[offset + 31]);
+		this.SelectComboIndex(this.ruleCModeComboBox, this.configData[offset + 32]);
 		UpdateRuleCFields();
-		this.SelectComboIndex(this.ruleCIndexComboBox, (int)(this.configData[offset + 33] - 1));
-		this.ruleCAltBox.Text = this.ReadDecimalText((int)(offset + 34));
-		this.ruleCExtraBox.Text = this.ReadDecimalText((int)(offset + 44));
+		this.SelectComboIndex(this.ruleCIndexComboBox, this.configData[offset + 33] - 1);
+		this.ruleCAltBox.Text = this.ReadDecimalText(offset + 34);
+		this.ruleCExtraBox.Text = this.ReadDecimalText(offset + 44);
 		byte group3Days = this.configData[offset + 36];
-		if ((int)(group3Days & 64) == 64)
+		if ((group3Days & ByteBit6) == ByteBit6)
 		{
 			this.group3Day1CheckBox.Checked = true;
 		}
@@ -290,7 +290,7 @@ public ConfigForm()
 		{
 			this.group3Day1CheckBox.Checked = false;
 		}
-		if ((int)(group3Days & 32) == 32)
+		if ((group3Days & ByteBit5) == ByteBit5)
 		{
 			this.group3Day2CheckBox.Checked = true;
 		}
@@ -298,7 +298,7 @@ public ConfigForm()
 		{
 			this.group3Day2CheckBox.Checked = false;
 		}
-		if ((int)(group3Days & 16) == 16)
+		if ((group3Days & ByteBit4) == ByteBit4)
 		{
 			this.group3Day3CheckBox.Checked = true;
 		}
@@ -306,7 +306,7 @@ public ConfigForm()
 		{
 			this.group3Day3CheckBox.Checked = false;
 		}
-		if ((int)(group3Days & 8) == 8)
+		if ((group3Days & ByteBit3) == ByteBit3)
 		{
 			this.group3Day4CheckBox.Checked = true;
 		}
@@ -314,7 +314,7 @@ public ConfigForm()
 		{
 			this.group3Day4CheckBox.Checked = false;
 		}
-		if ((int)(group3Days & 4) == 4)
+		if ((group3Days & ByteBit2) == ByteBit2)
 		{
 			this.group3Day5CheckBox.Checked = true;
 		}
@@ -322,7 +322,7 @@ public ConfigForm()
 		{
 			this.group3Day5CheckBox.Checked = false;
 		}
-		if ((int)(group3Days & 2) == 2)
+		if ((group3Days & ByteBit1) == ByteBit1)
 		{
 			this.group3Day6CheckBox.Checked = true;
 		}
@@ -330,7 +330,7 @@ public ConfigForm()
 		{
 			this.group3Day6CheckBox.Checked = false;
 		}
-		if ((int)(group3Days & 1) == 1)
+		if ((group3Days & ByteBit0) == ByteBit0)
 		{
 			this.group3Day7CheckBox.Checked = true;
 		}
@@ -338,14 +338,14 @@ public ConfigForm()
 		{
 			this.group3Day7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.ruleCOnHourComboBox, (int)this.configData[offset + 37]);
-		this.SelectComboIndex(this.ruleCOffHourComboBox, (int)this.configData[offset + 38]);
-		this.SelectComboIndex(this.ruleCSensorComboBox, (int)this.configData[offset + 39]);
+		this.SelectComboIndex(this.ruleCOnHourComboBox, this.configData[offset + 37]);
+		this.SelectComboIndex(this.ruleCOffHourComboBox, this.configData[offset + 38]);
+		this.SelectComboIndex(this.ruleCSensorComboBox, this.configData[offset + 39]);
 	}
 
 	private void SaveGeneralPage()
 	{
-		int offset = (int)960;
+		int offset = 960;
 		if (this.generalEnabledCheckBox.Checked)
 		{
 			this.configData[offset] = 1;
@@ -357,13 +357,13 @@ public ConfigForm()
 		uint parsedValue;
 		if (uint.TryParse(this.generalValue1TextBox.Text, out parsedValue))
 		{
-			this.WriteUInt32BigEndian((int)(offset + 1), parsedValue);
+			this.WriteUInt32BigEndian(offset + 1, parsedValue);
 		}
 		if (uint.TryParse(this.generalValue2TextBox.Text, out parsedValue))
 		{
-			this.WriteUInt32BigEndian((int)(offset + 5), parsedValue);
+			this.WriteUInt32BigEndian(offset + 5, parsedValue);
 		}
-		this.WriteTextAsScaledInt16(this.generalDecimalTextBox, (int)(offset + 9));
+		this.WriteTextAsScaledInt16(this.generalDecimalTextBox, offset + 9);
 		this.configData[offset + 11] = (byte)this.ruleDSensorComboBox.SelectedIndex;
 		if (this.group1EnabledCheckBox.Checked)
 		{
@@ -377,36 +377,36 @@ public ConfigForm()
 		// Interval is stored as the index plus one, which matches the minus one in
 		// ShowGeneralPage.
 		this.configData[offset + 14] = (byte)(this.ruleAIndexComboBox.SelectedIndex + 1);
-		this.WriteTextAsScaledInt16(this.ruleAAltBox, (int)(offset + 15));
-		this.WriteTextAsScaledInt16(this.ruleAExtraBox, (int)(offset + 40));
+		this.WriteTextAsScaledInt16(this.ruleAAltBox, offset + 15);
+		this.WriteTextAsScaledInt16(this.ruleAExtraBox, offset + 40);
 		byte days = 0;
 		if (this.group1Day1CheckBox.Checked)
 		{
-			days |= 64;
+			days |= ByteBit6;
 		}
 		if (this.group1Day2CheckBox.Checked)
 		{
-			days |= 32;
+			days |= ByteBit5;
 		}
 		if (this.group1Day3CheckBox.Checked)
 		{
-			days |= 16;
+			days |= ByteBit4;
 		}
 		if (this.group1Day4CheckBox.Checked)
 		{
-			days |= 8;
+			days |= ByteBit3;
 		}
 		if (this.group1Day5CheckBox.Checked)
 		{
-			days |= 4;
+			days |= ByteBit2;
 		}
 		if (this.group1Day6CheckBox.Checked)
 		{
-			days |= 2;
+			days |= ByteBit1;
 		}
 		if (this.group1Day7CheckBox.Checked)
 		{
-			days |= 1;
+			days |= ByteBit0;
 		}
 		this.configData[offset + 17] = days;
 		this.configData[offset + 18] = (byte)this.ruleAOnHourComboBox.SelectedIndex;
@@ -422,36 +422,36 @@ public ConfigForm()
 		}
 		this.configData[offset + 22] = (byte)this.ruleBModeComboBox.SelectedIndex;
 		this.configData[offset + 23] = (byte)(this.ruleBIndexComboBox.SelectedIndex + 1);
-		this.WriteTextAsScaledInt16(this.ruleBAltBox, (int)(offset + 24));
-		this.WriteTextAsScaledInt16(this.ruleBExtraBox, (int)(offset + 42));
+		this.WriteTextAsScaledInt16(this.ruleBAltBox, offset + 24);
+		this.WriteTextAsScaledInt16(this.ruleBExtraBox, offset + 42);
 		days = 0;
 		if (this.group2Day1CheckBox.Checked)
 		{
-			days |= 64;
+			days |= ByteBit6;
 		}
 		if (this.group2Day2CheckBox.Checked)
 		{
-			days |= 32;
+			days |= ByteBit5;
 		}
 		if (this.group2Day3CheckBox.Checked)
 		{
-			days |= 16;
+			days |= ByteBit4;
 		}
 		if (this.group2Day4CheckBox.Checked)
 		{
-			days |= 8;
+			days |= ByteBit3;
 		}
 		if (this.group2Day5CheckBox.Checked)
 		{
-			days |= 4;
+			days |= ByteBit2;
 		}
 		if (this.group2Day6CheckBox.Checked)
 		{
-			days |= 2;
+			days |= ByteBit1;
 		}
 		if (this.group2Day7CheckBox.Checked)
 		{
-			days |= 1;
+			days |= ByteBit0;
 		}
 		this.configData[offset + 26] = days;
 		this.configData[offset + 27] = (byte)this.ruleBOnHourComboBox.SelectedIndex;
@@ -468,36 +468,36 @@ public ConfigForm()
 		this.configData[offset + 31] = (byte)this.ruleLevelComboBox.SelectedIndex;
 		this.configData[offset + 32] = (byte)this.ruleCModeComboBox.SelectedIndex;
 		this.configData[offset + 33] = (byte)(this.ruleCIndexComboBox.SelectedIndex + 1);
-		this.WriteTextAsScaledInt16(this.ruleCAltBox, (int)(offset + 34));
-		this.WriteTextAsScaledInt16(this.ruleCExtraBox, (int)(offset + 44));
+		this.WriteTextAsScaledInt16(this.ruleCAltBox, offset + 34);
+		this.WriteTextAsScaledInt16(this.ruleCExtraBox, offset + 44);
 		days = 0;
 		if (this.group3Day1CheckBox.Checked)
 		{
-			days |= 64;
+			days |= ByteBit6;
 		}
 		if (this.group3Day2CheckBox.Checked)
 		{
-			days |= 32;
+			days |= ByteBit5;
 		}
 		if (this.group3Day3CheckBox.Checked)
 		{
-			days |= 16;
+			days |= ByteBit4;
 		}
 		if (this.group3Day4CheckBox.Checked)
 		{
-			days |= 8;
+			days |= ByteBit3;
 		}
 		if (this.group3Day5CheckBox.Checked)
 		{
-			days |= 4;
+			days |= ByteBit2;
 		}
 		if (this.group3Day6CheckBox.Checked)
 		{
-			days |= 2;
+			days |= ByteBit1;
 		}
 		if (this.group3Day7CheckBox.Checked)
 		{
-			days |= 1;
+			days |= ByteBit0;
 		}
 		this.configData[offset + 36] = days;
 		this.configData[offset + 37] = (byte)this.ruleCOnHourComboBox.SelectedIndex;
@@ -521,9 +521,9 @@ public ConfigForm()
 		int offset = channel * 120;
 		// The name is read up to 32 bytes, but SaveChannelPage writes at most 31. Byte 31
 		// therefore stays zero once a name has been saved.
-		this.channelNameTextBox.Text = this.ReadString((int)offset, 32);
-		this.SelectComboIndex(this.sourceComboBox, (int)this.configData[offset + 100]);
-		this.SelectComboIndex(this.targetComboBox, (int)this.configData[offset + 101]);
+		this.channelNameTextBox.Text = this.ReadString(offset, 32);
+		this.SelectComboIndex(this.sourceComboBox, this.configData[offset + 100]);
+		this.SelectComboIndex(this.targetComboBox, this.configData[offset + 101]);
 		if (this.configData[offset + 32] == 1)
 		{
 			this.channelEnabledCheckBox.Checked = true;
@@ -532,22 +532,22 @@ public ConfigForm()
 		{
 			this.channelEnabledCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.channelSelectComboBox, (int)this.configData[offset + 33]);
-		this.SelectComboIndex(this.actionComboBox, (int)this.configData[offset + 60]);
+		this.SelectComboIndex(this.channelSelectComboBox, this.configData[offset + 33]);
+		this.SelectComboIndex(this.actionComboBox, this.configData[offset + 60]);
 		uint value = this.ReadUInt32BigEndian(offset + 62);
 		this.intervalBox.Text = System.Convert.ToString(value);
 		value = this.ReadUInt32BigEndian(offset + 66);
 		this.periodBox.Text = System.Convert.ToString(value);
 		value = this.ReadUInt32BigEndian(offset + 41);
 		this.delayBox.Text = System.Convert.ToString(value);
-		this.SelectComboIndex(this.valueAComboBox, (int)this.configData[offset + 45]);
-		this.SelectComboIndex(this.valueBComboBox, (int)this.configData[offset + 34]);
-		this.SelectComboIndex(this.durationComboBox, (int)this.configData[offset + 61]);
-		this.SelectComboIndex(this.valueCComboBox, (int)this.configData[offset + 35]);
+		this.SelectComboIndex(this.valueAComboBox, this.configData[offset + 45]);
+		this.SelectComboIndex(this.valueBComboBox, this.configData[offset + 34]);
+		this.SelectComboIndex(this.durationComboBox, this.configData[offset + 61]);
+		this.SelectComboIndex(this.valueCComboBox, this.configData[offset + 35]);
 		// Bit 64 maps to day 1 and bit 1 maps to day 7, and bit 128 is never read. The same
 		// seven-bit pattern is used for every day mask in the block.
 		byte channelDays = this.configData[offset + 36];
-		if ((int)(channelDays & 64) == 64)
+		if ((channelDays & ByteBit6) == ByteBit6)
 		{
 			this.channelDay1CheckBox.Checked = true;
 		}
@@ -555,7 +555,7 @@ public ConfigForm()
 		{
 			this.channelDay1CheckBox.Checked = false;
 		}
-		if ((int)(channelDays & 32) == 32)
+		if ((channelDays & ByteBit5) == ByteBit5)
 		{
 			this.channelDay2CheckBox.Checked = true;
 		}
@@ -563,7 +563,7 @@ public ConfigForm()
 		{
 			this.channelDay2CheckBox.Checked = false;
 		}
-		if ((int)(channelDays & 16) == 16)
+		if ((channelDays & ByteBit4) == ByteBit4)
 		{
 			this.channelDay3CheckBox.Checked = true;
 		}
@@ -571,7 +571,7 @@ public ConfigForm()
 		{
 			this.channelDay3CheckBox.Checked = false;
 		}
-		if ((int)(channelDays & 8) == 8)
+		if ((channelDays & ByteBit3) == ByteBit3)
 		{
 			this.channelDay4CheckBox.Checked = true;
 		}
@@ -579,7 +579,7 @@ public ConfigForm()
 		{
 			this.channelDay4CheckBox.Checked = false;
 		}
-		if ((int)(channelDays & 4) == 4)
+		if ((channelDays & ByteBit2) == ByteBit2)
 		{
 			this.channelDay5CheckBox.Checked = true;
 		}
@@ -587,7 +587,7 @@ public ConfigForm()
 		{
 			this.channelDay5CheckBox.Checked = false;
 		}
-		if ((int)(channelDays & 2) == 2)
+		if ((channelDays & ByteBit1) == ByteBit1)
 		{
 			this.channelDay6CheckBox.Checked = true;
 		}
@@ -595,7 +595,7 @@ public ConfigForm()
 		{
 			this.channelDay6CheckBox.Checked = false;
 		}
-		if ((int)(channelDays & 1) == 1)
+		if ((channelDays & ByteBit0) == ByteBit0)
 		{
 			this.channelDay7CheckBox.Checked = true;
 		}
@@ -603,10 +603,10 @@ public ConfigForm()
 		{
 			this.channelDay7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.startHourComboBox, (int)this.configData[offset + 37]);
-		this.SelectComboIndex(this.startMinuteComboBox, (int)this.configData[offset + 38]);
-		this.SelectComboIndex(this.endHourComboBox, (int)this.configData[offset + 39]);
-		this.SelectComboIndex(this.endMinuteComboBox, (int)this.configData[offset + 40]);
+		this.SelectComboIndex(this.startHourComboBox, this.configData[offset + 37]);
+		this.SelectComboIndex(this.startMinuteComboBox, this.configData[offset + 38]);
+		this.SelectComboIndex(this.endHourComboBox, this.configData[offset + 39]);
+		this.SelectComboIndex(this.endMinuteComboBox, this.configData[offset + 40]);
 		// Clamps the stored mode byte to the largest index valid in modes 1 and 2 before the combo
 		// box is set. SaveChannelPage maps that top index back to 3, so a stored 3 appears as 1 in
 		// mode 1 and as 2 in mode 2.
@@ -618,18 +618,18 @@ public ConfigForm()
 		{
 			this.configData[offset + 46] = 2;
 		}
-		this.SelectComboIndex(this.variantComboBox, (int)this.configData[offset + 46]);
+		this.SelectComboIndex(this.variantComboBox, this.configData[offset + 46]);
 
 		value = this.ReadUInt32BigEndian(offset + 47);
 		this.thresholdTextBox.Text = System.Convert.ToString(value);
 		int limit = this.ReadInt32BigEndian(offset + 52);
 		this.limitOneBox.Text = System.Convert.ToString(limit);
-		limit = this.ReadInt32BigEndian((offset + 56));
+		limit = this.ReadInt32BigEndian(offset + 56);
 		this.limitTwoBox.Text = System.Convert.ToString(limit);
 
-		this.SelectComboIndex(this.directionComboBox, (int)this.configData[offset + 51]);
-		this.SelectComboIndex(this.modeComboBox, (int)this.configData[offset + 70]);
-		this.SelectComboIndex(this.subModeComboBox, (int)this.configData[offset + 71]);
+		this.SelectComboIndex(this.directionComboBox, this.configData[offset + 51]);
+		this.SelectComboIndex(this.modeComboBox, this.configData[offset + 70]);
+		this.SelectComboIndex(this.subModeComboBox, this.configData[offset + 71]);
 		UpdateLayout();
 		if (this.configData[offset + 72] == 1)
 		{
@@ -639,9 +639,9 @@ public ConfigForm()
 		{
 			this.alarmCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.timerOneStateComboBox, (int)this.configData[offset + 73]);
+		this.SelectComboIndex(this.timerOneStateComboBox, this.configData[offset + 73]);
 		byte alarmDays = this.configData[offset + 74];
-		if ((int)(alarmDays & 64) == 64)
+		if ((alarmDays & ByteBit6) == ByteBit6)
 		{
 			this.alarmDay1CheckBox.Checked = true;
 		}
@@ -649,7 +649,7 @@ public ConfigForm()
 		{
 			this.alarmDay1CheckBox.Checked = false;
 		}
-		if ((int)(alarmDays & 32) == 32)
+		if ((alarmDays & ByteBit5) == ByteBit5)
 		{
 			this.alarmDay2CheckBox.Checked = true;
 		}
@@ -657,7 +657,7 @@ public ConfigForm()
 		{
 			this.alarmDay2CheckBox.Checked = false;
 		}
-		if ((int)(alarmDays & 16) == 16)
+		if ((alarmDays & ByteBit4) == ByteBit4)
 		{
 			this.alarmDay3CheckBox.Checked = true;
 		}
@@ -665,7 +665,7 @@ public ConfigForm()
 		{
 			this.alarmDay3CheckBox.Checked = false;
 		}
-		if ((int)(alarmDays & 8) == 8)
+		if ((alarmDays & ByteBit3) == ByteBit3)
 		{
 			this.alarmDay4CheckBox.Checked = true;
 		}
@@ -673,7 +673,7 @@ public ConfigForm()
 		{
 			this.alarmDay4CheckBox.Checked = false;
 		}
-		if ((int)(alarmDays & 4) == 4)
+		if ((alarmDays & ByteBit2) == ByteBit2)
 		{
 			this.alarmDay5CheckBox.Checked = true;
 		}
@@ -681,7 +681,7 @@ public ConfigForm()
 		{
 			this.alarmDay5CheckBox.Checked = false;
 		}
-		if ((int)(alarmDays & 2) == 2)
+		if ((alarmDays & ByteBit1) == ByteBit1)
 		{
 			this.alarmDay6CheckBox.Checked = true;
 		}
@@ -689,7 +689,7 @@ public ConfigForm()
 		{
 			this.alarmDay6CheckBox.Checked = false;
 		}
-		if ((int)(alarmDays & 1) == 1)
+		if ((alarmDays & ByteBit0) == ByteBit0)
 		{
 			this.alarmDay7CheckBox.Checked = true;
 		}
@@ -697,14 +697,14 @@ public ConfigForm()
 		{
 			this.alarmDay7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.timerOneOnHourComboBox, (int)this.configData[offset + 75]);
-		this.SelectComboIndex(this.timerOneOnMinuteComboBox, (int)this.configData[offset + 76]);
-		this.SelectComboIndex(this.timerOneOffHourComboBox, (int)this.configData[offset + 77]);
-		this.SelectComboIndex(this.timerOneOffMinuteComboBox, (int)this.configData[offset + 78]);
-		this.SelectComboIndex(this.groupOneTypeComboBox, (int)this.configData[offset + 79]);
-		this.SelectComboIndex(this.groupOneSourceComboBox, (int)this.configData[offset + 80]);
-		this.SelectComboIndex(this.groupOneLowComboBox, (int)this.configData[offset + 81]);
-		this.SelectComboIndex(this.groupOneHighComboBox, (int)this.configData[offset + 82]);
+		this.SelectComboIndex(this.timerOneOnHourComboBox, this.configData[offset + 75]);
+		this.SelectComboIndex(this.timerOneOnMinuteComboBox, this.configData[offset + 76]);
+		this.SelectComboIndex(this.timerOneOffHourComboBox, this.configData[offset + 77]);
+		this.SelectComboIndex(this.timerOneOffMinuteComboBox, this.configData[offset + 78]);
+		this.SelectComboIndex(this.groupOneTypeComboBox, this.configData[offset + 79]);
+		this.SelectComboIndex(this.groupOneSourceComboBox, this.configData[offset + 80]);
+		this.SelectComboIndex(this.groupOneLowComboBox, this.configData[offset + 81]);
+		this.SelectComboIndex(this.groupOneHighComboBox, this.configData[offset + 82]);
 		if (this.timerOneStateComboBox.SelectedIndex == 0)
 		{
 			this.HideGroupOne();
@@ -729,9 +729,9 @@ public ConfigForm()
 		{
 			this.secondAlarmCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.timerTwoStateComboBox, (int)this.configData[offset + 84]);
+		this.SelectComboIndex(this.timerTwoStateComboBox, this.configData[offset + 84]);
 		byte secondAlarmDays = this.configData[offset + 85];
-		if ((int)(secondAlarmDays & 64) == 64)
+		if ((secondAlarmDays & ByteBit6) == ByteBit6)
 		{
 			this.secondAlarmDay1CheckBox.Checked = true;
 		}
@@ -739,7 +739,7 @@ public ConfigForm()
 		{
 			this.secondAlarmDay1CheckBox.Checked = false;
 		}
-		if ((int)(secondAlarmDays & 32) == 32)
+		if ((secondAlarmDays & ByteBit5) == ByteBit5)
 		{
 			this.secondAlarmDay2CheckBox.Checked = true;
 		}
@@ -747,7 +747,7 @@ public ConfigForm()
 		{
 			this.secondAlarmDay2CheckBox.Checked = false;
 		}
-		if ((int)(secondAlarmDays & 16) == 16)
+		if ((secondAlarmDays & ByteBit4) == ByteBit4)
 		{
 			this.secondAlarmDay3CheckBox.Checked = true;
 		}
@@ -755,7 +755,7 @@ public ConfigForm()
 		{
 			this.secondAlarmDay3CheckBox.Checked = false;
 		}
-		if ((int)(secondAlarmDays & 8) == 8)
+		if ((secondAlarmDays & ByteBit3) == ByteBit3)
 		{
 			this.secondAlarmDay4CheckBox.Checked = true;
 		}
@@ -763,7 +763,7 @@ public ConfigForm()
 		{
 			this.secondAlarmDay4CheckBox.Checked = false;
 		}
-		if ((int)(secondAlarmDays & 4) == 4)
+		if ((secondAlarmDays & ByteBit2) == ByteBit2)
 		{
 			this.secondAlarmDay5CheckBox.Checked = true;
 		}
@@ -771,7 +771,7 @@ public ConfigForm()
 		{
 			this.secondAlarmDay5CheckBox.Checked = false;
 		}
-		if ((int)(secondAlarmDays & 2) == 2)
+		if ((secondAlarmDays & ByteBit1) == ByteBit1)
 		{
 			this.secondAlarmDay6CheckBox.Checked = true;
 		}
@@ -779,7 +779,7 @@ public ConfigForm()
 		{
 			this.secondAlarmDay6CheckBox.Checked = false;
 		}
-		if ((int)(secondAlarmDays & 1) == 1)
+		if ((secondAlarmDays & ByteBit0) == ByteBit0)
 		{
 			this.secondAlarmDay7CheckBox.Checked = true;
 		}
@@ -787,14 +787,14 @@ public ConfigForm()
 		{
 			this.secondAlarmDay7CheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.timerTwoOnHourComboBox, (int)this.configData[offset + 86]);
-		this.SelectComboIndex(this.timerTwoOnMinuteComboBox, (int)this.configData[offset + 87]);
-		this.SelectComboIndex(this.timerTwoOffHourComboBox, (int)this.configData[offset + 88]);
-		this.SelectComboIndex(this.timerTwoOffMinuteComboBox, (int)this.configData[offset + 89]);
-		this.SelectComboIndex(this.groupTwoTypeComboBox, (int)this.configData[offset + 90]);
-		this.SelectComboIndex(this.groupTwoSourceComboBox, (int)this.configData[offset + 91]);
-		this.SelectComboIndex(this.groupTwoLowComboBox, (int)this.configData[offset + 92]);
-		this.SelectComboIndex(this.groupTwoHighComboBox, (int)this.configData[offset + 93]);
+		this.SelectComboIndex(this.timerTwoOnHourComboBox, this.configData[offset + 86]);
+		this.SelectComboIndex(this.timerTwoOnMinuteComboBox, this.configData[offset + 87]);
+		this.SelectComboIndex(this.timerTwoOffHourComboBox, this.configData[offset + 88]);
+		this.SelectComboIndex(this.timerTwoOffMinuteComboBox, this.configData[offset + 89]);
+		this.SelectComboIndex(this.groupTwoTypeComboBox, this.configData[offset + 90]);
+		this.SelectComboIndex(this.groupTwoSourceComboBox, this.configData[offset + 91]);
+		this.SelectComboIndex(this.groupTwoLowComboBox, this.configData[offset + 92]);
+		this.SelectComboIndex(this.groupTwoHighComboBox, this.configData[offset + 93]);
 		if (this.timerTwoStateComboBox.SelectedIndex == 0)
 		{
 			this.HideGroupTwo();
@@ -819,8 +819,8 @@ public ConfigForm()
 		{
 			this.outputACheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.inputModeComboBox, (int)this.configData[offset + 95]);
-		this.SelectComboIndex(this.inputSensorComboBox, (int)this.configData[offset + 96]);
+		this.SelectComboIndex(this.inputModeComboBox, this.configData[offset + 95]);
+		this.SelectComboIndex(this.inputSensorComboBox, this.configData[offset + 96]);
 		if (this.configData[offset + 97] == 1)
 		{
 			this.outputBCheckBox.Checked = true;
@@ -829,8 +829,8 @@ public ConfigForm()
 		{
 			this.outputBCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.sampleCountComboBox, (int)this.configData[offset + 98]);
-		this.SelectComboIndex(this.referenceSensorComboBox, (int)this.configData[offset + 99]);
+		this.SelectComboIndex(this.sampleCountComboBox, this.configData[offset + 98]);
+		this.SelectComboIndex(this.referenceSensorComboBox, this.configData[offset + 99]);
 		if (this.configData[offset + 102] == 1)
 		{
 			this.group4EnabledCheckBox.Checked = true;
@@ -839,12 +839,12 @@ public ConfigForm()
 		{
 			this.group4EnabledCheckBox.Checked = false;
 		}
-		this.SelectComboIndex(this.ruleDInputComboBox, (int)this.configData[offset + 103]);
-		this.SelectComboIndex(this.ruleDModeComboBox, (int)this.configData[offset + 104]);
-		this.SelectComboIndex(this.ruleDIndexComboBox, (int)(this.configData[offset + 105] - 1));
-		this.ruleDOptionOneBox.Text = this.ReadDecimalText((int)(offset + 106));
-		this.ruleDOptionTwoBox.Text = this.ReadDecimalText((int)(offset + 108));
-		this.ruleDAltBox.Text = this.ReadDecimalText((int)(offset + 110));
+		this.SelectComboIndex(this.ruleDInputComboBox, this.configData[offset + 103]);
+		this.SelectComboIndex(this.ruleDModeComboBox, this.configData[offset + 104]);
+		this.SelectComboIndex(this.ruleDIndexComboBox, this.configData[offset + 105] - 1);
+		this.ruleDOptionOneBox.Text = this.ReadDecimalText(offset + 106);
+		this.ruleDOptionTwoBox.Text = this.ReadDecimalText(offset + 108);
+		this.ruleDAltBox.Text = this.ReadDecimalText(offset + 110);
 		UpdateRuleDFields();
 	}
 
@@ -866,7 +866,7 @@ public ConfigForm()
 		// Uses a limit of 31 so that byte 31 of the name field stays zero. WriteString clears all
 		// 31 bytes before copying, so a shorter name leaves no trailing characters from the old
 		// one.
-		this.WriteString((int)offset, this.channelNameTextBox.Text, (int)31);
+		this.WriteString(offset, this.channelNameTextBox.Text, 31);
 		this.configData[offset + 100] = (byte)this.sourceComboBox.SelectedIndex;
 		this.configData[offset + 101] = (byte)this.targetComboBox.SelectedIndex;
 		if (this.channelEnabledCheckBox.Checked)
@@ -884,15 +884,15 @@ public ConfigForm()
 		// The same holds for every TryParse in this class.
 		if (uint.TryParse(this.intervalBox.Text, out parsedValue))
 		{
-			this.WriteUInt32BigEndian((int)(offset + 62), parsedValue);
+			this.WriteUInt32BigEndian(offset + 62, parsedValue);
 		}
 		if (uint.TryParse(this.periodBox.Text, out parsedValue))
 		{
-			this.WriteUInt32BigEndian((int)(offset + 66), parsedValue);
+			this.WriteUInt32BigEndian(offset + 66, parsedValue);
 		}
 		if (uint.TryParse(this.delayBox.Text, out parsedValue))
 		{
-			this.WriteUInt32BigEndian((int)(offset + 41), parsedValue);
+			this.WriteUInt32BigEndian(offset + 41, parsedValue);
 		}
 		this.configData[offset + 45] = (byte)this.valueAComboBox.SelectedIndex;
 		this.configData[offset + 34] = (byte)this.valueBComboBox.SelectedIndex;
@@ -904,31 +904,31 @@ public ConfigForm()
 		byte days = 0;
 		if (this.channelDay1CheckBox.Checked)
 		{
-			days |= 64;
+			days |= ByteBit6;
 		}
 		if (this.channelDay2CheckBox.Checked)
 		{
-			days |= 32;
+			days |= ByteBit5;
 		}
 		if (this.channelDay3CheckBox.Checked)
 		{
-			days |= 16;
+			days |= ByteBit4;
 		}
 		if (this.channelDay4CheckBox.Checked)
 		{
-			days |= 8;
+			days |= ByteBit3;
 		}
 		if (this.channelDay5CheckBox.Checked)
 		{
-			days |= 4;
+			days |= ByteBit2;
 		}
 		if (this.channelDay6CheckBox.Checked)
 		{
-			days |= 2;
+			days |= ByteBit1;
 		}
 		if (this.channelDay7CheckBox.Checked)
 		{
-			days |= 1;
+			days |= ByteBit0;
 		}
 		this.configData[offset + 36] = days;
 		this.configData[offset + 37] = (byte)this.startHourComboBox.SelectedIndex;
@@ -949,17 +949,17 @@ public ConfigForm()
 		}
 		if (uint.TryParse(this.thresholdTextBox.Text, out parsedValue))
 		{
-			this.WriteUInt32BigEndian((int)(offset + 47), parsedValue);
+			this.WriteUInt32BigEndian(offset + 47, parsedValue);
 		}
 		// The limits are signed 32-bit values, unlike the unsigned threshold at 47..50. That
 		// signedness has to match ReadInt32BigEndian on the read side.
 		if (int.TryParse(this.limitOneBox.Text, out parsedLimit))
 		{
-			this.WriteInt32BigEndian((int)(offset + 52), parsedLimit);
+			this.WriteInt32BigEndian(offset + 52, parsedLimit);
 		}
 		if (int.TryParse(this.limitTwoBox.Text, out parsedLimit))
 		{
-			this.WriteInt32BigEndian((int)(offset + 56), parsedLimit);
+			this.WriteInt32BigEndian(offset + 56, parsedLimit);
 		}
 		this.configData[offset + 51] = (byte)this.directionComboBox.SelectedIndex;
 		this.configData[offset + 70] = (byte)this.modeComboBox.SelectedIndex;
@@ -976,31 +976,31 @@ public ConfigForm()
 		days = 0;
 		if (this.alarmDay1CheckBox.Checked)
 		{
-			days |= 64;
+			days |= ByteBit6;
 		}
 		if (this.alarmDay2CheckBox.Checked)
 		{
-			days |= 32;
+			days |= ByteBit5;
 		}
 		if (this.alarmDay3CheckBox.Checked)
 		{
-			days |= 16;
+			days |= ByteBit4;
 		}
 		if (this.alarmDay4CheckBox.Checked)
 		{
-			days |= 8;
+			days |= ByteBit3;
 		}
 		if (this.alarmDay5CheckBox.Checked)
 		{
-			days |= 4;
+			days |= ByteBit2;
 		}
 		if (this.alarmDay6CheckBox.Checked)
 		{
-			days |= 2;
+			days |= ByteBit1;
 		}
 		if (this.alarmDay7CheckBox.Checked)
 		{
-			days |= 1;
+			days |= ByteBit0;
 		}
 		this.configData[offset + 74] = days;
 		this.configData[offset + 75] = (byte)this.timerOneOnHourComboBox.SelectedIndex;
@@ -1023,31 +1023,31 @@ public ConfigForm()
 		days = 0;
 		if (this.secondAlarmDay1CheckBox.Checked)
 		{
-			days |= 64;
+			days |= ByteBit6;
 		}
 		if (this.secondAlarmDay2CheckBox.Checked)
 		{
-			days |= 32;
+			days |= ByteBit5;
 		}
 		if (this.secondAlarmDay3CheckBox.Checked)
 		{
-			days |= 16;
+			days |= ByteBit4;
 		}
 		if (this.secondAlarmDay4CheckBox.Checked)
 		{
-			days |= 8;
+			days |= ByteBit3;
 		}
 		if (this.secondAlarmDay5CheckBox.Checked)
 		{
-			days |= 4;
+			days |= ByteBit2;
 		}
 		if (this.secondAlarmDay6CheckBox.Checked)
 		{
-			days |= 2;
+			days |= ByteBit1;
 		}
 		if (this.secondAlarmDay7CheckBox.Checked)
 		{
-			days |= 1;
+			days |= ByteBit0;
 		}
 		this.configData[offset + 85] = days;
 		this.configData[offset + 86] = (byte)this.timerTwoOnHourComboBox.SelectedIndex;
@@ -1090,9 +1090,9 @@ public ConfigForm()
 		this.configData[offset + 104] = (byte)this.ruleDModeComboBox.SelectedIndex;
 		this.configData[offset + 105] = (byte)(
 		this.ruleDIndexComboBox.SelectedIndex + 1);
-		this.WriteTextAsScaledInt16(this.ruleDOptionOneBox, (int)(offset + 106));
-		this.WriteTextAsScaledInt16(this.ruleDOptionTwoBox, (int)(offset + 108));
-		this.WriteTextAsScaledInt16(this.ruleDAltBox, (int)(offset + 110));
+		this.WriteTextAsScaledInt16(this.ruleDOptionOneBox, offset + 106);
+		this.WriteTextAsScaledInt16(this.ruleDOptionTwoBox, offset + 108);
+		this.WriteTextAsScaledInt16(this.ruleDAltBox, offset + 110);
 	}
         private void EnsureSingleInstance()
 		{
@@ -1228,8 +1228,7 @@ public ConfigForm()
             crc ^= data;
             for (byte bit = 0; bit < 8; bit = (byte)(bit + 1))
             {
-                ushort shifted = crc;
-                shifted = (ushort)(shifted >> 1);
+                ushort shifted = (ushort)(crc >> 1);
                 if ((crc & 1) != 0)
                 {
                     crc = (ushort)(shifted ^ 0xA001);
@@ -1346,7 +1345,7 @@ public ConfigForm()
         {
             // Reads a big-endian 32-bit value from FrameData starting at 4+index. For example,
             // bytes 00 00 01 02 give 258. A top byte of 0x80 or more produces a negative int.
-            return ((((int)this.FrameData[4 + (int)index] << 8) + (int)this.FrameData[4 + (int)index + 1] << 8) + (int)this.FrameData[4 + (int)index + 2] << 8) + (int)this.FrameData[4 + (int)index + 3];
+            return (((this.FrameData[4 + index] << 8) + this.FrameData[4 + index + 1] << 8) + this.FrameData[4 + index + 2] << 8) + this.FrameData[4 + index + 3];
         }
 
         private string FormatScaledValue(ushort value)
@@ -1375,7 +1374,7 @@ public ConfigForm()
         /// </summary>
         private ushort ReadWord(ushort index)
         {
-            return (ushort)(((ushort)this.FrameData[(int)index] << 8) + (int)this.FrameData[(int)(index + 1)]);
+            return (ushort)((this.FrameData[index] << 8) + this.FrameData[index + 1]);
         }
 
         /// <summary>
@@ -1409,9 +1408,9 @@ public ConfigForm()
         public static ushort ComputeCrc16(byte[] data, uint length)
         {
             ushort crc = 65535;
-            for (int index = 0; index < (long)((ulong)length); index++)
+            for (int index = 0; index < length; index++)
             {
-                crc ^= (ushort)data[index];
+                crc ^= data[index];
                 for (int bit = 8; bit != 0; bit--)
                 {
                     if ((crc & 1) != 0)
@@ -1436,9 +1435,9 @@ public ConfigForm()
         private bool IsChecksumValid()
         {
             ushort computed = ConfigForm.ComputeCrc16(this.configData, 2046u);
-            ushort stored = (ushort)this.configData[2047];
+            ushort stored = this.configData[2047];
             stored = (ushort)(stored << 8);
-            stored += (ushort)this.configData[2046];
+            stored += this.configData[2046];
             if (computed == stored)
             {
                 return true;
