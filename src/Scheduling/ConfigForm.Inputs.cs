@@ -67,7 +67,7 @@ namespace App.Scheduling
             highLimitLabel.Text = this.ExtractValue(text, StringTable.GetString149());
             alarmCheckBox.Text = this.ExtractValue(text, StringTable.GetString133());
             // The two schedule tabs share the GetString150 caption. Each appends its own fixed
-            // suffix, GetString151 here and GetString173 at line 84, which is what tells the two
+            // suffix, GetString151 here and GetString173 for the second tab, which is what tells the two
             // tab titles apart.
             scheduleOneTabPage.Text = this.ExtractValue(text, StringTable.GetString150()) + StringTable.GetString151();
             scheduleOneLabel.Text = this.ExtractValue(text, StringTable.GetString152());
@@ -280,7 +280,7 @@ namespace App.Scheduling
             inputThreeCopyLabel.Text = this.ExtractValue(text, StringTable.GetString264());
             inputFourCopyLabel.Text = this.ExtractValue(text, StringTable.GetString265());
             // The option and state texts are stored in fields before they are copied to the choice
-            // labels. The copies at lines 278 to 282 must stay after these reads, or the labels
+            // labels. The copies below must stay after these reads, or the labels
             // would get the previous values.
             OptionTextFifteen = this.ExtractValue(text, StringTable.GetString278());
             OptionText0 = this.ExtractValue(text, StringTable.GetString279());
@@ -315,7 +315,7 @@ namespace App.Scheduling
             uploadImageButton.Text = this.ExtractValue(text, StringTable.GetString301());
             progressLabel.Text = this.ExtractValue(text, StringTable.GetString302());
             AddressLabel.Text = this.ExtractValue(text, StringTable.GetString303());
-            // titleLabel.Text was already set at line 33 from GetString124. This assignment runs
+            // titleLabel.Text was already set above from GetString124. This assignment runs
             // later, so the GetString304 value is the one that stays on the label.
             titleLabel.Text = this.ExtractValue(text, StringTable.GetString304());
             fileLabel.Text = this.ExtractValue(text, StringTable.GetString305());
