@@ -11,7 +11,7 @@ namespace App.Scheduling
     public partial class ConfigForm : Form
     {
         /// <summary>
-        /// Decodes a big-endian signed 16-bit reading from ReceivedBufferA at offset and offset+1
+        /// Decodes a big-endian signed 16-bit reading from CellReadingBytes at offset and offset+1
         /// as a value with one implied decimal place. 32767 is the "no reading" marker and keeps
         /// the placeholder text. Callers step offset by 2 per cell, so offset+1 must stay inside
         /// the buffer.
@@ -22,9 +22,9 @@ namespace App.Scheduling
             string text = StringTable.GetString0();
             // The high byte goes in first and is shifted left 8, so bytes 0xFF 0x9C give -100. The
             // shift wraps within Int16, which is what yields negative values.
-            value = ReceivedBufferA[offset];
+            value = CellReadingBytes[offset];
             value <<= 8;
-            value += ReceivedBufferA[offset + 1];
+            value += CellReadingBytes[offset + 1];
             if (value != 32767)
             {
                 text = Convert.ToString(value);
@@ -940,7 +940,7 @@ namespace App.Scheduling
             }
 
 
-            // Types 5-8 copy 48 bytes each into ReceivedBufferA at (type-5)*48, filling 192 bytes.
+            // Types 5-8 copy 48 bytes each into CellReadingBytes at (type-5)*48, filling 192 bytes.
             // Only type 8 redraws. That is 96 cells × 2 bytes read by FormatReading, so chunks
             // must all arrive before type 8 for a consistent grid.
             if (FrameData[1] > 4 && FrameData[1] < 9)
@@ -949,7 +949,7 @@ namespace App.Scheduling
                 int offset = (FrameData[1] - 5) * 48;
                 for (index = 0; index < 48; index++)
                 {
-                    ReceivedBufferA[index + offset] = FrameData[4 + index];
+                    CellReadingBytes[index + offset] = FrameData[4 + index];
                 }
 
                 if (FrameData[1] == 8)
@@ -974,7 +974,7 @@ namespace App.Scheduling
                 }
             }
 
-            // Types 9-10 fill 96 bytes of ReceivedBufferB, one byte per cell. Bit 7 is the
+            // Types 9-10 fill 96 bytes of CellStateBytes, one byte per cell. Bit 7 is the
             // secondary on/off state, and the low 4 bits are the primary value 0-15.
             if (FrameData[1] >= 9 && FrameData[1] <= 10)
             {
@@ -982,7 +982,7 @@ namespace App.Scheduling
                 int offset = (FrameData[1] - 9) * 48;
                 for (index = 0; index < 48; index++)
                 {
-                    ReceivedBufferB[index + offset] = FrameData[4 + index];
+                    CellStateBytes[index + offset] = FrameData[4 + index];
                 }
 
                 if (FrameData[1] == 10)
@@ -998,7 +998,7 @@ namespace App.Scheduling
                             var box = SecondaryCellBoxes[row, column];
                             if (box != null)
                             {
-                                if ((ReceivedBufferB[index] & 0x80) == 0x80)
+                                if ((CellStateBytes[index] & 0x80) == 0x80)
                                 {
                                     box.Text = StringTable.GetString28();
                                 }
@@ -1026,7 +1026,7 @@ namespace App.Scheduling
                             var box = PrimaryCellBoxes[row, column];
                             if (box != null)
                             {
-                                box.Text = Convert.ToString(ReceivedBufferB[index] & 0xf);
+                                box.Text = Convert.ToString(CellStateBytes[index] & 0xf);
                                 index++;
                             }
                         }

@@ -18,9 +18,9 @@ private string pageSubheading = StringTable.GetString82();
 
 private string pageFooter = StringTable.GetString83();
 
-private byte[] ReceivedBufferA = new byte[200];
+private byte[] CellReadingBytes = new byte[200];
 
-private byte[] ReceivedBufferB = new byte[97];
+private byte[] CellStateBytes = new byte[97];
 
 private bool controlWorkerIdle = true;
 
